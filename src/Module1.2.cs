@@ -421,14 +421,14 @@ internal partial class Module1
 	{
 		Module1.bgd(_Right, _Roff);
 		_Count = Module1.bgg(_Right, _Roff, _Count);
-		if ((uint)((int)Module1.abe - *(int*)Module1.eoo((std.fz*)b)) <= _Count)
+		if ((uint)((int)Module1.abe - *(int*)Module1.bef((std.fz*)b)) <= _Count)
 		{
 			Module1.bge(b);
 		}
-		uint num = (uint)*(int*)Module1.eoo((std.fz*)b) + _Count;
+		uint num = (uint)*(int*)Module1.bef((std.fz*)b) + _Count;
 		if (_Count > 0u && Module1.ben(b, num, false))
 		{
-			Module1.bab((sbyte*)Module1.eor((std.fz*)b) + *(int*)Module1.eoo((std.fz*)b), (sbyte*)Module1.bek((std.fz*)_Right) + (int)_Roff, _Count);
+			Module1.bab((sbyte*)Module1.bek((std.fz*)b) + *(int*)Module1.bef((std.fz*)b), (sbyte*)Module1.bek((std.fz*)_Right) + (int)_Roff, _Count);
 			Module1.beo(b, num);
 		}
 		return b;

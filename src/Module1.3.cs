@@ -329,7 +329,7 @@ internal partial class Module1
 
     internal static unsafe std.oh* GetListEnd(std.ox* self, std.oh* iterator)
     {
-        ctr(iterator, *(int*)ctb(*(int*)cql((std.ph*)self)), cqm((std.ph*)self));
+        ctr(iterator, (std.pf*)*(int*)ctb((std.pf*)*(int*)cql((std.ph*)self)), cqm((std.ph*)self));
         std.oh* result = iterator;
         return result;
     }
@@ -508,7 +508,7 @@ internal partial class Module1
 
     internal static unsafe std.oc* AdvanceIteratorNode(std.oc* self)
     {
-        *(int*)self = *(int*)cts(*(int*)self);
+        *(int*)self = *(int*)cts((std.pf*)*(int*)self);
         std.oc* result = self;
         return result;
     }
@@ -539,7 +539,7 @@ internal partial class Module1
 
     internal static unsafe std.oh* GetVectorEnd(std.oo* self, std.oh* iterator)
     {
-        ctr(iterator, *(int*)((nint)self + 8), (std.pg*)bqf((std._Iterator_base12*)self));
+        ctr(iterator, (std.pf*)*(int*)((nint)self + 8), (std.pg*)bqf((std._Iterator_base12*)self));
         std.oh* result = iterator;
         return result;
     }

@@ -71,7 +71,7 @@ internal partial class Module1
 
     internal static unsafe std.kb* bph(std.kb* self, std.kb* _Right)
     {
-        bos((std.ki*)self, (std.ki*)bpx(_Right));
+        bos((std.ki*)self);
         return self;
     }
 

@@ -175,14 +175,14 @@ internal partial class Module1
 
     internal static unsafe void WebViewSetJsScheme(AppWebView* view, std.dv* scheme)
         {
-        GetBrowser((sf*)((byte*)view + 160)).JsScheme = dan(scheme);
+        GetBrowser((sf*)((byte*)view + 160)).JsScheme = ToManagedString(scheme);
         }
 
     internal static unsafe void WebViewRunJavaScript(AppWebView* view, std.dv* js)
         {
         string js_unicode = null;
 
-        js_unicode = dan(js);
+        js_unicode = ToManagedString(js);
         GetBrowser((sf*)((byte*)view + 160)).Navigate("javascript:" + js_unicode);
         }
 
@@ -195,7 +195,7 @@ internal partial class Module1
         foo = null;
         str = null;
 
-        enc = System.Text.Encoding.GetEncoding(dan(encoding));
+        enc = System.Text.Encoding.GetEncoding(ToManagedString(encoding));
         foo = new byte[(int)len];
         IntPtr source_ptr = new System.IntPtr(data);
         System.Runtime.InteropServices.Marshal.Copy(source_ptr, foo, 0, (int)len);
@@ -211,20 +211,20 @@ internal partial class Module1
         {
         GetBrowser((sf*)((byte*)view + 160)).DocumentText = "0";
         GetBrowser((sf*)((byte*)view + 160)).Document.OpenNew(true);
-        GetBrowser((sf*)((byte*)view + 160)).Document.Write(dan(@string));
+        GetBrowser((sf*)((byte*)view + 160)).Document.Write(ToManagedString(@string));
         ((WebBrowser)GetBrowser((sf*)((byte*)view + 160))).Refresh();
         }
 
     internal static unsafe void WebViewLoadUrl(AppWebView* view, std.dv* url)
         {
-        GetBrowser((sf*)((byte*)view + 160)).Navigate(dan(url));
+        GetBrowser((sf*)((byte*)view + 160)).Navigate(ToManagedString(url));
         }
 
     internal static unsafe void WebViewLoadFile(AppWebView* view, std.dv* fileName)
         {
         string url = null;
 
-        url = dan(fileName);
+        url = ToManagedString(fileName);
         url = url.Replace("/", "\\");
         GetBrowser((sf*)((byte*)view + 160)).Navigate(new System.Uri(url, System.UriKind.Absolute));
         }

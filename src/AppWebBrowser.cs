@@ -1,0 +1,6 @@
+using System.Windows.Forms;
+
+internal class AppWebBrowser : WebBrowser
+{
+    internal string JsScheme { get; set; }
+}

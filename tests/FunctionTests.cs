@@ -1,0 +1,26 @@
+using Xunit;
+
+public unsafe class FunctionTests
+{
+    [Fact]
+    public void ConstructedFunctionHasNoTarget()
+    {
+        byte* function = (byte*)Native.Block(48);
+        for (int index = 0; index < 48; index++)
+        {
+            function[index] = 0xFF;
+        }
+        Module1.FunctionQxConstruct((std.qx*)function);
+        Assert.False(Module1.FunctionQxHasTarget((std.qx*)function));
+    }
+
+    [Fact]
+    public void CallReachesTheLambdaWhichDestroysItsString()
+    {
+        std.dv* name = Native.String("a name longer than fifteen bytes");
+        int code = 7;
+        Module1.FuncImplSxCall((std.sx*)Native.Block(8), &code, name);
+        Assert.True(Module1.IsStringEmpty(name));
+        Assert.Equal(15u, *(uint*)((byte*)name + 24));
+    }
+}
