@@ -70,6 +70,24 @@ internal partial class Module1
         }
     }
 
+    internal static unsafe void OrphanRange(std._Container_base12* container, void* _First, void* _Last)
+    {
+        std._Iterator_base12** _Pnext = bah(container);
+        while (_Pnext != null && *_Pnext != null)
+        {
+            byte* _Ptr = *(byte**)((byte*)*_Pnext + 8);
+            if (_Ptr < (byte*)_First || (byte*)_Last < _Ptr)
+            {
+                _Pnext = NextIteratorSlot(*_Pnext);
+            }
+            else
+            {
+                *IteratorProxySlot(*_Pnext) = null;
+                *_Pnext = *NextIteratorSlot(*_Pnext);
+            }
+        }
+    }
+
     internal static unsafe std._Iterator_base12* bai(std._Iterator_base12* self)
     {
         *IteratorProxySlot(self) = null;

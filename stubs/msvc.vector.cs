@@ -121,20 +121,7 @@ internal partial class Module1
 
     internal static unsafe void bnn(std.jy* self, byte* _First, byte* _Last)
     {
-        std._Iterator_base12** _Pnext = bah((std._Container_base12*)self);
-        while (_Pnext != null && *_Pnext != null)
-        {
-            byte* _Ptr = bpy((std.jz*)*_Pnext);
-            if (_Ptr < _First || _Last < _Ptr)
-            {
-                _Pnext = NextIteratorSlot(*_Pnext);
-            }
-            else
-            {
-                *IteratorProxySlot(*_Pnext) = null;
-                *_Pnext = *NextIteratorSlot(*_Pnext);
-            }
-        }
+        OrphanRange((std._Container_base12*)self, _First, _Last);
     }
 
     internal static unsafe byte* bpp(byte* _First, byte* _Last, byte* _Dest, std.kb* _Al)
@@ -299,20 +286,7 @@ internal partial class Module1
 
     internal static unsafe void btg(std.ld* self, std.jy* _First, std.jy* _Last)
     {
-        std._Iterator_base12** _Pnext = bah(eqj((std.lh*)self));
-        while (_Pnext != null && *_Pnext != null)
-        {
-            std.jy* _Ptr = *(std.jy**)((byte*)*_Pnext + 8);
-            if (_Ptr < _First || _Last < _Ptr)
-            {
-                _Pnext = NextIteratorSlot(*_Pnext);
-            }
-            else
-            {
-                *IteratorProxySlot(*_Pnext) = null;
-                *_Pnext = *NextIteratorSlot(*_Pnext);
-            }
-        }
+        OrphanRange(eqj((std.lh*)self), _First, _Last);
     }
 
     internal static unsafe std.jy* cch(std.jy* _Val)

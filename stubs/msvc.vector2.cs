@@ -193,20 +193,7 @@ internal partial class Module1
 
     internal static unsafe void bup(std.le* self, std.lf* _First, std.lf* _Last)
     {
-        std._Iterator_base12** _Pnext = bah(byf((std.ly*)self));
-        while (_Pnext != null && *_Pnext != null)
-        {
-            std.lf* _Ptr = *(std.lf**)((byte*)*_Pnext + 8);
-            if (_Ptr < _First || _Last < _Ptr)
-            {
-                _Pnext = NextIteratorSlot(*_Pnext);
-            }
-            else
-            {
-                *IteratorProxySlot(*_Pnext) = null;
-                *_Pnext = *NextIteratorSlot(*_Pnext);
-            }
-        }
+        OrphanRange(byf((std.ly*)self), _First, _Last);
     }
 
     internal static unsafe std.lf* ccq(std.lf* _Val)
@@ -341,20 +328,7 @@ internal partial class Module1
 
     internal static unsafe void bvg(std.ku* self, QrSegment* _First, QrSegment* _Last)
     {
-        std._Iterator_base12** _Pnext = bah((std._Container_base12*)bxr((std.lr*)self));
-        while (_Pnext != null && *_Pnext != null)
-        {
-            QrSegment* _Ptr = *(QrSegment**)((byte*)*_Pnext + 8);
-            if (_Ptr < _First || _Last < _Ptr)
-            {
-                _Pnext = NextIteratorSlot(*_Pnext);
-            }
-            else
-            {
-                *IteratorProxySlot(*_Pnext) = null;
-                *_Pnext = *NextIteratorSlot(*_Pnext);
-            }
-        }
+        OrphanRange((std._Container_base12*)bxr((std.lr*)self), _First, _Last);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
