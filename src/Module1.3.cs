@@ -846,6 +846,7 @@ internal partial class Module1
         dialog.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
         Sleep(500u);
         dialog.ShowDialog();
+        dialog.Dispose();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -861,6 +862,7 @@ internal partial class Module1
         Sleep(500u);
         bool result;
         System.Windows.Forms.DialogResult dialogResult = dialog.ShowDialog();
+        dialog.Dispose();
         int accepted;
         if (dialogResult == System.Windows.Forms.DialogResult.OK)
         {
@@ -885,6 +887,7 @@ internal partial class Module1
         dialog.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
         Sleep(500u);
         dialog.ShowDialog();
+        dialog.Dispose();
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -900,6 +903,7 @@ internal partial class Module1
         Sleep(500u);
         bool result;
         System.Windows.Forms.DialogResult dialogResult = dialog.ShowDialog();
+        dialog.Dispose();
         int accepted;
         if (dialogResult == System.Windows.Forms.DialogResult.OK)
         {
@@ -934,6 +938,7 @@ internal partial class Module1
         form = new ZallaroDigitalSignage.StartPageForm();
         form.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
         System.Windows.Forms.DialogResult dialogResult = form.ShowDialog(cot());
+        form.Dispose();
     }
 
     internal static unsafe void ShowInstantMessage(std.dv* text, int size, float speed, std.dv* bgColor, std.dv* color, std.dv* direction, std.dv* location)
@@ -1037,6 +1042,7 @@ internal partial class Module1
         {
             elu(true);
         }
+        dialog.Dispose();
     }
 
     internal static unsafe void DestroyStringIterator(std.qw* self)
@@ -1075,9 +1081,9 @@ internal partial class Module1
             {
                 eli(true);
             }
-            runKey.Close();
             registered = true;
         }
+        runKey.Close();
         bool result = registered;
         return result;
     }

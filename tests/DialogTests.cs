@@ -7,25 +7,32 @@ using ZallaroDigitalSignage;
 
 public unsafe class DialogTests : WindowTest
 {
-    // Starts a timer before the call; once the dialog is open, it presses the button with that text.
-    private static ConfirmDialog Press(string text, Action show)
+    // Starts a timer before the call; once a form of that type is open, it acts on it. The call disposes the form.
+    private static T WhenOpen<T>(Action<T> act, Action show) where T : Form
     {
-        ConfirmDialog opened = null;
+        T opened = null;
         Timer timer = new Timer();
         timer.Interval = 50;
         timer.Tick += (sender, e) =>
         {
-            opened = Application.OpenForms.OfType<ConfirmDialog>().FirstOrDefault(form => form.Visible);
+            opened = Application.OpenForms.OfType<T>().FirstOrDefault(form => form.Visible);
             if (opened != null)
             {
                 timer.Dispose();
-                opened.Controls.OfType<Button>().Single(button => button.Visible && button.Text == text).PerformClick();
+                act(opened);
             }
         };
         timer.Start();
         show();
         Assert.NotNull(opened);
+        Assert.True(opened.IsDisposed);
         return opened;
+    }
+
+    // Presses the button with that text once the dialog is open.
+    private static ConfirmDialog Press(string text, Action show)
+    {
+        return WhenOpen<ConfirmDialog>(dialog => dialog.Controls.OfType<Button>().Single(button => button.Visible && button.Text == text).PerformClick(), show);
     }
 
     [Fact]
@@ -63,6 +70,12 @@ public unsafe class DialogTests : WindowTest
         Assert.False(Module1.CleanMediaRetryRequested);
         Press("Retry", () => Module1.ShowCleanFileResult(false));
         Assert.True(Module1.CleanMediaRetryRequested);
+    }
+
+    [Fact]
+    public void StartPageOpensFromTheMenu()
+    {
+        Assert.Equal("Start Page", WhenOpen<StartPageForm>(form => form.Close(), () => Module1.cot().ContextMenuStrip.Items[1].PerformClick()).Text);
     }
 
     [Fact]
