@@ -18,9 +18,9 @@ internal static unsafe class Program
         return block;
     }
 
-    private static std.dv* NativeString(std.dv* result, string text)
+    private static std.@string* NativeString(std.@string* result, string text)
     {
-        Module1.ConstructStringPair((std.gg*)result, default(std._One_then_variadic_args_t), null);
+        Module1.ConstructStringPair((std._Compressed_pair_string*)result, default(std._One_then_variadic_args_t), null);
         byte[] bytes = Encoding.UTF8.GetBytes(text);
         Module1.ResizeString(result, (uint)bytes.Length);
         Marshal.Copy(bytes, 0, (IntPtr)Module1.GetStringData(result), bytes.Length);
@@ -31,28 +31,28 @@ internal static unsafe class Program
     private static void Main(string[] args)
     {
         Module1.StartApplication();
-        std.dv* message = NativeString((std.dv*)Block(28), args.Length > 0 ? args[0] : "Welcome to X-Sign");
-        std.dv* pageUrl = NativeString((std.dv*)Block(28), args.Length > 1 ? args[1] : "about:blank");
-        std.dv* videoUrl = NativeString((std.dv*)Block(28), args.Length > 2 ? args[2] : "file:///media/intro.mp4");
+        std.@string* message = NativeString((std.@string*)Block(28), args.Length > 0 ? args[0] : "Welcome to X-Sign");
+        std.@string* pageUrl = NativeString((std.@string*)Block(28), args.Length > 1 ? args[1] : "about:blank");
+        std.@string* videoUrl = NativeString((std.@string*)Block(28), args.Length > 2 ? args[2] : "file:///media/intro.mp4");
         AppWindow.Shared.Shown += (sender, e) =>
         {
             Module1.ShowTrialVersionLabel();
-            Module1.ShowInstantMessage(message, 18, 2f, NativeString((std.dv*)Block(28), "#202020"), NativeString((std.dv*)Block(28), "#FFD700"), NativeString((std.dv*)Block(28), "left"), NativeString((std.dv*)Block(28), "bottom"));
+            Module1.ShowInstantMessage(message, 18, 2f, NativeString((std.@string*)Block(28), "#202020"), NativeString((std.@string*)Block(28), "#FFD700"), NativeString((std.@string*)Block(28), "left"), NativeString((std.@string*)Block(28), "bottom"));
 
             AppWebView* view = (AppWebView*)Block(168);
-            Module1.AllocBrowserHandle((sf*)((byte*)view + 160));
-            Module1.SetBrowser((sf*)((byte*)view + 160), new AppWebBrowser());
+            Module1.AllocBrowserHandle((gcroot*)((byte*)view + 160));
+            Module1.SetBrowser((gcroot*)((byte*)view + 160), new AppWebBrowser());
             Module1.WebViewSetFrame(view, 40, 40, 560, 400);
             Module1.WebViewLoadUrl(view, pageUrl);
 
             AppVideoPlayer* player = (AppVideoPlayer*)Block(216);
-            NativeString((std.dv*)((byte*)player + 188), "");
+            NativeString((std.@string*)((byte*)player + 188), "");
             Module1.VideoPlayerSetUrl(player, videoUrl);
             Module1.VideoPlayerSetFrame(player, 640, 40, 560, 400);
             Module1.VideoPlayerSetEnabled(player, true);
             Module1.VideoPlayerPlay(player);
 
-            bool answer = Module1.ShowConfirmDialog(NativeString((std.dv*)Block(28), "Leave the example?"), NativeString((std.dv*)Block(28), "X-Sign"));
+            bool answer = Module1.ShowConfirmDialog(NativeString((std.@string*)Block(28), "Leave the example?"), NativeString((std.@string*)Block(28), "X-Sign"));
             Console.WriteLine("ShowConfirmDialog answered: " + (answer ? "OK" : "Cancel"));
             Module1.ExitApplication();
         };

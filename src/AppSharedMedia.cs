@@ -25,7 +25,7 @@ internal static unsafe class AppSharedMedia
         }
         owner = player;
         seek = *(float*)((byte*)player + 168);
-        Renderer.Load(Module1.ToManagedString((std.dv*)((byte*)player + 188)));
+        Renderer.Load(Module1.ToManagedString((std.@string*)((byte*)player + 188)));
         *(sbyte*)((byte*)player + 165) = 1;
         update(player);
     }

@@ -1,127 +1,127 @@
 internal partial class Module1
 {
-    internal static unsafe std.pp* AdvanceIterator(std.pp* self, int _Off)
+    internal static unsafe std._Vector_iterator_bucket* AdvanceIterator(std._Vector_iterator_bucket* self, int _Off)
     {
-        cui((std.pq*)self, _Off);
-        std.pp* result = self;
+        cui((std._Vector_const_iterator_bucket*)self, _Off);
+        std._Vector_iterator_bucket* result = self;
         return result;
     }
 
-    internal static unsafe std._Iterator_base12** GetFirstIteratorSlot(std.pb* self)
+    internal static unsafe std._Iterator_base12** GetFirstIteratorSlot(std._Vector_alloc_bucket* self)
     {
         std._Iterator_base12** result = bah((std._Container_base12*)erv(self));
         return result;
     }
 
-    internal static unsafe std.oh* AllocateElements(std.py* self, uint _Count)
+    internal static unsafe std._List_unchecked_iterator* AllocateElements(std.allocator_bucket* self, uint _Count)
     {
-        std.oh* result = (std.oh*)baq(_Count, 4u, true);
+        std._List_unchecked_iterator* result = (std._List_unchecked_iterator*)baq(_Count, 4u, true);
         return result;
     }
 
-    internal static unsafe std.ot* ConstructKeyPair(std.ot* self, int* _Val1, cocos2d.EventKeyboard.KeyCode* _Val2)
+    internal static unsafe std.pair_int_KeyCode* ConstructKeyPair(std.pair_int_KeyCode* self, int* _Val1, cocos2d.EventKeyboard.KeyCode* _Val2)
     {
         *(int*)self = *cfi(_Val1);
         *(int*)((nint)self + 4) = *(int*)ForwardKeyCode(_Val2);
         return self;
     }
 
-    internal static unsafe std.ot* ConstructKeyPairFromChar(std.ot* self, sbyte* _Val1, cocos2d.EventKeyboard.KeyCode* _Val2)
+    internal static unsafe std.pair_int_KeyCode* ConstructKeyPairFromChar(std.pair_int_KeyCode* self, sbyte* _Val1, cocos2d.EventKeyboard.KeyCode* _Val2)
     {
         *(int*)self = *ForwardChar(_Val1);
         *(int*)((nint)self + 4) = *(int*)ForwardKeyCode(_Val2);
         return self;
     }
 
-    internal static unsafe std.ot* ForwardKeyPair(std.ot* _Val)
+    internal static unsafe std.pair_int_KeyCode* ForwardKeyPair(std.pair_int_KeyCode* _Val)
     {
-        std.ot* result = _Val;
+        std.pair_int_KeyCode* result = _Val;
         return result;
     }
 
-    internal static unsafe int* GetKeyPairFirst(std.ot* _Val)
+    internal static unsafe int* GetKeyPairFirst(std.pair_int_KeyCode* _Val)
     {
         int* result = (int*)_Val;
         return result;
     }
 
-    internal static unsafe std.pc* ConstructElementAllocator(std.pc* self, std.oz* _Right)
+    internal static unsafe std._Alvec* ConstructElementAllocator(std._Alvec* self, std.allocator_pair_int_KeyCode* _Right)
     {
-        ConstructAllocatorFromList((std.py*)self, ForwardListAllocator(_Right));
+        ConstructAllocatorFromList((std.allocator_bucket*)self, ForwardListAllocator(_Right));
         return self;
     }
 
-    internal static unsafe std.pw* ConstructLoadFactorPair(std.pw* self, std._One_then_variadic_args_t tag, std.ix* _Val1, std._One_then_variadic_args_t* innerTag, std.ny* comparer, float* loadFactor)
+    internal static unsafe std._Compressed_pair_hash* ConstructLoadFactorPair(std._Compressed_pair_hash* self, std._One_then_variadic_args_t tag, std.hash* _Val1, std._One_then_variadic_args_t* innerTag, std.equal_to* comparer, float* loadFactor)
     {
         ForwardHasher(_Val1);
-        ConstructFloatPair((std.px*)self, *ForwardArgsTag(innerTag), ForwardKeyComparer(comparer), ForwardFloat(loadFactor));
+        ConstructFloatPair((std._Compressed_pair_equal_to*)self, *ForwardArgsTag(innerTag), ForwardKeyComparer(comparer), ForwardFloat(loadFactor));
         return self;
     }
 
-    internal static unsafe std.pa* ConstructListWithAllocator(std.pa* self, std.oz* _Al)
+    internal static unsafe std._List_buy* ConstructListWithAllocator(std._List_buy* self, std.allocator_pair_int_KeyCode* _Al)
     {
-        cwc((std.ph*)self, ForwardListAllocator(_Al));
+        cwc((std._List_alloc*)self, ForwardListAllocator(_Al));
         return self;
     }
 
-    internal static unsafe std.ps* ConstructProxyAllocator(std.ps* self, std.pm* _Right)
+    internal static unsafe std._Alproxy_bucket* ConstructProxyAllocator(std._Alproxy_bucket* self, std._Wrap_alloc_bucket* _Right)
     {
-        ConvertProxyAllocator((std.hb*)self, ForwardProxyAllocator(_Right));
+        ConvertProxyAllocator((std._Wrap_alloc_Container_proxy*)self, ForwardProxyAllocator(_Right));
         return self;
     }
 
-    internal static unsafe void DestroyProxy(std.ps* self, std._Container_proxy* _Ptr)
+    internal static unsafe void DestroyProxy(std._Alproxy_bucket* self, std._Container_proxy* _Ptr)
     {
-        DestroyProxyWithTraits((std.hb*)self, _Ptr);
+        DestroyProxyWithTraits((std._Wrap_alloc_Container_proxy*)self, _Ptr);
     }
 
-    internal static unsafe void DestroyRange(std.oh* _First, std.oh* _Last, std.pm* _Al)
+    internal static unsafe void DestroyRange(std._List_unchecked_iterator* _First, std._List_unchecked_iterator* _Last, std._Wrap_alloc_bucket* _Al)
     {
-        std.cv tag;
+        std.false_type tag;
         DestroyElements(_First, _Last, _Al, tag);
     }
 
-    internal static unsafe std.pf** ForwardNodePointer(std.pf** _Val)
+    internal static unsafe std._List_node** ForwardNodePointer(std._List_node** _Val)
     {
-        std.pf** result = _Val;
+        std._List_node** result = _Val;
         return result;
     }
 
-    internal static unsafe void DestroyNodePointer(std.pt* self, std.pf** _Ptr)
+    internal static unsafe void DestroyNodePointer(std._Wrap_alloc_List_node* self, std._List_node** _Ptr)
     {
-        DestroyNodePointerWithTraits((std.pz*)self, _Ptr);
+        DestroyNodePointerWithTraits((std.allocator_List_node*)self, _Ptr);
     }
 
-    internal static unsafe std.hb* ConvertNodeAllocator(std.hb* self, std.pt* _Right)
+    internal static unsafe std._Wrap_alloc_Container_proxy* ConvertNodeAllocator(std._Wrap_alloc_Container_proxy* self, std._Wrap_alloc_List_node* _Right)
     {
-        ConvertFromNodeAllocator((std.hg*)self, (std.pz*)ForwardNodeAllocator(_Right));
+        ConvertFromNodeAllocator((std.allocator_Container_proxy*)self, (std.allocator_List_node*)ForwardNodeAllocator(_Right));
         return self;
     }
 
-    internal static unsafe std.oh* UninitializedMove(std.ow* self, std.oh* _First, std.oh* _Last, std.oh* _Ptr)
+    internal static unsafe std._List_unchecked_iterator* UninitializedMove(std.vector_bucket* self, std._List_unchecked_iterator* _First, std._List_unchecked_iterator* _Last, std._List_unchecked_iterator* _Ptr)
     {
-        std.oh* result = cwk(_First, _Last, _Ptr, crg((std.pb*)self));
+        std._List_unchecked_iterator* result = cwk(_First, _Last, _Ptr, crg((std._Vector_alloc_bucket*)self));
         return result;
     }
 
-    internal static unsafe void DestroyKeyPair(std.pt* self, std.ot* _Ptr)
+    internal static unsafe void DestroyKeyPair(std._Wrap_alloc_List_node* self, std.pair_int_KeyCode* _Ptr)
     {
-        DestroyKeyPairWithTraits((std.pz*)self, _Ptr);
+        DestroyKeyPairWithTraits((std.allocator_List_node*)self, _Ptr);
     }
 
-    internal static unsafe std.oh* ForwardElement(std.oh* _Val)
+    internal static unsafe std._List_unchecked_iterator* ForwardElement(std._List_unchecked_iterator* _Val)
     {
-        std.oh* result = _Val;
+        std._List_unchecked_iterator* result = _Val;
         return result;
     }
 
-    internal static unsafe std.oh* UnfancyElement(std.oh* _Val)
+    internal static unsafe std._List_unchecked_iterator* UnfancyElement(std._List_unchecked_iterator* _Val)
     {
-        std.oh* result = _Val;
+        std._List_unchecked_iterator* result = _Val;
         return result;
     }
 
-    internal static unsafe uint GetMaxSize(int tag, std.pc* _Al)
+    internal static unsafe uint GetMaxSize(int tag, std._Alvec* _Al)
     {
         uint result;
         std._Nil nil;
@@ -129,36 +129,36 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe void UninitializedFillCount(std.oh* _First, uint _Count, std.oh* _Pval, std.pm* _Al)
+    internal static unsafe void UninitializedFillCount(std._List_unchecked_iterator* _First, uint _Count, std._List_unchecked_iterator* _Pval, std._Wrap_alloc_bucket* _Al)
     {
-        std.cv tag;
+        std.false_type tag;
         cwr(_First, _Count, _Pval, _Al, tag);
     }
 
-    internal static unsafe void DestroyVector(std.qb* self)
+    internal static unsafe void DestroyVector(std.pair_iterator_bool* self)
     {
-        coj((std.oo*)self);
+        coj((std._List_iterator*)self);
     }
 
-    internal static unsafe uint GetMaxSizeDispatch(std.pc* self, std._Nil nil)
+    internal static unsafe uint GetMaxSizeDispatch(std._Alvec* self, std._Nil nil)
     {
-        uint result = GetMaxSizeOf((std.py*)self);
+        uint result = GetMaxSizeOf((std.allocator_bucket*)self);
         return result;
     }
 
-    internal static unsafe std._Container_proxy* AllocateProxy(std.ps* self, uint _Count)
+    internal static unsafe std._Container_proxy* AllocateProxy(std._Alproxy_bucket* self, uint _Count)
     {
-        std._Container_proxy* result = bgk((std.hb*)self, _Count);
+        std._Container_proxy* result = bgk((std._Wrap_alloc_Container_proxy*)self, _Count);
         return result;
     }
 
-    internal static unsafe uint GetMaxSizeOf(std.py* _Al)
+    internal static unsafe uint GetMaxSizeOf(std.allocator_bucket* _Al)
     {
         uint result = GetMaxElementCount(_Al);
         return result;
     }
 
-    internal static unsafe uint GetMaxElementCount(std.py* self)
+    internal static unsafe uint GetMaxElementCount(std.allocator_bucket* self)
     {
         uint result = 1073741823u;
         return result;
@@ -176,20 +176,20 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe std.oz* ForwardListAllocator(std.oz* _Arg)
+    internal static unsafe std.allocator_pair_int_KeyCode* ForwardListAllocator(std.allocator_pair_int_KeyCode* _Arg)
     {
-        std.oz* result = _Arg;
+        std.allocator_pair_int_KeyCode* result = _Arg;
         return result;
     }
 
-    internal static unsafe std.py* ConstructAllocatorFromList(std.py* self, std.oz* source)
+    internal static unsafe std.allocator_bucket* ConstructAllocatorFromList(std.allocator_bucket* self, std.allocator_pair_int_KeyCode* source)
     {
         return self;
     }
 
-    internal static unsafe std.ix* ForwardHasher(std.ix* _Arg)
+    internal static unsafe std.hash* ForwardHasher(std.hash* _Arg)
     {
-        std.ix* result = _Arg;
+        std.hash* result = _Arg;
         return result;
     }
 
@@ -199,9 +199,9 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe std.ny* ForwardKeyComparer(std.ny* _Arg)
+    internal static unsafe std.equal_to* ForwardKeyComparer(std.equal_to* _Arg)
     {
-        std.ny* result = _Arg;
+        std.equal_to* result = _Arg;
         return result;
     }
 
@@ -211,265 +211,265 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe std.px* ConstructFloatPair(std.px* self, std._One_then_variadic_args_t tag, std.ny* _Val1, float* loadFactor)
+    internal static unsafe std._Compressed_pair_equal_to* ConstructFloatPair(std._Compressed_pair_equal_to* self, std._One_then_variadic_args_t tag, std.equal_to* _Val1, float* loadFactor)
     {
         ForwardKeyComparer(_Val1);
         *(float*)self = *ForwardFloat(loadFactor);
         return self;
     }
 
-    internal static unsafe std.gx* ForwardStringAllocator(std.gx* _Arg)
+    internal static unsafe std.allocator_char* ForwardStringAllocator(std.allocator_char* _Arg)
     {
-        std.gx* result = _Arg;
+        std.allocator_char* result = _Arg;
         return result;
     }
 
-    internal static unsafe std.gg* ConstructStringPair(std.gg* self, std._One_then_variadic_args_t tag, std.gx* _Val1)
+    internal static unsafe std._Compressed_pair_string* ConstructStringPair(std._Compressed_pair_string* self, std._One_then_variadic_args_t tag, std.allocator_char* _Val1)
     {
-        ConvertStringAllocator((std.fw*)self, ForwardStringAllocator(_Val1));
-        bjk((std.fv*)self);
+        ConvertStringAllocator((std._Wrap_alloc_char*)self, ForwardStringAllocator(_Val1));
+        bjk((std._String_val*)self);
         return self;
     }
 
-    internal static unsafe std.pc* ForwardElementAllocator(std.pc* _Arg)
+    internal static unsafe std._Alvec* ForwardElementAllocator(std._Alvec* _Arg)
     {
-        std.pc* result = _Arg;
+        std._Alvec* result = _Arg;
         return result;
     }
 
-    internal static unsafe std.pj* ConstructVectorPair(std.pj* self, std._One_then_variadic_args_t tag, std.pc* _Val1)
+    internal static unsafe std._Compressed_pair_bucket* ConstructVectorPair(std._Compressed_pair_bucket* self, std._One_then_variadic_args_t tag, std._Alvec* _Val1)
     {
-        ConvertElementAllocator((std.pm*)self, ForwardElementAllocator(_Val1));
-        cwt((std.pl*)self);
+        ConvertElementAllocator((std._Wrap_alloc_bucket*)self, ForwardElementAllocator(_Val1));
+        cwt((std._Vector_val_bucket*)self);
         return self;
     }
 
-    internal static unsafe std.pm* ForwardProxyAllocator(std.pm* _Arg)
+    internal static unsafe std._Wrap_alloc_bucket* ForwardProxyAllocator(std._Wrap_alloc_bucket* _Arg)
     {
-        std.pm* result = _Arg;
+        std._Wrap_alloc_bucket* result = _Arg;
         return result;
     }
 
-    internal static unsafe std.hb* ConvertProxyAllocator(std.hb* self, std.pm* _Right)
+    internal static unsafe std._Wrap_alloc_Container_proxy* ConvertProxyAllocator(std._Wrap_alloc_Container_proxy* self, std._Wrap_alloc_bucket* _Right)
     {
-        ConvertFromElementAllocator((std.hg*)self, (std.py*)ForwardProxyAllocator(_Right));
+        ConvertFromElementAllocator((std.allocator_Container_proxy*)self, (std.allocator_bucket*)ForwardProxyAllocator(_Right));
         return self;
     }
 
-    internal static unsafe void DestroyProxyWithTraits(std.hb* _Al, std._Container_proxy* _Ptr)
+    internal static unsafe void DestroyProxyWithTraits(std._Wrap_alloc_Container_proxy* _Al, std._Container_proxy* _Ptr)
     {
-        std.hs tag;
+        std.true_type tag;
         DestroyProxyNoOp(_Al, _Ptr, tag);
     }
 
-    internal static unsafe void DestroyElements(std.oh* _First, std.oh* _Last, std.pm* _Al, std.cv tag)
+    internal static unsafe void DestroyElements(std._List_unchecked_iterator* _First, std._List_unchecked_iterator* _Last, std._Wrap_alloc_bucket* _Al, std.false_type tag)
     {
-        for (; (nint)_First != (nint)_Last; _First = (std.oh*)((nint)_First + 4))
+        for (; (nint)_First != (nint)_Last; _First = (std._List_unchecked_iterator*)((nint)_First + 4))
         {
             DestroyElement(_Al, AddressOfElement(_First));
         }
     }
 
-    internal static unsafe void DestroyNodePointerWithTraits(std.pz* _Al, std.pf** _Ptr)
+    internal static unsafe void DestroyNodePointerWithTraits(std.allocator_List_node* _Al, std._List_node** _Ptr)
     {
         DestroyNodePointerNoOp(_Al, _Ptr);
     }
 
-    internal static unsafe std.pt* ForwardNodeAllocator(std.pt* _Arg)
+    internal static unsafe std._Wrap_alloc_List_node* ForwardNodeAllocator(std._Wrap_alloc_List_node* _Arg)
     {
-        std.pt* result = _Arg;
+        std._Wrap_alloc_List_node* result = _Arg;
         return result;
     }
 
-    internal static unsafe std.hg* ConvertFromNodeAllocator(std.hg* self, std.pz* source)
+    internal static unsafe std.allocator_Container_proxy* ConvertFromNodeAllocator(std.allocator_Container_proxy* self, std.allocator_List_node* source)
     {
         return self;
     }
 
-    internal static unsafe void DestroyKeyPairWithTraits(std.pz* _Al, std.ot* _Ptr)
+    internal static unsafe void DestroyKeyPairWithTraits(std.allocator_List_node* _Al, std.pair_int_KeyCode* _Ptr)
     {
         DestroyKeyPairNoOp(_Al, _Ptr);
     }
 
-    internal static unsafe std.oh* ForwardSource(std.oh* _Src)
+    internal static unsafe std._List_unchecked_iterator* ForwardSource(std._List_unchecked_iterator* _Src)
     {
-        std.oh* result = _Src;
+        std._List_unchecked_iterator* result = _Src;
         return result;
     }
 
-    internal static unsafe std._Trivially_copyable_ptr_iterator_tag* ConstructCopyTag(std._Trivially_copyable_ptr_iterator_tag* self, std.oh** first, std.oh** dest)
+    internal static unsafe std._Trivially_copyable_ptr_iterator_tag* ConstructCopyTag(std._Trivially_copyable_ptr_iterator_tag* self, std._List_unchecked_iterator** first, std._List_unchecked_iterator** dest)
     {
         std._Trivially_copyable_ptr_iterator_tag* result = self;
         return result;
     }
 
-    internal static unsafe std.oh* CopyBackwardDispatch(std.oh* _First, std.oh* _Last, std.oh* _Dest, std._Trivially_copyable_ptr_iterator_tag tag)
+    internal static unsafe std._List_unchecked_iterator* CopyBackwardDispatch(std._List_unchecked_iterator* _First, std._List_unchecked_iterator* _Last, std._List_unchecked_iterator* _Dest, std._Trivially_copyable_ptr_iterator_tag tag)
     {
-        std.oh* result = CopyBackwardBytes(_First, _Last, _Dest);
+        std._List_unchecked_iterator* result = CopyBackwardBytes(_First, _Last, _Dest);
         return result;
     }
 
-    internal static unsafe void ConstructProxy(std.ps* self, std._Container_proxy* _Ptr, std._Container_proxy* value)
+    internal static unsafe void ConstructProxy(std._Alproxy_bucket* self, std._Container_proxy* _Ptr, std._Container_proxy* value)
     {
-        ConstructProxyWithTraits((std.hb*)self, _Ptr, bkp(value));
+        ConstructProxyWithTraits((std._Wrap_alloc_Container_proxy*)self, _Ptr, bkp(value));
     }
 
-    internal static unsafe std.pf* BuyHeadNode(std.ph* self)
+    internal static unsafe std._List_node* BuyHeadNode(std._List_alloc* self)
     {
-        std.pf* result = cwy(self, 0, 0);
+        std._List_node* result = cwy(self, 0, 0);
         return result;
     }
 
-    internal static unsafe std.oh* GetHashEnd(std.ou* self, std.oh* iterator)
+    internal static unsafe std._List_unchecked_iterator* GetHashEnd(std._Hash* self, std._List_unchecked_iterator* iterator)
     {
-        GetListEnd((std.ox*)((nint)self + 4), iterator);
-        std.oh* result = iterator;
+        GetListEnd((std.list*)((nint)self + 4), iterator);
+        std._List_unchecked_iterator* result = iterator;
         return result;
     }
 
-    internal static unsafe std.oh* GetListEnd(std.ox* self, std.oh* iterator)
+    internal static unsafe std._List_unchecked_iterator* GetListEnd(std.list* self, std._List_unchecked_iterator* iterator)
     {
-        ctr(iterator, (std.pf*)*(int*)ctb((std.pf*)*(int*)cql((std.ph*)self)), cqm((std.ph*)self));
-        std.oh* result = iterator;
+        ctr(iterator, (std._List_node*)*(int*)ctb((std._List_node*)*(int*)cql((std._List_alloc*)self)), cqm((std._List_alloc*)self));
+        std._List_unchecked_iterator* result = iterator;
         return result;
     }
 
-    internal static unsafe std.pf* AllocateNodes(std.pt* self, uint _Count)
+    internal static unsafe std._List_node* AllocateNodes(std._Wrap_alloc_List_node* self, uint _Count)
     {
-        std.pf* result = AllocateNodesRaw((std.pz*)self, _Count);
+        std._List_node* result = AllocateNodesRaw((std.allocator_List_node*)self, _Count);
         return result;
     }
 
-    internal static unsafe std.pf* AllocateNodesRaw(std.pz* self, uint _Count)
+    internal static unsafe std._List_node* AllocateNodesRaw(std.allocator_List_node* self, uint _Count)
     {
-        std.pf* result = (std.pf*)baq(_Count, 16u, true);
+        std._List_node* result = (std._List_node*)baq(_Count, 16u, true);
         return result;
     }
 
-    internal static unsafe std.oh* AddressOfElement(std.oh* _Ptr)
+    internal static unsafe std._List_unchecked_iterator* AddressOfElement(std._List_unchecked_iterator* _Ptr)
     {
-        std.oh* result = _Ptr;
+        std._List_unchecked_iterator* result = _Ptr;
         return result;
     }
 
-    internal static unsafe std.ot* ForwardKeyPairArgument(std.ot* _Arg)
+    internal static unsafe std.pair_int_KeyCode* ForwardKeyPairArgument(std.pair_int_KeyCode* _Arg)
     {
-        std.ot* result = _Arg;
+        std.pair_int_KeyCode* result = _Arg;
         return result;
     }
 
-    internal static unsafe std.fw* ConvertStringAllocator(std.fw* self, std.gx* _Right)
+    internal static unsafe std._Wrap_alloc_char* ConvertStringAllocator(std._Wrap_alloc_char* self, std.allocator_char* _Right)
     {
-        bhe((std.gx*)self, ForwardStringAllocator(_Right));
+        bhe((std.allocator_char*)self, ForwardStringAllocator(_Right));
         return self;
     }
 
-    internal static unsafe std.pm* ConvertElementAllocator(std.pm* self, std.pc* _Right)
+    internal static unsafe std._Wrap_alloc_bucket* ConvertElementAllocator(std._Wrap_alloc_bucket* self, std._Alvec* _Right)
     {
-        AssignElementAllocator((std.pc*)self, ForwardElementAllocator(_Right));
+        AssignElementAllocator((std._Alvec*)self, ForwardElementAllocator(_Right));
         return self;
     }
 
-    internal static unsafe std.pk* ConstructNodePair(std.pk* self, std._One_then_variadic_args_t tag, std.oz* _Val1)
+    internal static unsafe std._Compressed_pair_list* ConstructNodePair(std._Compressed_pair_list* self, std._One_then_variadic_args_t tag, std.allocator_pair_int_KeyCode* _Val1)
     {
-        ConstructNodeAllocator((std.pt*)self, ForwardListAllocator(_Val1));
-        cyb((std.pg*)self);
+        ConstructNodeAllocator((std._Wrap_alloc_List_node*)self, ForwardListAllocator(_Val1));
+        cyb((std._List_val*)self);
         return self;
     }
 
-    internal static unsafe std.hg* ConvertFromElementAllocator(std.hg* self, std.py* source)
+    internal static unsafe std.allocator_Container_proxy* ConvertFromElementAllocator(std.allocator_Container_proxy* self, std.allocator_bucket* source)
     {
         return self;
     }
 
-    internal static unsafe void DestroyProxyNoOp(std.hb* allocator, std._Container_proxy* _Ptr, std.hs tag)
+    internal static unsafe void DestroyProxyNoOp(std._Wrap_alloc_Container_proxy* allocator, std._Container_proxy* _Ptr, std.true_type tag)
     {
     }
 
-    internal static unsafe void DestroyElement(std.pm* self, std.oh* _Ptr)
+    internal static unsafe void DestroyElement(std._Wrap_alloc_bucket* self, std._List_unchecked_iterator* _Ptr)
     {
-        DestroyElementWithTraits((std.pc*)self, _Ptr);
+        DestroyElementWithTraits((std._Alvec*)self, _Ptr);
     }
 
-    internal static unsafe void DestroyNodePointerNoOp(std.pz* self, std.pf** _Ptr)
+    internal static unsafe void DestroyNodePointerNoOp(std.allocator_List_node* self, std._List_node** _Ptr)
     {
     }
 
-    internal static unsafe std.oh** StoreElementPointer(std.oh** _Dest, std.oh* _Src)
+    internal static unsafe std._List_unchecked_iterator** StoreElementPointer(std._List_unchecked_iterator** _Dest, std._List_unchecked_iterator* _Src)
     {
         *(int*)_Dest = (int)_Src;
-        std.oh** result = _Dest;
+        std._List_unchecked_iterator** result = _Dest;
         return result;
     }
 
-    internal static unsafe void DestroyKeyPairNoOp(std.pz* self, std.ot* _Ptr)
+    internal static unsafe void DestroyKeyPairNoOp(std.allocator_List_node* self, std.pair_int_KeyCode* _Ptr)
     {
     }
 
-    internal static unsafe std.oh* CopyBackwardBytes(std.oh* _First, std.oh* _Last, std.oh* _Dest)
+    internal static unsafe std._List_unchecked_iterator* CopyBackwardBytes(std._List_unchecked_iterator* _First, std._List_unchecked_iterator* _Last, std._List_unchecked_iterator* _Dest)
     {
         uint byteCount;
         sbyte* firstByte = (sbyte*)_First;
-        std.oh* result;
+        std._List_unchecked_iterator* result;
         sbyte* destByte;
         sbyte* lastByte = (sbyte*)_Last;
         destByte = (sbyte*)_Dest;
         byteCount = (uint)(int)((nint)lastByte - (nint)firstByte);
-        result = (std.oh*)memmove((void*)((nint)destByte - (int)byteCount), (void*)firstByte, byteCount);
+        result = (std._List_unchecked_iterator*)memmove((void*)((nint)destByte - (int)byteCount), (void*)firstByte, byteCount);
         return result;
     }
 
-    internal static unsafe void ConstructElementCopy(std.pm* self, std.oh* _Ptr, std.oh* value)
+    internal static unsafe void ConstructElementCopy(std._Wrap_alloc_bucket* self, std._List_unchecked_iterator* _Ptr, std._List_unchecked_iterator* value)
     {
-        ConstructElementCopyWithTraits((std.pc*)self, _Ptr, ForwardElementCopy(value));
+        ConstructElementCopyWithTraits((std._Alvec*)self, _Ptr, ForwardElementCopy(value));
     }
 
-    internal static unsafe void ConstructProxyWithTraits(std.hb* _Al, std._Container_proxy* _Ptr, std._Container_proxy* value)
+    internal static unsafe void ConstructProxyWithTraits(std._Wrap_alloc_Container_proxy* _Al, std._Container_proxy* _Ptr, std._Container_proxy* value)
     {
-        std.hs tag;
+        std.true_type tag;
         czi(tag, _Al, _Ptr, bkp(value));
     }
 
-    internal static unsafe void ConstructNodePointer(std.pt* self, std.pf** _Ptr, std.pf** value)
+    internal static unsafe void ConstructNodePointer(std._Wrap_alloc_List_node* self, std._List_node** _Ptr, std._List_node** value)
     {
-        ConstructNodePointerWithTraits((std.pz*)self, _Ptr, ForwardNodePointerValue(value));
+        ConstructNodePointerWithTraits((std.allocator_List_node*)self, _Ptr, ForwardNodePointerValue(value));
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.op* AssignVectorValue(std.op* self, std.op* other)
+    internal static unsafe std._List_const_iterator* AssignVectorValue(std._List_const_iterator* self, std._List_const_iterator* other)
     {
-        cqa((std.oq*)self, (std.oq*)other);
+        cqa((std._List_const_iterator_base*)self, (std._List_const_iterator_base*)other);
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.os* AssignIterator(std.os* self, std.os* other)
+    internal static unsafe std._Iterator012_list* AssignIterator(std._Iterator012_list* self, std._Iterator012_list* other)
     {
         bai((std._Iterator_base12*)self, (std._Iterator_base12*)other);
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.pc* AssignElementAllocator(std.pc* self, std.pc* _Right)
+    internal static unsafe std._Alvec* AssignElementAllocator(std._Alvec* self, std._Alvec* _Right)
     {
-        AssignBaseAllocator((std.py*)self, (std.py*)_Right);
+        AssignBaseAllocator((std.allocator_bucket*)self, (std.allocator_bucket*)_Right);
         return self;
     }
 
-    internal static unsafe std.oh* IncrementIterator(std.oh* self)
+    internal static unsafe std._List_unchecked_iterator* IncrementIterator(std._List_unchecked_iterator* self)
     {
-        AdvanceIteratorNode((std.oc*)self);
-        std.oh* result = self;
+        AdvanceIteratorNode((std._List_unchecked_const_iterator*)self);
+        std._List_unchecked_iterator* result = self;
         return result;
     }
 
-    internal static unsafe std.oh* ConstructEmptyIterator(std.oh* self)
+    internal static unsafe std._List_unchecked_iterator* ConstructEmptyIterator(std._List_unchecked_iterator* self)
     {
-        ResetIteratorNode((std.oc*)self);
+        ResetIteratorNode((std._List_unchecked_const_iterator*)self);
         return self;
     }
 
-    internal static unsafe void RehashIfNeeded(std.ou* self)
+    internal static unsafe void RehashIfNeeded(std._Hash* self)
     {
         if ((double)GetMaxLoadFactor(self) < (double)GetLoadFactor(self))
         {
@@ -478,7 +478,7 @@ internal partial class Module1
             {
                 bucketCount = bucketCount * 8u;
             }
-            else if (bucketCount < csq((std.ow*)((nint)self + 16)) / 2u)
+            else if (bucketCount < csq((std.vector_bucket*)((nint)self + 16)) / 2u)
             {
                 bucketCount = bucketCount * 2u;
             }
@@ -488,197 +488,197 @@ internal partial class Module1
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.oo* AssignVector(std.oo* self, std.oo* other)
+    internal static unsafe std._List_iterator* AssignVector(std._List_iterator* self, std._List_iterator* other)
     {
-        AssignVectorValue((std.op*)self, (std.op*)other);
+        AssignVectorValue((std._List_const_iterator*)self, (std._List_const_iterator*)other);
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.py* AssignBaseAllocator(std.py* self, std.py* other)
+    internal static unsafe std.allocator_bucket* AssignBaseAllocator(std.allocator_bucket* self, std.allocator_bucket* other)
     {
         return self;
     }
 
-    internal static unsafe std.pf* GetIteratorNode(std.oc* self)
+    internal static unsafe std._List_node* GetIteratorNode(std._List_unchecked_const_iterator* self)
     {
-        std.pf* result = (std.pf*)*(int*)self;
+        std._List_node* result = (std._List_node*)*(int*)self;
         return result;
     }
 
-    internal static unsafe std.oc* AdvanceIteratorNode(std.oc* self)
+    internal static unsafe std._List_unchecked_const_iterator* AdvanceIteratorNode(std._List_unchecked_const_iterator* self)
     {
-        *(int*)self = *(int*)cts((std.pf*)*(int*)self);
-        std.oc* result = self;
+        *(int*)self = *(int*)cts((std._List_node*)*(int*)self);
+        std._List_unchecked_const_iterator* result = self;
         return result;
     }
 
-    internal static unsafe std.oc* ResetIteratorNode(std.oc* self)
+    internal static unsafe std._List_unchecked_const_iterator* ResetIteratorNode(std._List_unchecked_const_iterator* self)
     {
         *(int*)self = 0;
         return self;
     }
 
-    internal static unsafe float GetMaxLoadFactor(std.ou* self)
+    internal static unsafe float GetMaxLoadFactor(std._Hash* self)
     {
         float result = *GetMaxLoadFactorRef(self);
         return result;
     }
 
-    internal static unsafe float GetLoadFactor(std.ou* self)
+    internal static unsafe float GetLoadFactor(std._Hash* self)
     {
         float result = (float)((double)(float)(double)GetElementCount(self) / (double)(float)(double)GetBucketCount(self));
         return result;
     }
 
-    internal static unsafe uint GetBucketCount(std.ou* self)
+    internal static unsafe uint GetBucketCount(std._Hash* self)
     {
         uint result = (uint)(*(int*)((nint)self + 36));
         return result;
     }
 
-    internal static unsafe std.oh* GetVectorEnd(std.oo* self, std.oh* iterator)
+    internal static unsafe std._List_unchecked_iterator* GetVectorEnd(std._List_iterator* self, std._List_unchecked_iterator* iterator)
     {
-        ctr(iterator, (std.pf*)*(int*)((nint)self + 8), (std.pg*)bqf((std._Iterator_base12*)self));
-        std.oh* result = iterator;
+        ctr(iterator, (std._List_node*)*(int*)((nint)self + 8), (std._List_val*)bqf((std._Iterator_base12*)self));
+        std._List_unchecked_iterator* result = iterator;
         return result;
     }
 
-    internal static unsafe float* GetMaxLoadFactorRef(std.ou* self)
+    internal static unsafe float* GetMaxLoadFactorRef(std._Hash* self)
     {
-        float* result = GetTraitsMaxLoadFactorRef((std.oy*)self);
+        float* result = GetTraitsMaxLoadFactorRef((std._Uhash_compare*)self);
         return result;
     }
 
-    internal static unsafe uint GetElementCount(std.ou* self)
+    internal static unsafe uint GetElementCount(std._Hash* self)
     {
-        uint result = GetListSize((std.ox*)((nint)self + 4));
+        uint result = GetListSize((std.list*)((nint)self + 4));
         return result;
     }
 
-    internal static unsafe std.pf* GetVectorLast(std.oq* self)
+    internal static unsafe std._List_node* GetVectorLast(std._List_const_iterator_base* self)
     {
-        std.pf* result = (std.pf*)*(int*)((nint)self + 8);
+        std._List_node* result = (std._List_node*)*(int*)((nint)self + 8);
         return result;
     }
 
-    internal static unsafe uint GetListSize(std.ox* self)
+    internal static unsafe uint GetListSize(std.list* self)
     {
-        uint result = (uint)(*(int*)GetListSizeRef((std.ph*)self));
+        uint result = (uint)(*(int*)GetListSizeRef((std._List_alloc*)self));
         return result;
     }
 
-    internal static unsafe float* GetTraitsMaxLoadFactorRef(std.oy* self)
+    internal static unsafe float* GetTraitsMaxLoadFactorRef(std._Uhash_compare* self)
     {
-        float* result = GetFloatRef(ctf((std.pw*)self));
+        float* result = GetFloatRef(ctf((std._Compressed_pair_hash*)self));
         return result;
     }
 
-    internal static unsafe uint* GetListSizeRef(std.ph* self)
+    internal static unsafe uint* GetListSizeRef(std._List_alloc* self)
     {
         uint* result = (uint*)((nint)erj(self) + 8);
         return result;
     }
 
-    internal static unsafe float* GetFloatRef(std.px* self)
+    internal static unsafe float* GetFloatRef(std._Compressed_pair_equal_to* self)
     {
         float* result = (float*)self;
         return result;
     }
 
-    internal static unsafe std.ot* ForwardKeyPairValue(std.ot* _Arg)
+    internal static unsafe std.pair_int_KeyCode* ForwardKeyPairValue(std.pair_int_KeyCode* _Arg)
     {
-        std.ot* result = _Arg;
+        std.pair_int_KeyCode* result = _Arg;
         return result;
     }
 
-    internal static unsafe std.pt* ConstructNodeAllocator(std.pt* self, std.oz* _Right)
+    internal static unsafe std._Wrap_alloc_List_node* ConstructNodeAllocator(std._Wrap_alloc_List_node* self, std.allocator_pair_int_KeyCode* _Right)
     {
-        ConstructNodeAllocatorFromList((std.pz*)self, ForwardListAllocator(_Right));
+        ConstructNodeAllocatorFromList((std.allocator_List_node*)self, ForwardListAllocator(_Right));
         return self;
     }
 
-    internal static unsafe void DestroyElementWithTraits(std.pc* _Al, std.oh* _Ptr)
+    internal static unsafe void DestroyElementWithTraits(std._Alvec* _Al, std._List_unchecked_iterator* _Ptr)
     {
-        std.hs tag;
+        std.true_type tag;
         DestroyElementNoOp(_Al, _Ptr, tag);
     }
 
-    internal static unsafe std._Any_tag* ConstructAnyTag(std._Any_tag* self, std.cv* source)
+    internal static unsafe std._Any_tag* ConstructAnyTag(std._Any_tag* self, std.false_type* source)
     {
         return self;
     }
 
-    internal static unsafe std.oh* ForwardElementCopy(std.oh* _Arg)
+    internal static unsafe std._List_unchecked_iterator* ForwardElementCopy(std._List_unchecked_iterator* _Arg)
     {
-        std.oh* result = _Arg;
+        std._List_unchecked_iterator* result = _Arg;
         return result;
     }
 
-    internal static unsafe void ConstructElementCopyWithTraits(std.pc* _Al, std.oh* _Ptr, std.oh* value)
+    internal static unsafe void ConstructElementCopyWithTraits(std._Alvec* _Al, std._List_unchecked_iterator* _Ptr, std._List_unchecked_iterator* value)
     {
-        std.hs tag;
+        std.true_type tag;
         czx(tag, _Al, _Ptr, ForwardElementCopy(value));
     }
 
-    internal static unsafe std.pf** ForwardNodePointerValue(std.pf** _Arg)
+    internal static unsafe std._List_node** ForwardNodePointerValue(std._List_node** _Arg)
     {
-        std.pf** result = _Arg;
+        std._List_node** result = _Arg;
         return result;
     }
 
-    internal static unsafe void ConstructNodePointerWithTraits(std.pz* _Al, std.pf** _Ptr, std.pf** value)
+    internal static unsafe void ConstructNodePointerWithTraits(std.allocator_List_node* _Al, std._List_node** _Ptr, std._List_node** value)
     {
         PlaceNodePointer(_Al, _Ptr, ForwardNodePointerValue(value));
     }
 
-    internal static unsafe uint GetListMaxSize(std.ox* self)
+    internal static unsafe uint GetListMaxSize(std.list* self)
     {
         uint result;
         std._Nil nil;
-        result = GetMaxNodeCountDispatch(GetNodeAllocator((std.ph*)self), nil);
+        result = GetMaxNodeCountDispatch(GetNodeAllocator((std._List_alloc*)self), nil);
         return result;
     }
 
-    internal static unsafe uint GetMaxNodeCountDispatch(std.pt* self, std._Nil nil)
+    internal static unsafe uint GetMaxNodeCountDispatch(std._Wrap_alloc_List_node* self, std._Nil nil)
     {
-        uint result = GetMaxNodeCountOf((std.pz*)self);
+        uint result = GetMaxNodeCountOf((std.allocator_List_node*)self);
         return result;
     }
 
-    internal static unsafe std.pt* GetNodeAllocator(std.ph* self)
+    internal static unsafe std._Wrap_alloc_List_node* GetNodeAllocator(std._List_alloc* self)
     {
-        std.pt* result = GetNodeAllocatorFromPair((std.pk*)self);
+        std._Wrap_alloc_List_node* result = GetNodeAllocatorFromPair((std._Compressed_pair_list*)self);
         return result;
     }
 
-    internal static unsafe std.pt* GetNodeAllocatorFromPair(std.pk* self)
+    internal static unsafe std._Wrap_alloc_List_node* GetNodeAllocatorFromPair(std._Compressed_pair_list* self)
     {
-        std.pt* result = (std.pt*)self;
+        std._Wrap_alloc_List_node* result = (std._Wrap_alloc_List_node*)self;
         return result;
     }
 
-    internal static unsafe uint GetMaxNodeCountOf(std.pz* _Al)
+    internal static unsafe uint GetMaxNodeCountOf(std.allocator_List_node* _Al)
     {
         uint result = GetMaxNodeCount(_Al);
         return result;
     }
 
-    internal static unsafe uint GetMaxNodeCount(std.pz* self)
+    internal static unsafe uint GetMaxNodeCount(std.allocator_List_node* self)
     {
         uint result = 268435455u;
         return result;
     }
 
-    internal static unsafe std.oh* ForwardElementPointer(std.oh* _Arg)
+    internal static unsafe std._List_unchecked_iterator* ForwardElementPointer(std._List_unchecked_iterator* _Arg)
     {
-        std.oh* result = _Arg;
+        std._List_unchecked_iterator* result = _Arg;
         return result;
     }
 
-    internal static unsafe std.oo* ForwardVector(std.oo* _Arg)
+    internal static unsafe std._List_iterator* ForwardVector(std._List_iterator* _Arg)
     {
-        std.oo* result = _Arg;
+        std._List_iterator* result = _Arg;
         return result;
     }
 
@@ -688,24 +688,24 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe std.pz* ConstructNodeAllocatorFromList(std.pz* self, std.oz* source)
+    internal static unsafe std.allocator_List_node* ConstructNodeAllocatorFromList(std.allocator_List_node* self, std.allocator_pair_int_KeyCode* source)
     {
         return self;
     }
 
-    internal static unsafe void DestroyElementNoOp(std.pc* allocator, std.oh* _Ptr, std.hs tag)
+    internal static unsafe void DestroyElementNoOp(std._Alvec* allocator, std._List_unchecked_iterator* _Ptr, std.true_type tag)
     {
     }
 
-    internal static unsafe void ConstructElementMove(std.pm* self, std.oh* _Ptr, std.oh* value)
+    internal static unsafe void ConstructElementMove(std._Wrap_alloc_bucket* self, std._List_unchecked_iterator* _Ptr, std._List_unchecked_iterator* value)
     {
-        ConstructElementMoveWithTraits((std.pc*)self, _Ptr, ForwardElementMove(value));
+        ConstructElementMoveWithTraits((std._Alvec*)self, _Ptr, ForwardElementMove(value));
     }
 
-    internal static unsafe void PlaceNodePointer(std.pz* self, std.pf** _Ptr, std.pf** value)
+    internal static unsafe void PlaceNodePointer(std.allocator_List_node* self, std._List_node** _Ptr, std._List_node** value)
     {
-        std.pf** slot = (std.pf**)@new(4u, (void*)_Ptr);
-        std.pf** placed;
+        std._List_node** slot = (std._List_node**)@new(4u, (void*)_Ptr);
+        std._List_node** placed;
         if (slot != null)
         {
             *(int*)slot = *(int*)ForwardNodePointerValue(value);
@@ -717,24 +717,24 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ConstructKeyPairCopy(std.pt* self, std.ot* _Ptr, std.ot* value)
+    internal static unsafe void ConstructKeyPairCopy(std._Wrap_alloc_List_node* self, std.pair_int_KeyCode* _Ptr, std.pair_int_KeyCode* value)
     {
-        ConstructKeyPairCopyWithTraits((std.pz*)self, _Ptr, ForwardKeyPairArgument(value));
+        ConstructKeyPairCopyWithTraits((std.allocator_List_node*)self, _Ptr, ForwardKeyPairArgument(value));
     }
 
-    internal static unsafe std.oh* ForwardElementMove(std.oh* _Arg)
+    internal static unsafe std._List_unchecked_iterator* ForwardElementMove(std._List_unchecked_iterator* _Arg)
     {
-        std.oh* result = _Arg;
+        std._List_unchecked_iterator* result = _Arg;
         return result;
     }
 
-    internal static unsafe void ConstructElementMoveWithTraits(std.pc* _Al, std.oh* _Ptr, std.oh* value)
+    internal static unsafe void ConstructElementMoveWithTraits(std._Alvec* _Al, std._List_unchecked_iterator* _Ptr, std._List_unchecked_iterator* value)
     {
-        std.hs tag;
+        std.true_type tag;
         dad(tag, _Al, _Ptr, ForwardElementMove(value));
     }
 
-    internal static unsafe void ConstructKeyPairCopyWithTraits(std.pz* _Al, std.ot* _Ptr, std.ot* value)
+    internal static unsafe void ConstructKeyPairCopyWithTraits(std.allocator_List_node* _Al, std.pair_int_KeyCode* _Ptr, std.pair_int_KeyCode* value)
     {
         dae(_Al, _Ptr, ForwardKeyPairArgument(value));
     }
@@ -819,7 +819,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe string ToManagedString(std.dv* text)
+    internal static unsafe string ToManagedString(std.@string* text)
     {
         byte[] bytes = null;
         bytes = new byte[(int)GetStringLength(text)];
@@ -830,12 +830,12 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe void OnExitRequested(App.u.__l5.qp* closure)
+    internal static unsafe void OnExitRequested(App.u.__l5.lambda_exit* closure)
     {
         ExitApplication();
     }
 
-    internal static unsafe void ShowMessageDialog(std.dv* message, std.dv* title)
+    internal static unsafe void ShowMessageDialog(std.@string* message, std.@string* title)
     {
         ZallaroDigitalSignage.ConfirmDialog dialog = null;
         dialog = new ZallaroDigitalSignage.ConfirmDialog();
@@ -850,7 +850,7 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool ShowRegistrationDialog(std.dv* message, std.dv* title)
+    internal static unsafe bool ShowRegistrationDialog(std.@string* message, std.@string* title)
     {
         ZallaroDigitalSignage.ConfirmDialog dialog = null;
         dialog = new ZallaroDigitalSignage.ConfirmDialog();
@@ -876,7 +876,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe void ShowInfoDialog(std.dv* message, std.dv* title)
+    internal static unsafe void ShowInfoDialog(std.@string* message, std.@string* title)
     {
         ZallaroDigitalSignage.ConfirmDialog dialog = null;
         dialog = new ZallaroDigitalSignage.ConfirmDialog();
@@ -891,7 +891,7 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool ShowConfirmDialog(std.dv* message, std.dv* title)
+    internal static unsafe bool ShowConfirmDialog(std.@string* message, std.@string* title)
     {
         ZallaroDigitalSignage.ConfirmDialog dialog = null;
         dialog = new ZallaroDigitalSignage.ConfirmDialog();
@@ -941,7 +941,7 @@ internal partial class Module1
         form.Dispose();
     }
 
-    internal static unsafe void ShowInstantMessage(std.dv* text, int size, float speed, std.dv* bgColor, std.dv* color, std.dv* direction, std.dv* location)
+    internal static unsafe void ShowInstantMessage(std.@string* text, int size, float speed, std.@string* bgColor, std.@string* color, std.@string* direction, std.@string* location)
     {
         ZallaroDigitalSignage.MarqueeLabel marquee = null;
         int index, height, width;
@@ -996,7 +996,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void RemoveTrialVersionLabel(App.r.__l2.qt* closure)
+    internal static unsafe void RemoveTrialVersionLabel(App.r.__l2.lambda_remove_trial_label* closure)
     {
         cov().Controls.RemoveByKey("labelVersionValue");
     }
@@ -1006,7 +1006,7 @@ internal partial class Module1
         cov().Controls.RemoveByKey("labelZipNotification");
     }
 
-    internal static unsafe void RemoveToast(App.v.__l2.qu* closure)
+    internal static unsafe void RemoveToast(App.v.__l2.lambda_remove_toast* closure)
     {
         cov().Controls.RemoveByKey("labelToast");
     }
@@ -1045,9 +1045,9 @@ internal partial class Module1
         dialog.Dispose();
     }
 
-    internal static unsafe void DestroyStringIterator(std.qw* self)
+    internal static unsafe void DestroyStringIterator(std._Vector_iterator_string* self)
     {
-        bbo((std.ef*)self);
+        bbo((std._Vector_const_iterator_string*)self);
     }
 
     internal static void ExitApplication()
@@ -1089,7 +1089,7 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IteratorsDiffer(std.ef* self, std.ef* _Right)
+    internal static unsafe bool IteratorsDiffer(std._Vector_const_iterator_string* self, std._Vector_const_iterator_string* _Right)
     {
         int differ;
         if (!IteratorsEqual(self, _Right))
@@ -1104,29 +1104,29 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe std.qw* IncrementStringIterator(std.qw* self)
+    internal static unsafe std._Vector_iterator_string* IncrementStringIterator(std._Vector_iterator_string* self)
     {
-        dck((std.ef*)self);
-        std.qw* result = self;
+        dck((std._Vector_const_iterator_string*)self);
+        std._Vector_iterator_string* result = self;
         return result;
     }
 
-    internal static unsafe std.dv* DereferenceStringIterator(std.qw* self)
+    internal static unsafe std.@string* DereferenceStringIterator(std._Vector_iterator_string* self)
     {
-        std.dv* result = dcl((std.ef*)self);
+        std.@string* result = dcl((std._Vector_const_iterator_string*)self);
         return result;
     }
 
-    internal static unsafe void DestroyStringVector(std.qx* self)
+    internal static unsafe void DestroyStringVector(std.function_void* self)
     {
-        TidyStringVector((std.qy*)self);
+        TidyStringVector((std._Func_class_void*)self);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsStringEmpty(std.dv* self)
+    internal static unsafe bool IsStringEmpty(std.@string* self)
     {
         int empty;
-        if (*(int*)bef((std.fz*)self) == 0)
+        if (*(int*)bef((std._String_val*)self) == 0)
         {
             empty = 1;
         }
@@ -1138,25 +1138,25 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe void ResizeString(std.dv* self, uint _Newsize)
+    internal static unsafe void ResizeString(std.@string* self, uint _Newsize)
     {
         dcg(self, _Newsize, (sbyte)0);
     }
 
-    internal static unsafe uint GetStringLength(std.dv* self)
+    internal static unsafe uint GetStringLength(std.@string* self)
     {
-        uint result = (uint)(*(int*)bef((std.fz*)self));
+        uint result = (uint)(*(int*)bef((std._String_val*)self));
         return result;
     }
 
-    internal static unsafe sbyte* GetStringData(std.dv* self)
+    internal static unsafe sbyte* GetStringData(std.@string* self)
     {
-        sbyte* result = bek((std.fz*)self);
+        sbyte* result = bek((std._String_val*)self);
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IteratorsEqual(std.ef* self, std.ef* _Right)
+    internal static unsafe bool IteratorsEqual(std._Vector_const_iterator_string* self, std._Vector_const_iterator_string* _Right)
     {
         dcv(self, _Right);
         int equal;
@@ -1172,18 +1172,18 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe std.qw* ConstructStringIterator(std.qw* self, std.dv* _Parg, std._Container_base12* _Pvector)
+    internal static unsafe std._Vector_iterator_string* ConstructStringIterator(std._Vector_iterator_string* self, std.@string* _Parg, std._Container_base12* _Pvector)
     {
-        bcw((std.ef*)self, _Parg, _Pvector);
+        bcw((std._Vector_const_iterator_string*)self, _Parg, _Pvector);
         return self;
     }
 
-    internal static unsafe void TidyStringVector(std.qy* self)
+    internal static unsafe void TidyStringVector(std._Func_class_void* self)
     {
         dcw(self);
     }
 
-    internal static unsafe char* GetWideStringData(std.fu* self)
+    internal static unsafe char* GetWideStringData(std.wstring* self)
     {
         char* result = dcy(ddd(self));
         return result;

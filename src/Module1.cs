@@ -4,78 +4,78 @@ using qrcodegen;
 
 internal partial class Module1
 {
-    internal static unsafe std.hb* bpd(std.hb* self, std.kb* _Right)
+    internal static unsafe std._Wrap_alloc_Container_proxy* bpd(std._Wrap_alloc_Container_proxy* self, std._Wrap_alloc_byte* _Right)
     {
-        bpo((std.hg*)self, (std.ki*)bpn(_Right));
+        bpo((std.allocator_Container_proxy*)self, (std.allocator_byte*)bpn(_Right));
         return self;
     }
 
-    internal static unsafe byte* bpe(std.jy* self, byte* _First, byte* _Last, byte* _Ptr)
+    internal static unsafe byte* bpe(std.vector_byte* self, byte* _First, byte* _Last, byte* _Ptr)
     {
-        byte* result = bpp(_First, _Last, _Ptr, epi((std.ke*)self));
+        byte* result = bpp(_First, _Last, _Ptr, epi((std._Vector_alloc_byte*)self));
         return result;
     }
 
-    internal static unsafe void bpf(byte* _First, byte* _Last, std.kb* _Al)
+    internal static unsafe void bpf(byte* _First, byte* _Last, std._Wrap_alloc_byte* _Al)
     {
-        std.hs tag = new std.hs();
+        std.true_type tag = new std.true_type();
         bpq(_First, _Last, _Al, tag);
     }
 
-    internal static unsafe std.kb* bph(std.kb* self)
+    internal static unsafe std._Wrap_alloc_byte* bph(std._Wrap_alloc_byte* self)
     {
-        bos((std.ki*)self);
+        bos((std.allocator_byte*)self);
         return self;
     }
 
-    internal static unsafe std.ki* bos(std.ki* self)
+    internal static unsafe std.allocator_byte* bos(std.allocator_byte* self)
     {
         return self;
     }
 
-    internal static unsafe void bpi(std.ki* _Al, byte* _Ptr, byte* _Val)
+    internal static unsafe void bpi(std.allocator_byte* _Al, byte* _Ptr, byte* _Val)
     {
         bpr(_Al, _Ptr, box(_Val));
     }
 
-    internal static unsafe std.kb* bpj(std.kb* _Arg)
+    internal static unsafe std._Wrap_alloc_byte* bpj(std._Wrap_alloc_byte* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.kf* bpk(std.kf* self, std._One_then_variadic_args_t tag, std.kb* _Val1)
+    internal static unsafe std._Compressed_pair_byte* bpk(std._Compressed_pair_byte* self, std._One_then_variadic_args_t tag, std._Wrap_alloc_byte* _Val1)
     {
-        bph((std.kb*)self, bpj(_Val1));
-        bpg((std.kg*)self);
+        bph((std._Wrap_alloc_byte*)self, bpj(_Val1));
+        bpg((std._Vector_val_byte*)self);
         return self;
     }
 
-    internal static unsafe std.ki* bpm(std.ki* _Arg)
+    internal static unsafe std.allocator_byte* bpm(std.allocator_byte* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.kb* bpn(std.kb* _Arg)
+    internal static unsafe std._Wrap_alloc_byte* bpn(std._Wrap_alloc_byte* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.hg* bpo(std.hg* self, std.ki* allocator)
+    internal static unsafe std.allocator_Container_proxy* bpo(std.allocator_Container_proxy* self, std.allocator_byte* allocator)
     {
         return self;
     }
 
-    internal static unsafe void bpq(byte* _First, byte* _Last, std.kb* _Al, std.hs tag)
+    internal static unsafe void bpq(byte* _First, byte* _Last, std._Wrap_alloc_byte* _Al, std.true_type tag)
     {
     }
 
-    internal static unsafe std.kb* bph(std.kb* self, std.kb* _Right)
+    internal static unsafe std._Wrap_alloc_byte* bph(std._Wrap_alloc_byte* self, std._Wrap_alloc_byte* _Right)
     {
-        bos((std.ki*)self);
+        bos((std.allocator_byte*)self);
         return self;
     }
 
-    internal static unsafe void bpr(std.ki* self, byte* _Ptr, byte* _Val)
+    internal static unsafe void bpr(std.allocator_byte* self, byte* _Ptr, byte* _Val)
     {
         byte* storage = (byte*)@new(1u, (void*)_Ptr);
         if (storage != null)
@@ -95,12 +95,12 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe std.kb* bpx(std.kb* _Arg)
+    internal static unsafe std._Wrap_alloc_byte* bpx(std._Wrap_alloc_byte* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe byte* bpy(std.jz* self)
+    internal static unsafe byte* bpy(std._Vector_const_iterator_byte* self)
     {
         return *(byte**)((byte*)self + 8);
     }
@@ -110,7 +110,7 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe byte* bqa(byte* _First, byte* _Last, byte* _Dest, std.kb* allocator, std._Really_trivial_ptr_iterator_tag iteratorTag, std.hs tag)
+    internal static unsafe byte* bqa(byte* _First, byte* _Last, byte* _Dest, std._Wrap_alloc_byte* allocator, std._Really_trivial_ptr_iterator_tag iteratorTag, std.true_type tag)
     {
         return bqd(_First, _Last, _Dest);
     }
@@ -120,7 +120,7 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe byte* bqc(byte* _First, byte* _Last, byte* _Dest, std.kb* allocator, std._Really_trivial_ptr_iterator_tag iteratorTag, std.hs tag)
+    internal static unsafe byte* bqc(byte* _First, byte* _Last, byte* _Dest, std._Wrap_alloc_byte* allocator, std._Really_trivial_ptr_iterator_tag iteratorTag, std.true_type tag)
     {
         return bqe(_First, _Last, _Dest);
     }
@@ -148,12 +148,12 @@ internal partial class Module1
 
     internal static unsafe void bqp(QrSegment* self)
     {
-        bmz((std.jy*)((byte*)self + 20));
+        bmz((std.vector_byte*)((byte*)self + 20));
     }
 
     internal static unsafe void bqr(BitBuffer* self)
     {
-        bmz((std.jy*)self);
+        bmz((std.vector_byte*)self);
     }
 
     internal static unsafe int bqt(QrCode* self)
@@ -166,27 +166,27 @@ internal partial class Module1
         int size = *(int*)((byte*)self + 4);
         if (0 <= x && x < size && 0 <= y && y < size)
         {
-            return bso(epp((std.le*)((byte*)self + 16), (uint)y), (uint)x) ? 1 : 0;
+            return bso(epp((std.vector_vector_bool*)((byte*)self + 16), (uint)y), (uint)x) ? 1 : 0;
         }
         return 0;
     }
 
-    internal static unsafe void brb(std.kv* self)
+    internal static unsafe void brb(std._Vb_reference* self)
     {
-        brc((std.kw*)self);
+        brc((std._Vb_iter_base*)self);
     }
 
-    internal static unsafe void brc(std.kw* self)
+    internal static unsafe void brc(std._Vb_iter_base* self)
     {
-        brd((std.kx*)self);
+        brd((std._Iterator012_bool*)self);
     }
 
-    internal static unsafe void brd(std.kx* self)
+    internal static unsafe void brd(std._Iterator012_bool* self)
     {
         bak((std._Iterator_base12*)self);
     }
 
-    internal static unsafe std.ka* epe(std.ka* self, std.ka* _Right)
+    internal static unsafe std._Iterator012_byte* epe(std._Iterator012_byte* self, std._Iterator012_byte* _Right)
     {
         bai((std._Iterator_base12*)self, (std._Iterator_base12*)_Right);
         return self;
@@ -194,18 +194,18 @@ internal partial class Module1
 
     internal static unsafe void brf(QrCode.ReedSolomonGenerator* self)
     {
-        bmz((std.jy*)self);
+        bmz((std.vector_byte*)self);
     }
 
-    internal static unsafe void brg(std.ky* self)
+    internal static unsafe void brg(std._Vector_iterator_byte* self)
     {
-        bnc((std.jz*)self);
+        bnc((std._Vector_const_iterator_byte*)self);
     }
 
     internal static unsafe int brk(QrCode* self)
     {
         int size = *(int*)((byte*)self + 4);
-        std.le* modules = (std.le*)((byte*)self + 16);
+        std.vector_vector_bool* modules = (std.vector_vector_bool*)((byte*)self + 16);
         int result = 0;
 
         for (int y = 0; y < size; y++)
@@ -322,37 +322,37 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe void brm(std.la* self)
+    internal static unsafe void brm(std._Vector_iterator_int* self)
     {
-        bro((std.lb*)self);
+        bro((std._Vector_const_iterator_int*)self);
     }
 
-    internal static unsafe void bro(std.lb* self)
+    internal static unsafe void bro(std._Vector_const_iterator_int* self)
     {
-        brq((std.lc*)self);
+        brq((std._Iterator012_int*)self);
     }
 
-    internal static unsafe std.lc* epn(std.lc* self, std.lc* _Right)
+    internal static unsafe std._Iterator012_int* epn(std._Iterator012_int* self, std._Iterator012_int* _Right)
     {
         bai((std._Iterator_base12*)self, (std._Iterator_base12*)_Right);
         return self;
     }
 
-    internal static unsafe void brq(std.lc* self)
+    internal static unsafe void brq(std._Iterator012_int* self)
     {
         bak((std._Iterator_base12*)self);
     }
 
     [SpecialName]
-    internal static unsafe std.lc* brp(std.lc* self, std.lc* _Right)
+    internal static unsafe std._Iterator012_int* brp(std._Iterator012_int* self, std._Iterator012_int* _Right)
     {
         bai((std._Iterator_base12*)self, (std._Iterator_base12*)_Right);
         return self;
     }
 
-    internal static unsafe void brw(std.ld* self, std.jy* _Val)
+    internal static unsafe void brw(std.vector_vector_byte* self, std.vector_byte* _Val)
     {
-        std.lh* data = (std.lh*)self;
+        std._Vector_alloc_vector_byte* data = (std._Vector_alloc_vector_byte*)self;
         if (btk(self, cch(_Val)))
         {
             uint index = (uint)(((byte*)cch(_Val) - (byte*)cci(*eps(data))) >> 4);
@@ -361,9 +361,9 @@ internal partial class Module1
                 btj(self, 1u);
             }
             btg(self, *epr(data), *epr(data));
-            ccj(btd(data), cci(*epr(data)), (std.jy*)((byte*)*eps(data) + index * 16u));
-            std.jy** last = epr(data);
-            *last = (std.jy*)((byte*)*last + 16);
+            ccj(btd(data), cci(*epr(data)), (std.vector_byte*)((byte*)*eps(data) + index * 16u));
+            std.vector_byte** last = epr(data);
+            *last = (std.vector_byte*)((byte*)*last + 16);
         }
         else
         {
@@ -373,39 +373,39 @@ internal partial class Module1
             }
             btg(self, *epr(data), *epr(data));
             cck(btd(data), cci(*epr(data)), _Val);
-            std.jy** last = epr(data);
-            *last = (std.jy*)((byte*)*last + 16);
+            std.vector_byte** last = epr(data);
+            *last = (std.vector_byte*)((byte*)*last + 16);
         }
     }
 
-    internal static unsafe std.jy* brx(std.ld* self, uint _Pos)
+    internal static unsafe std.vector_byte* brx(std.vector_vector_byte* self, uint _Pos)
     {
         if (bry(self) <= _Pos)
         {
             bth(self);
         }
-        return (std.jy*)((byte*)*eps((std.lh*)self) + _Pos * 16u);
+        return (std.vector_byte*)((byte*)*eps((std._Vector_alloc_vector_byte*)self) + _Pos * 16u);
     }
 
-    internal static unsafe uint bry(std.ld* self)
+    internal static unsafe uint bry(std.vector_vector_byte* self)
     {
-        std.lh* data = (std.lh*)self;
+        std._Vector_alloc_vector_byte* data = (std._Vector_alloc_vector_byte*)self;
         return (uint)(((byte*)*btb(data) - (byte*)*btc(data)) >> 4);
     }
 
-    internal static unsafe std.ld* bsa(std.ld* self)
+    internal static unsafe std.vector_vector_byte* bsa(std.vector_vector_byte* self)
     {
-        btf((std.lh*)self);
+        btf((std._Vector_alloc_vector_byte*)self);
         return self;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool bsb(std.kv* self)
+    internal static unsafe bool bsb(std._Vb_reference* self)
     {
         return (*btt(self) & bts(self)) != 0;
     }
 
-    internal static unsafe std.kv* bsc(std.kv* self, [MarshalAs(UnmanagedType.U1)] bool _Val)
+    internal static unsafe std._Vb_reference* bsc(std._Vb_reference* self, [MarshalAs(UnmanagedType.U1)] bool _Val)
     {
         if (_Val)
         {
@@ -418,29 +418,29 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe int* bse(std.kz* self, uint _Pos)
+    internal static unsafe int* bse(std.vector_int* self, uint _Pos)
     {
         if (bsf(self) <= _Pos)
         {
             buc(self);
         }
-        return *btn((std.ll*)self) + _Pos;
+        return *btn((std._Vector_alloc_int*)self) + _Pos;
     }
 
-    internal static unsafe uint bsf(std.kz* self)
+    internal static unsafe uint bsf(std.vector_int* self)
     {
-        return (uint)(*btm((std.ll*)self) - *btn((std.ll*)self));
+        return (uint)(*btm((std._Vector_alloc_int*)self) - *btn((std._Vector_alloc_int*)self));
     }
 
-    internal static unsafe std.kz* bsi(std.kz* self)
+    internal static unsafe std.vector_int* bsi(std.vector_int* self)
     {
-        btr((std.ll*)self);
+        btr((std._Vector_alloc_int*)self);
         return self;
     }
 
-    internal static unsafe void bsj(std.le* self, std.lf* _Val)
+    internal static unsafe void bsj(std.vector_vector_bool* self, std.vector_bool* _Val)
     {
-        std.ly* data = (std.ly*)self;
+        std._Vector_alloc_vector_bool* data = (std._Vector_alloc_vector_bool*)self;
         if (but(self, ccq(_Val)))
         {
             uint index = (uint)(((byte*)ccq(_Val) - (byte*)ccr(*eqe(data))) / 24);
@@ -449,9 +449,9 @@ internal partial class Module1
                 bus(self, 1u);
             }
             bup(self, *eqd(data), *eqd(data));
-            ccs(eqf(data), ccr(*eqd(data)), (std.lf*)((byte*)*eqe(data) + index * 24u));
-            std.lf** last = eqd(data);
-            *last = (std.lf*)((byte*)*last + 24);
+            ccs(eqf(data), ccr(*eqd(data)), (std.vector_bool*)((byte*)*eqe(data) + index * 24u));
+            std.vector_bool** last = eqd(data);
+            *last = (std.vector_bool*)((byte*)*last + 24);
         }
         else
         {
@@ -461,37 +461,37 @@ internal partial class Module1
             }
             bup(self, *eqd(data), *eqd(data));
             cct(eqf(data), ccr(*eqd(data)), _Val);
-            std.lf** last = eqd(data);
-            *last = (std.lf*)((byte*)*last + 24);
+            std.vector_bool** last = eqd(data);
+            *last = (std.vector_bool*)((byte*)*last + 24);
         }
     }
 
-    internal static unsafe std.lf* bsk(std.le* self, uint _Pos)
+    internal static unsafe std.vector_bool* bsk(std.vector_vector_bool* self, uint _Pos)
     {
         if (buy(self) <= _Pos)
         {
             buq(self);
         }
-        return (std.lf*)((byte*)*eqe((std.ly*)self) + _Pos * 24u);
+        return (std.vector_bool*)((byte*)*eqe((std._Vector_alloc_vector_bool*)self) + _Pos * 24u);
     }
 
-    internal static unsafe std.lf* epp(std.le* self, uint _Pos)
+    internal static unsafe std.vector_bool* epp(std.vector_vector_bool* self, uint _Pos)
     {
         if (buy(self) <= _Pos)
         {
             buq(self);
         }
-        return (std.lf*)((byte*)*buj((std.ly*)self) + _Pos * 24u);
+        return (std.vector_bool*)((byte*)*buj((std._Vector_alloc_vector_bool*)self) + _Pos * 24u);
     }
 
-    internal static unsafe std.le* bsn(std.le* self)
+    internal static unsafe std.vector_vector_bool* bsn(std.vector_vector_bool* self)
     {
-        buo((std.ly*)self);
+        buo((std._Vector_alloc_vector_bool*)self);
         return self;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool bso(std.lf* self, uint _Off)
+    internal static unsafe bool bso(std.vector_bool* self, uint _Off)
     {
         if (bvd(self) <= _Off)
         {
@@ -500,9 +500,9 @@ internal partial class Module1
         return bvc(self, _Off);
     }
 
-    internal static unsafe void bsp(std.lf* self)
+    internal static unsafe void bsp(std.vector_bool* self)
     {
-        btu((std.lq*)self);
+        btu((std._Vb_val*)self);
     }
 
     internal static unsafe std.lg* bsr(std.lg* self)
@@ -510,24 +510,24 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe QrSegment* bst(std.ku* self, uint _Pos)
+    internal static unsafe QrSegment* bst(std.vector_QrSegment* self, uint _Pos)
     {
         if (bsu(self) <= _Pos)
         {
             bvh(self);
         }
-        return (QrSegment*)((byte*)*bty((std.lr*)self) + _Pos * 40u);
+        return (QrSegment*)((byte*)*bty((std._Vector_alloc_QrSegment*)self) + _Pos * 40u);
     }
 
-    internal static unsafe uint bsu(std.ku* self)
+    internal static unsafe uint bsu(std.vector_QrSegment* self)
     {
-        std.lr* data = (std.lr*)self;
+        std._Vector_alloc_QrSegment* data = (std._Vector_alloc_QrSegment*)self;
         return (uint)(((byte*)*btx(data) - (byte*)*bty(data)) / 40);
     }
 
-    internal static unsafe void bsw(std.ku* self, QrSegment* _Val)
+    internal static unsafe void bsw(std.vector_QrSegment* self, QrSegment* _Val)
     {
-        std.lr* data = (std.lr*)self;
+        std._Vector_alloc_QrSegment* data = (std._Vector_alloc_QrSegment*)self;
         if (bvk(self, ccx(_Val)))
         {
             uint index = (uint)(((byte*)ccx(_Val) - (byte*)ccy(*eqa(data))) / 40);
@@ -553,15 +553,15 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.ku* bsx(std.ku* self)
+    internal static unsafe std.vector_QrSegment* bsx(std.vector_QrSegment* self)
     {
-        bub((std.lr*)self);
+        bub((std._Vector_alloc_QrSegment*)self);
         return self;
     }
 
-    internal static unsafe void epb(std.jy* self, byte* _Val)
+    internal static unsafe void epb(std.vector_byte* self, byte* _Val)
     {
-        std.ke* data = (std.ke*)self;
+        std._Vector_alloc_byte* data = (std._Vector_alloc_byte*)self;
         if (bnr(self, cdc(_Val)))
         {
             uint index = (uint)((byte*)cdc(_Val) - (byte*)bow(*eph(data)));
@@ -587,39 +587,39 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.jy** bta(std.lh* self)
+    internal static unsafe std.vector_byte** bta(std._Vector_alloc_vector_byte* self)
     {
-        return (std.jy**)((byte*)eqj(self) + 12);
+        return (std.vector_byte**)((byte*)eqj(self) + 12);
     }
 
-    internal static unsafe std.jy** btb(std.lh* self)
+    internal static unsafe std.vector_byte** btb(std._Vector_alloc_vector_byte* self)
     {
-        return (std.jy**)((byte*)bwf(self) + 8);
+        return (std.vector_byte**)((byte*)bwf(self) + 8);
     }
 
-    internal static unsafe std.jy** epr(std.lh* self)
+    internal static unsafe std.vector_byte** epr(std._Vector_alloc_vector_byte* self)
     {
-        return (std.jy**)((byte*)eqj(self) + 8);
+        return (std.vector_byte**)((byte*)eqj(self) + 8);
     }
 
-    internal static unsafe std.jy** btc(std.lh* self)
+    internal static unsafe std.vector_byte** btc(std._Vector_alloc_vector_byte* self)
     {
-        return (std.jy**)((byte*)bwf(self) + 4);
+        return (std.vector_byte**)((byte*)bwf(self) + 4);
     }
 
-    internal static unsafe std.jy** eps(std.lh* self)
+    internal static unsafe std.vector_byte** eps(std._Vector_alloc_vector_byte* self)
     {
-        return (std.jy**)((byte*)eqj(self) + 4);
+        return (std.vector_byte**)((byte*)eqj(self) + 4);
     }
 
-    internal static unsafe std.li* btd(std.lh* self)
+    internal static unsafe std._Wrap_alloc_vector_byte* btd(std._Vector_alloc_vector_byte* self)
     {
-        return bwd((std.lz*)self);
+        return bwd((std._Compressed_pair_vector_byte*)self);
     }
 
-    internal static unsafe void bti(std.ld* self)
+    internal static unsafe void bti(std.vector_vector_byte* self)
     {
-        std.lh* data = (std.lh*)self;
+        std._Vector_alloc_vector_byte* data = (std._Vector_alloc_vector_byte*)self;
         if (*eps(data) != null)
         {
             bwg(data);
@@ -631,7 +631,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void btj(std.ld* self, uint _Count)
+    internal static unsafe void btj(std.vector_vector_byte* self, uint _Count)
     {
         if (bwp(self) < _Count)
         {
@@ -644,81 +644,81 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool btk(std.ld* self, std.jy* _Ptr)
+    internal static unsafe bool btk(std.vector_vector_byte* self, std.vector_byte* _Ptr)
     {
-        std.lh* data = (std.lh*)self;
+        std._Vector_alloc_vector_byte* data = (std._Vector_alloc_vector_byte*)self;
         return (byte*)_Ptr < (byte*)cci(*btb(data)) && (byte*)cci(*btc(data)) <= (byte*)_Ptr;
     }
 
-    internal static unsafe std.la* btl(std.la* self, int* _Parg, std._Container_base12* _Pvector)
+    internal static unsafe std._Vector_iterator_int* btl(std._Vector_iterator_int* self, int* _Parg, std._Container_base12* _Pvector)
     {
-        brn((std.lb*)self, _Parg, _Pvector);
+        brn((std._Vector_const_iterator_int*)self, _Parg, _Pvector);
         return self;
     }
 
-    internal static unsafe int** btm(std.ll* self)
+    internal static unsafe int** btm(std._Vector_alloc_int* self)
     {
         return (int**)((byte*)epw(self) + 8);
     }
 
-    internal static unsafe int** btn(std.ll* self)
+    internal static unsafe int** btn(std._Vector_alloc_int* self)
     {
         return (int**)((byte*)epw(self) + 4);
     }
 
-    internal static unsafe int** epv(std.ll* self)
+    internal static unsafe int** epv(std._Vector_alloc_int* self)
     {
         return (int**)((byte*)bto(self) + 4);
     }
 
-    internal static unsafe std.lm* bto(std.ll* self)
+    internal static unsafe std._Vector_val_int* bto(std._Vector_alloc_int* self)
     {
-        return bws((std.ma*)self);
+        return bws((std._Compressed_pair_int*)self);
     }
 
-    internal static unsafe std.ln* btp(std.ll* self)
+    internal static unsafe std._Wrap_alloc_int* btp(std._Vector_alloc_int* self)
     {
-        return bwt((std.ma*)self);
+        return bwt((std._Compressed_pair_int*)self);
     }
 
-    internal static unsafe uint bts(std.kv* self)
+    internal static unsafe uint bts(std._Vb_reference* self)
     {
         return 1u << *(int*)((byte*)self + 12);
     }
 
-    internal static unsafe QrSegment** btw(std.lr* self)
+    internal static unsafe QrSegment** btw(std._Vector_alloc_QrSegment* self)
     {
         return (QrSegment**)((byte*)eqo(self) + 12);
     }
 
-    internal static unsafe QrSegment** btx(std.lr* self)
+    internal static unsafe QrSegment** btx(std._Vector_alloc_QrSegment* self)
     {
         return (QrSegment**)((byte*)bxr(self) + 8);
     }
 
-    internal static unsafe QrSegment** epz(std.lr* self)
+    internal static unsafe QrSegment** epz(std._Vector_alloc_QrSegment* self)
     {
         return (QrSegment**)((byte*)eqo(self) + 8);
     }
 
-    internal static unsafe QrSegment** bty(std.lr* self)
+    internal static unsafe QrSegment** bty(std._Vector_alloc_QrSegment* self)
     {
         return (QrSegment**)((byte*)bxr(self) + 4);
     }
 
-    internal static unsafe QrSegment** eqa(std.lr* self)
+    internal static unsafe QrSegment** eqa(std._Vector_alloc_QrSegment* self)
     {
         return (QrSegment**)((byte*)eqo(self) + 4);
     }
 
-    internal static unsafe std.ls* btz(std.lr* self)
+    internal static unsafe std._Wrap_alloc_QrSegment* btz(std._Vector_alloc_QrSegment* self)
     {
-        return bxp((std.mb*)self);
+        return bxp((std._Compressed_pair_QrSegment*)self);
     }
 
-    internal static unsafe void bue(std.kz* self)
+    internal static unsafe void bue(std.vector_int* self)
     {
-        std.ll* data = (std.ll*)self;
+        std._Vector_alloc_int* data = (std._Vector_alloc_int*)self;
         if (*epv(data) != null)
         {
             bwz(data);
@@ -730,10 +730,10 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void buf(std.kz* self, std.kz* _Right, std.hs tag)
+    internal static unsafe void buf(std.vector_int* self, std.vector_int* _Right, std.true_type tag)
     {
-        std.ll* data = (std.ll*)self;
-        std.ll* other = (std.ll*)_Right;
+        std._Vector_alloc_int* data = (std._Vector_alloc_int*)self;
+        std._Vector_alloc_int* other = (std._Vector_alloc_int*)_Right;
         bwy(data, other);
         *epv(data) = *epv(other);
         *epu(data) = *epu(other);
@@ -743,61 +743,61 @@ internal partial class Module1
         *bwx(other) = null;
     }
 
-    internal static unsafe void bug(std.lv* self, std.lf* _Ptr, uint _Count)
+    internal static unsafe void bug(std._Wrap_alloc_vector_bool* self, std.vector_bool* _Ptr, uint _Count)
     {
-        byo((std.mn*)self, _Ptr, _Count);
+        byo((std.allocator_vector_bool*)self, _Ptr, _Count);
     }
 
-    internal static unsafe std.lf** buh(std.ly* self)
+    internal static unsafe std.vector_bool** buh(std._Vector_alloc_vector_bool* self)
     {
-        return (std.lf**)((byte*)eqq(self) + 12);
+        return (std.vector_bool**)((byte*)eqq(self) + 12);
     }
 
-    internal static unsafe std.lf** bui(std.ly* self)
+    internal static unsafe std.vector_bool** bui(std._Vector_alloc_vector_bool* self)
     {
-        return (std.lf**)((byte*)byf(self) + 8);
+        return (std.vector_bool**)((byte*)byf(self) + 8);
     }
 
-    internal static unsafe std.lf** eqd(std.ly* self)
+    internal static unsafe std.vector_bool** eqd(std._Vector_alloc_vector_bool* self)
     {
-        return (std.lf**)((byte*)eqq(self) + 8);
+        return (std.vector_bool**)((byte*)eqq(self) + 8);
     }
 
-    internal static unsafe std.lf** buj(std.ly* self)
+    internal static unsafe std.vector_bool** buj(std._Vector_alloc_vector_bool* self)
     {
-        return (std.lf**)((byte*)byf(self) + 4);
+        return (std.vector_bool**)((byte*)byf(self) + 4);
     }
 
-    internal static unsafe std.lf** eqe(std.ly* self)
+    internal static unsafe std.vector_bool** eqe(std._Vector_alloc_vector_bool* self)
     {
-        return (std.lf**)((byte*)eqq(self) + 4);
+        return (std.vector_bool**)((byte*)eqq(self) + 4);
     }
 
-    internal static unsafe std.lv* buk(std.ly* self)
+    internal static unsafe std._Wrap_alloc_vector_bool* buk(std._Vector_alloc_vector_bool* self)
     {
-        return byd((std.mc*)self);
+        return byd((std._Compressed_pair_vector_bool*)self);
     }
 
-    internal static unsafe std.lv* eqf(std.ly* self)
+    internal static unsafe std._Wrap_alloc_vector_bool* eqf(std._Vector_alloc_vector_bool* self)
     {
-        return eqp((std.mc*)self);
+        return eqp((std._Compressed_pair_vector_bool*)self);
     }
 
-    internal static unsafe void bul(std.ly* self)
+    internal static unsafe void bul(std._Vector_alloc_vector_bool* self)
     {
         bap((std._Container_base12*)eqq(self));
     }
 
-    internal static unsafe void bum(std.ly* self, std.lv* _Al)
+    internal static unsafe void bum(std._Vector_alloc_vector_bool* self, std._Wrap_alloc_vector_bool* _Al)
     {
         byh(self);
         cdp(eqf(self), _Al);
         byi(self);
     }
 
-    internal static unsafe void bur(std.le* self)
+    internal static unsafe void bur(std.vector_vector_bool* self)
     {
-        std.ly* data = (std.ly*)self;
+        std._Vector_alloc_vector_bool* data = (std._Vector_alloc_vector_bool*)self;
         if (*eqe(data) != null)
         {
             bul(data);
@@ -809,7 +809,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void bus(std.le* self, uint _Count)
+    internal static unsafe void bus(std.vector_vector_bool* self, uint _Count)
     {
         if (byn(self) < _Count)
         {
@@ -822,21 +822,21 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool but(std.le* self, std.lf* _Ptr)
+    internal static unsafe bool but(std.vector_vector_bool* self, std.vector_bool* _Ptr)
     {
-        std.ly* data = (std.ly*)self;
+        std._Vector_alloc_vector_bool* data = (std._Vector_alloc_vector_bool*)self;
         return (byte*)_Ptr < (byte*)ccr(*bui(data)) && (byte*)ccr(*buj(data)) <= (byte*)_Ptr;
     }
 
-    internal static unsafe void buu(std.le* self, std.lf* _First, std.lf* _Last)
+    internal static unsafe void buu(std.vector_vector_bool* self, std.vector_bool* _First, std.vector_bool* _Last)
     {
-        cdr(_First, _Last, eqf((std.ly*)self));
+        cdr(_First, _Last, eqf((std._Vector_alloc_vector_bool*)self));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool buv(std.le* self, uint _Capacity)
+    internal static unsafe bool buv(std.vector_vector_bool* self, uint _Capacity)
     {
-        std.ly* data = (std.ly*)self;
+        std._Vector_alloc_vector_bool* data = (std._Vector_alloc_vector_bool*)self;
         *eqe(data) = null;
         *eqd(data) = null;
         *buh(data) = null;
@@ -852,52 +852,52 @@ internal partial class Module1
         {
             *eqe(data) = bye(eqf(data), _Capacity);
             *eqd(data) = *eqe(data);
-            *buh(data) = (std.lf*)((byte*)*eqe(data) + _Capacity * 24u);
+            *buh(data) = (std.vector_bool*)((byte*)*eqe(data) + _Capacity * 24u);
         }
         return true;
     }
 
-    internal static unsafe void buw(std.le* self)
+    internal static unsafe void buw(std.vector_vector_bool* self)
     {
-        std.ly* data = (std.ly*)self;
+        std._Vector_alloc_vector_bool* data = (std._Vector_alloc_vector_bool*)self;
         bul(data);
         buu(self, *eqe(data), *eqd(data));
         *eqd(data) = *eqe(data);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool bux(std.le* self)
+    internal static unsafe bool bux(std.vector_vector_bool* self)
     {
-        std.ly* data = (std.ly*)self;
+        std._Vector_alloc_vector_bool* data = (std._Vector_alloc_vector_bool*)self;
         return *buj(data) == *bui(data);
     }
 
-    internal static unsafe uint buy(std.le* self)
+    internal static unsafe uint buy(std.vector_vector_bool* self)
     {
-        std.ly* data = (std.ly*)self;
+        std._Vector_alloc_vector_bool* data = (std._Vector_alloc_vector_bool*)self;
         return (uint)(((byte*)*bui(data) - (byte*)*buj(data)) / 24);
     }
 
-    internal static unsafe uint buz(std.le* self)
+    internal static unsafe uint buz(std.vector_vector_bool* self)
     {
-        std.ly* data = (std.ly*)self;
+        std._Vector_alloc_vector_bool* data = (std._Vector_alloc_vector_bool*)self;
         return (uint)(((byte*)*eqc(data) - (byte*)*buj(data)) / 24);
     }
 
-    internal static unsafe uint bvd(std.lf* self)
+    internal static unsafe uint bvd(std.vector_bool* self)
     {
         return *(uint*)((byte*)self + 20);
     }
 
-    internal static unsafe std.ky* bvf(std.ky* self, byte* _Parg, std._Container_base12* _Pvector)
+    internal static unsafe std._Vector_iterator_byte* bvf(std._Vector_iterator_byte* self, byte* _Parg, std._Container_base12* _Pvector)
     {
-        bne((std.jz*)self, _Parg, _Pvector);
+        bne((std._Vector_const_iterator_byte*)self, _Parg, _Pvector);
         return self;
     }
 
-    internal static unsafe void bvi(std.ku* self)
+    internal static unsafe void bvi(std.vector_QrSegment* self)
     {
-        std.lr* data = (std.lr*)self;
+        std._Vector_alloc_QrSegment* data = (std._Vector_alloc_QrSegment*)self;
         if (*eqa(data) != null)
         {
             bxs(data);
@@ -909,7 +909,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void bvj(std.ku* self, uint _Count)
+    internal static unsafe void bvj(std.vector_QrSegment* self, uint _Count)
     {
         if (byy(self) < _Count)
         {

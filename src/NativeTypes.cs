@@ -12,7 +12,7 @@ internal struct AppWebView
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 4)]
-internal struct sf
+internal struct gcroot
 {
 }
 
@@ -31,42 +31,42 @@ namespace ZallaroDigitalSignage
 
 namespace App.u.__l5
 {
-    internal struct qp
+    internal struct lambda_exit
     {
     }
 }
 
 namespace App.r.__l2
 {
-    internal struct qt
+    internal struct lambda_remove_trial_label
     {
     }
 }
 
 namespace App.v.__l2
 {
-    internal struct qu
+    internal struct lambda_remove_toast
     {
     }
 }
 
 namespace i.__l2
 {
-    internal struct sm
+    internal struct lambda_int_string
     {
     }
 }
 
 namespace j.__l2
 {
-    internal struct so
+    internal struct lambda_int_int
     {
     }
 }
 
 namespace k.__l2
 {
-    internal struct sn
+    internal struct lambda_void
     {
     }
 }

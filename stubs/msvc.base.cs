@@ -166,17 +166,17 @@ internal partial class Module1
         return _Val;
     }
 
-    internal static unsafe std._Container_proxy* bgk(std.hb* self, uint _Count)
+    internal static unsafe std._Container_proxy* bgk(std._Wrap_alloc_Container_proxy* self, uint _Count)
     {
         return (std._Container_proxy*)baq(_Count, 8u, true);
     }
 
-    internal static unsafe void bgj(std.hb* self, std._Container_proxy* _Ptr, uint _Count)
+    internal static unsafe void bgj(std._Wrap_alloc_Container_proxy* self, std._Container_proxy* _Ptr, uint _Count)
     {
         bar((void*)_Ptr, _Count, 8u);
     }
 
-    internal static unsafe void czi(std.hs tag, std.hb* _Al, std._Container_proxy* _Ptr, std._Container_proxy* value)
+    internal static unsafe void czi(std.true_type tag, std._Wrap_alloc_Container_proxy* _Al, std._Container_proxy* _Ptr, std._Container_proxy* value)
     {
         std._Container_proxy* proxy = (std._Container_proxy*)@new(8u, (void*)_Ptr);
         if (proxy != null)

@@ -10,150 +10,150 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe std.dv* bih(std.dv* _Arg)
+    internal static unsafe std.@string* bih(std.@string* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.mv* dih(std.mv* _Arg)
+    internal static unsafe std.allocator_int* dih(std.allocator_int* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.mv* dio(std.mv* _Arg)
+    internal static unsafe std.allocator_int* dio(std.allocator_int* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.mv* diq(std.mv* _Arg)
+    internal static unsafe std.allocator_int* diq(std.allocator_int* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.mv* cey(std.mv* self, std.mv* _Right)
+    internal static unsafe std.allocator_int* cey(std.allocator_int* self, std.allocator_int* _Right)
     {
         return self;
     }
 
-    internal static unsafe std.te* drs(std.te* self, std.mv* _Right)
+    internal static unsafe std.allocator_Func_impl_void* drs(std.allocator_Func_impl_void* self, std.allocator_int* _Right)
     {
         return self;
     }
 
-    internal static unsafe std.tc* dru(std.tc* self, std.mv* _Right)
+    internal static unsafe std.allocator_Func_impl_int_int* dru(std.allocator_Func_impl_int_int* self, std.allocator_int* _Right)
     {
         return self;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool dqm(k.__l2.sn* _Arg, std.cv tag)
+    internal static unsafe bool dqm(k.__l2.lambda_void* _Arg, std.false_type tag)
     {
         return true;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool dqp(j.__l2.so* _Arg, std.cv tag)
+    internal static unsafe bool dqp(j.__l2.lambda_int_int* _Arg, std.false_type tag)
     {
         return true;
     }
 
-    internal static unsafe void drx(std.tc* self, std.sv* _Ptr, j.__l2.so* _Val, std.mv* _Ax)
+    internal static unsafe void drx(std.allocator_Func_impl_int_int* self, std._Func_impl_int_int* _Ptr, j.__l2.lambda_int_int* _Val, std.allocator_int* _Ax)
     {
         *(void**)_Ptr = null;
         *FuncImplSvGetCallee(_Ptr) = *_Val;
     }
 
-    internal static unsafe void dsa(std.te* self, std.sw* _Ptr, k.__l2.sn* _Val, std.mv* _Ax)
+    internal static unsafe void dsa(std.allocator_Func_impl_void* self, std._Func_impl_void* _Ptr, k.__l2.lambda_void* _Val, std.allocator_int* _Ax)
     {
         *(void**)_Ptr = null;
         *FuncImplSwGetCallee(_Ptr) = *_Val;
     }
 
-    internal static unsafe void dsd(std.tg* self, std.sx* _Ptr, i.__l2.sm* _Val, std.mv* _Ax)
+    internal static unsafe void dsd(std.allocator_Func_impl_int_string* self, std._Func_impl_int_string* _Ptr, i.__l2.lambda_int_string* _Val, std.allocator_int* _Ax)
     {
         *(void**)_Ptr = null;
         *FuncImplSxGetCallee(_Ptr) = *_Val;
     }
 
-    internal static unsafe void dsi(std.tg* self, std.sx* _Ptr, i.__l2.sm* _Val, std.mv* _Ax)
+    internal static unsafe void dsi(std.allocator_Func_impl_int_string* self, std._Func_impl_int_string* _Ptr, i.__l2.lambda_int_string* _Val, std.allocator_int* _Ax)
     {
         dsd(self, _Ptr, _Val, _Ax);
     }
 
-    internal static unsafe void drv(std.sy* self, std.sv* _Ptr, j.__l2.so* _Val, std.mv* _Ax)
+    internal static unsafe void drv(std._Wrap_alloc_Func_impl_int_int* self, std._Func_impl_int_int* _Ptr, j.__l2.lambda_int_int* _Val, std.allocator_int* _Ax)
     {
-        drx((std.tc*)self, _Ptr, ForwardLambdaSo(_Val), dih(_Ax));
+        drx((std.allocator_Func_impl_int_int*)self, _Ptr, ForwardLambdaSo(_Val), dih(_Ax));
     }
 
-    internal static unsafe void drt(std.sz* self, std.sw* _Ptr, k.__l2.sn* _Val, std.mv* _Ax)
+    internal static unsafe void drt(std._Wrap_alloc_Func_impl_void* self, std._Func_impl_void* _Ptr, k.__l2.lambda_void* _Val, std.allocator_int* _Ax)
     {
-        dsa((std.te*)self, _Ptr, ForwardLambdaSn(_Val), dih(_Ax));
+        dsa((std.allocator_Func_impl_void*)self, _Ptr, ForwardLambdaSn(_Val), dih(_Ax));
     }
 
-    internal static unsafe void drw(std.tc* self, std.sv* _Ptr)
-    {
-    }
-
-    internal static unsafe void drz(std.te* self, std.sw* _Ptr)
+    internal static unsafe void drw(std.allocator_Func_impl_int_int* self, std._Func_impl_int_int* _Ptr)
     {
     }
 
-    internal static unsafe void dsc(std.tg* self, std.sx* _Ptr)
+    internal static unsafe void drz(std.allocator_Func_impl_void* self, std._Func_impl_void* _Ptr)
     {
     }
 
-    internal static unsafe std.st* dqx(std.sv* self, void* _Where, std.cv tag)
+    internal static unsafe void dsc(std.allocator_Func_impl_int_string* self, std._Func_impl_int_string* _Ptr)
     {
-        std.sv* _Ptr = (std.sv*)@new(8u, _Where);
+    }
+
+    internal static unsafe std._Func_base_int_int* dqx(std._Func_impl_int_int* self, void* _Where, std.false_type tag)
+    {
+        std._Func_impl_int_int* _Ptr = (std._Func_impl_int_int*)@new(8u, _Where);
         *(void**)_Ptr = *(void**)self;
         *FuncImplSvGetCallee(_Ptr) = *FuncImplSvGetCalleeConst(self);
-        return (std.st*)_Ptr;
+        return (std._Func_base_int_int*)_Ptr;
     }
 
-    internal static unsafe std.qz* drd(std.sw* self, void* _Where, std.cv tag)
+    internal static unsafe std._Func_base_void* drd(std._Func_impl_void* self, void* _Where, std.false_type tag)
     {
-        std.sw* _Ptr = (std.sw*)@new(8u, _Where);
+        std._Func_impl_void* _Ptr = (std._Func_impl_void*)@new(8u, _Where);
         *(void**)_Ptr = *(void**)self;
         *FuncImplSwGetCallee(_Ptr) = *FuncImplSwGetCalleeConst(self);
-        return (std.qz*)_Ptr;
+        return (std._Func_base_void*)_Ptr;
     }
 
-    internal static unsafe std.su* drj(std.sx* self, void* _Where, std.cv tag)
+    internal static unsafe std._Func_base_int_string* drj(std._Func_impl_int_string* self, void* _Where, std.false_type tag)
     {
-        std.sx* _Ptr = (std.sx*)@new(8u, _Where);
+        std._Func_impl_int_string* _Ptr = (std._Func_impl_int_string*)@new(8u, _Where);
         *(void**)_Ptr = *(void**)self;
         *FuncImplSxGetCallee(_Ptr) = *FuncImplSxGetCalleeConst(self);
-        return (std.su*)_Ptr;
+        return (std._Func_base_int_string*)_Ptr;
     }
 
-    internal static unsafe std.qy* des(std.qy* self)
+    internal static unsafe std._Func_class_void* des(std._Func_class_void* self)
     {
         ddl(self, null);
         return self;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ddo(std.qy* self)
+    internal static unsafe bool ddo(std._Func_class_void* self)
     {
-        return *(std.qz**)((byte*)self + 4 * 9) == null;
+        return *(std._Func_base_void**)((byte*)self + 4 * 9) == null;
     }
 
-    internal static unsafe void ddl(std.qy* self, std.qz* _Ptr)
+    internal static unsafe void ddl(std._Func_class_void* self, std._Func_base_void* _Ptr)
     {
-        *(std.qz**)((byte*)self + 4 * 9) = _Ptr;
+        *(std._Func_base_void**)((byte*)self + 4 * 9) = _Ptr;
     }
 
-    internal static unsafe void* esj(std.qy* self)
+    internal static unsafe void* esj(std._Func_class_void* self)
     {
         return (void*)self;
     }
 
-    internal static unsafe void dcw(std.qy* self)
+    internal static unsafe void dcw(std._Func_class_void* self)
     {
         if (!ddo(self))
         {
-            std.sw* _Impl = *(std.sw**)((byte*)self + 4 * 9);
-            std.sz _Al = default(std.sz);
+            std._Func_impl_void* _Impl = *(std._Func_impl_void**)((byte*)self + 4 * 9);
+            std._Wrap_alloc_Func_impl_void _Al = default(std._Wrap_alloc_Func_impl_void);
             AllocatorSzDestroy(&_Al, _Impl);
             if ((void*)_Impl != esj(self))
             {
@@ -163,12 +163,12 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void dnv(std.sr* self)
+    internal static unsafe void dnv(std._Func_class_int_int* self)
     {
         if (!FuncClassSrIsEmpty(self))
         {
-            std.sv* _Impl = (std.sv*)FuncClassSrGetImpl(self);
-            std.sy _Al = default(std.sy);
+            std._Func_impl_int_int* _Impl = (std._Func_impl_int_int*)FuncClassSrGetImpl(self);
+            std._Wrap_alloc_Func_impl_int_int _Al = default(std._Wrap_alloc_Func_impl_int_int);
             AllocatorSyDestroy(&_Al, _Impl);
             if (!FuncClassSrIsLocal(self))
             {
@@ -178,12 +178,12 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void dnw(std.ss* self)
+    internal static unsafe void dnw(std._Func_class_int_string* self)
     {
         if (!FuncClassSsIsEmpty(self))
         {
-            std.sx* _Impl = (std.sx*)FuncClassSsGetImpl(self);
-            std.ta _Al = default(std.ta);
+            std._Func_impl_int_string* _Impl = (std._Func_impl_int_string*)FuncClassSsGetImpl(self);
+            std._Wrap_alloc_Func_impl_int_string _Al = default(std._Wrap_alloc_Func_impl_int_string);
             AllocatorTaDestroy(&_Al, _Impl);
             if (!FuncClassSsIsLocal(self))
             {

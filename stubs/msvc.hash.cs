@@ -5,46 +5,46 @@ using System;
 
 internal partial class Module1
 {
-    internal static unsafe void cpf(std.ou* self)
+    internal static unsafe void cpf(std._Hash* self)
     {
-        std.ps _Alproxy;
-        std.pb* _Vec = (std.pb*)((byte*)self + 16);
-        std.ph* _List = (std.ph*)((byte*)self + 4);
-        cqd((std.ow*)_Vec);
+        std._Alproxy_bucket _Alproxy;
+        std._Vector_alloc_bucket* _Vec = (std._Vector_alloc_bucket*)((byte*)self + 16);
+        std._List_alloc* _List = (std._List_alloc*)((byte*)self + 4);
+        cqd((std.vector_bucket*)_Vec);
         crh(_Vec);
         csg(&_Alproxy, *csk(_Vec), 1u);
         *csk(_Vec) = null;
-        cqo((std.ox*)_List);
+        cqo((std.list*)_List);
         cqn(_List);
     }
 
-    internal static unsafe void cqr(std.ou* self, uint _Buckets)
+    internal static unsafe void cqr(std._Hash* self, uint _Buckets)
     {
-        std.ow* _Vec = (std.ow*)((byte*)self + 16);
-        std.pf* _End = *cql((std.ph*)((byte*)self + 4));
+        std.vector_bucket* _Vec = (std.vector_bucket*)((byte*)self + 16);
+        std._List_node* _End = *cql((std._List_alloc*)((byte*)self + 4));
         crl(_Vec, 2u * _Buckets);
         csn(_Vec);
-        *cre((std.pb*)_Vec) = cua(_Vec, *crf((std.pb*)_Vec), 2u * _Buckets, (std.oh*)&_End);
+        *cre((std._Vector_alloc_bucket*)_Vec) = cua(_Vec, *crf((std._Vector_alloc_bucket*)_Vec), 2u * _Buckets, (std._List_unchecked_iterator*)&_End);
         *(uint*)((byte*)self + 32) = _Buckets - 1u;
         *(uint*)((byte*)self + 36) = _Buckets;
     }
 
-    internal static unsafe void cyl(std.ou* self)
+    internal static unsafe void cyl(std._Hash* self)
     {
-        std.pf* _Head = *cql((std.ph*)((byte*)self + 4));
+        std._List_node* _Head = *cql((std._List_alloc*)((byte*)self + 4));
         if (*ctb(_Head) == _Head)
         {
             return;
         }
-        std.pf* _Last = *cta(_Head);
+        std._List_node* _Last = *cta(_Head);
         for (;;)
         {
-            std.pf* _First = *ctb(_Head);
+            std._List_node* _First = *ctb(_Head);
             bool _Done = _First == _Last;
             uint _Bucket = cqs(self, GetKeyPairFirst(crq(_First)));
-            std.pf** _Lo = (std.pf**)crw(self, _Bucket);
-            std.pf* _Where = *_Lo;
-            std.pf* _Next = *ctb(_First);
+            std._List_node** _Lo = (std._List_node**)crw(self, _Bucket);
+            std._List_node* _Where = *_Lo;
+            std._List_node* _Next = *ctb(_First);
             if (_Where != _Next)
             {
                 *ctb(*cta(_First)) = _Next;
@@ -56,7 +56,7 @@ internal partial class Module1
             }
             if (*_Lo == _Head)
             {
-                *(std.pf**)crv(self, _Bucket) = _First;
+                *(std._List_node**)crv(self, _Bucket) = _First;
             }
             *_Lo = _First;
             if (_Done)
@@ -66,63 +66,63 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.oq* cqa(std.oq* self, std.pf* _Pnode, std.pg* _Plist)
+    internal static unsafe std._List_const_iterator_base* cqa(std._List_const_iterator_base* self, std._List_node* _Pnode, std._List_val* _Plist)
     {
         bai((std._Iterator_base12*)self);
-        *(std.pf**)((byte*)self + 8) = _Pnode;
+        *(std._List_node**)((byte*)self + 8) = _Pnode;
         AdoptIterator((std._Iterator_base12*)self, _Plist == null ? null : *(std._Container_proxy**)_Plist);
         return self;
     }
 
-    internal static unsafe std.oq* cqa(std.oq* self, std.oq* _Right)
+    internal static unsafe std._List_const_iterator_base* cqa(std._List_const_iterator_base* self, std._List_const_iterator_base* _Right)
     {
-        AssignIterator((std.os*)self, (std.os*)_Right);
-        *(std.pf**)((byte*)self + 8) = *(std.pf**)((byte*)_Right + 8);
+        AssignIterator((std._Iterator012_list*)self, (std._Iterator012_list*)_Right);
+        *(std._List_node**)((byte*)self + 8) = *(std._List_node**)((byte*)_Right + 8);
         return self;
     }
 
-    internal static unsafe std.oq* erh(std.oq* self, std.oq* _Right)
+    internal static unsafe std._List_const_iterator_base* erh(std._List_const_iterator_base* self, std._List_const_iterator_base* _Right)
     {
-        eri((std.os*)self, (std.os*)_Right);
-        *(std.pf**)((byte*)self + 8) = *(std.pf**)((byte*)_Right + 8);
+        eri((std._Iterator012_list*)self, (std._Iterator012_list*)_Right);
+        *(std._List_node**)((byte*)self + 8) = *(std._List_node**)((byte*)_Right + 8);
         return self;
     }
 
-    internal static unsafe std.ot* cqk(std.op* self)
+    internal static unsafe std.pair_int_KeyCode* cqk(std._List_const_iterator* self)
     {
         std._Container_base12* _Mycont = bqf((std._Iterator_base12*)self);
-        std.pf* _Ptr = *(std.pf**)((byte*)self + 8);
-        if (_Mycont == null || _Ptr == null || _Ptr == *cql((std.ph*)_Mycont))
+        std._List_node* _Ptr = *(std._List_node**)((byte*)self + 8);
+        if (_Mycont == null || _Ptr == null || _Ptr == *cql((std._List_alloc*)_Mycont))
         {
             throw new std.out_of_range("list iterator not dereferencable");
         }
         return crq(_Ptr);
     }
 
-    internal static unsafe bool cpo(std.op* self, std.op* _Right)
+    internal static unsafe bool cpo(std._List_const_iterator* self, std._List_const_iterator* _Right)
     {
         if (bqf((std._Iterator_base12*)self) != bqf((std._Iterator_base12*)_Right))
         {
             throw new InvalidOperationException("list iterators incompatible");
         }
-        return *(std.pf**)((byte*)self + 8) == *(std.pf**)((byte*)_Right + 8);
+        return *(std._List_node**)((byte*)self + 8) == *(std._List_node**)((byte*)_Right + 8);
     }
 
-    internal static unsafe std.pa* cus(std.pa* self, std.oz* _Al)
+    internal static unsafe std._List_buy* cus(std._List_buy* self, std.allocator_pair_int_KeyCode* _Al)
     {
         return ConstructListWithAllocator(self, _Al);
     }
 
-    internal static unsafe std.ph* cwc(std.ph* self, std.oz* _Al)
+    internal static unsafe std._List_alloc* cwc(std._List_alloc* self, std.allocator_pair_int_KeyCode* _Al)
     {
-        std.hb _Alproxy;
+        std._Wrap_alloc_Container_proxy _Alproxy;
         long _Proxy = 0L;
-        ConstructNodePair((std.pk*)self, new std._One_then_variadic_args_t(), _Al);
+        ConstructNodePair((std._Compressed_pair_list*)self, new std._One_then_variadic_args_t(), _Al);
         *cql(self) = BuyHeadNode(self);
         try
         {
             *csz(self) = bgk(&_Alproxy, 1u);
-            czi(new std.hs(), &_Alproxy, *csz(self), (std._Container_proxy*)&_Proxy);
+            czi(new std.true_type(), &_Alproxy, *csz(self), (std._Container_proxy*)&_Proxy);
             **(std._Container_base12***)csz(self) = (std._Container_base12*)cqm(self);
         }
         catch
@@ -133,44 +133,44 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.pg* cyb(std.pg* self)
+    internal static unsafe std._List_val* cyb(std._List_val* self)
     {
         *(std._Container_proxy**)self = null;
-        *(std.pf**)((byte*)self + 4) = null;
+        *(std._List_node**)((byte*)self + 4) = null;
         *(uint*)((byte*)self + 8) = 0u;
         return self;
     }
 
-    internal static unsafe std.pf* cwy(std.ph* self, nint _Next, nint _Prev)
+    internal static unsafe std._List_node* cwy(std._List_alloc* self, nint _Next, nint _Prev)
     {
-        std.pf* _Pnode = AllocateNodes(csx(self), 1u);
+        std._List_node* _Pnode = AllocateNodes(csx(self), 1u);
         if (_Next == 0)
         {
             _Next = (nint)_Pnode;
             _Prev = (nint)_Pnode;
         }
-        ConstructNodePointer(csx(self), ctb(_Pnode), (std.pf**)&_Next);
-        ConstructNodePointer(csx(self), cta(_Pnode), (std.pf**)&_Prev);
+        ConstructNodePointer(csx(self), ctb(_Pnode), (std._List_node**)&_Next);
+        ConstructNodePointer(csx(self), cta(_Pnode), (std._List_node**)&_Prev);
         return _Pnode;
     }
 
-    internal static unsafe void cqn(std.ph* self)
+    internal static unsafe void cqn(std._List_alloc* self)
     {
-        std.hb _Alproxy;
+        std._Wrap_alloc_Container_proxy _Alproxy;
         crr(self, *cql(self));
         csy(self);
         bgj(&_Alproxy, *csz(self), 1u);
         *csz(self) = null;
     }
 
-    internal static unsafe void ctd(std.ox* self, nint _Ptr)
+    internal static unsafe void ctd(std.list* self, nint _Ptr)
     {
-        std.pf* _Head = *cql((std.ph*)self);
-        std._Iterator_base12** _Pnext = ctu((std.ph*)self);
+        std._List_node* _Head = *cql((std._List_alloc*)self);
+        std._Iterator_base12** _Pnext = ctu((std._List_alloc*)self);
         while (_Pnext != null && *_Pnext != null)
         {
-            std.pf* _Iterptr = *(std.pf**)((byte*)*_Pnext + 8);
-            if (_Iterptr == _Head || _Ptr != 0 && _Iterptr != (std.pf*)_Ptr)
+            std._List_node* _Iterptr = *(std._List_node**)((byte*)*_Pnext + 8);
+            if (_Iterptr == _Head || _Ptr != 0 && _Iterptr != (std._List_node*)_Ptr)
             {
                 _Pnext = NextIteratorSlot(*_Pnext);
             }
@@ -182,29 +182,29 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.ot* cul(std.ot* _Val)
+    internal static unsafe std.pair_int_KeyCode* cul(std.pair_int_KeyCode* _Val)
     {
         return _Val;
     }
 
-    internal static unsafe std.pf** cuw(std.pf** _Val)
+    internal static unsafe std._List_node** cuw(std._List_node** _Val)
     {
         return _Val;
     }
 
-    internal static unsafe void cux(std.pt* self, std.pf** _Ptr)
+    internal static unsafe void cux(std._Wrap_alloc_List_node* self, std._List_node** _Ptr)
     {
         DestroyNodePointer(self, _Ptr);
     }
 
-    internal static unsafe void cva(std.pt* self, std.ot* _Ptr)
+    internal static unsafe void cva(std._Wrap_alloc_List_node* self, std.pair_int_KeyCode* _Ptr)
     {
         DestroyKeyPair(self, _Ptr);
     }
 
-    internal static unsafe void dae(std.pz* _Al, std.ot* _Ptr, std.ot* _Val)
+    internal static unsafe void dae(std.allocator_List_node* _Al, std.pair_int_KeyCode* _Ptr, std.pair_int_KeyCode* _Val)
     {
-        std.ot* _Pair = (std.ot*)@new(8u, (void*)_Ptr);
+        std.pair_int_KeyCode* _Pair = (std.pair_int_KeyCode*)@new(8u, (void*)_Ptr);
         if (_Pair != null)
         {
             *(int*)_Pair = *(int*)_Val;
@@ -212,11 +212,11 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.pb* cur(std.pb* self, std.pc* _Al)
+    internal static unsafe std._Vector_alloc_bucket* cur(std._Vector_alloc_bucket* self, std._Alvec* _Al)
     {
-        std.ps _Alproxy;
+        std._Alproxy_bucket _Alproxy;
         long _Proxy = 0L;
-        ConstructVectorPair((std.pj*)self, new std._One_then_variadic_args_t(), _Al);
+        ConstructVectorPair((std._Compressed_pair_bucket*)self, new std._One_then_variadic_args_t(), _Al);
         ConstructProxyAllocator(&_Alproxy, crg(self));
         *csk(self) = AllocateProxy(&_Alproxy, 1u);
         ConstructProxy(&_Alproxy, *csk(self), (std._Container_proxy*)&_Proxy);
@@ -224,24 +224,24 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.pl* cwt(std.pl* self)
+    internal static unsafe std._Vector_val_bucket* cwt(std._Vector_val_bucket* self)
     {
         *(std._Container_proxy**)self = null;
-        *(std.oh**)((byte*)self + 4) = null;
-        *(std.oh**)((byte*)self + 8) = null;
-        *(std.oh**)((byte*)self + 12) = null;
+        *(std._List_unchecked_iterator**)((byte*)self + 4) = null;
+        *(std._List_unchecked_iterator**)((byte*)self + 8) = null;
+        *(std._List_unchecked_iterator**)((byte*)self + 12) = null;
         return self;
     }
 
-    internal static unsafe void csl(std.ow* self)
+    internal static unsafe void csl(std.vector_bucket* self)
     {
         throw new std.length_error("vector too long");
     }
 
-    internal static unsafe void csm(std.ow* self, uint _Count)
+    internal static unsafe void csm(std.vector_bucket* self, uint _Count)
     {
-        std.pb* _Data = (std.pb*)self;
-        std.oh* _Ptr = ctm(crg(_Data), _Count);
+        std._Vector_alloc_bucket* _Data = (std._Vector_alloc_bucket*)self;
+        std._List_unchecked_iterator* _Ptr = ctm(crg(_Data), _Count);
         UninitializedMove(self, *crf(_Data), *cre(_Data), _Ptr);
         uint _Size = cto(self);
         if (*crf(_Data) != null)
@@ -250,97 +250,97 @@ internal partial class Module1
             crc(crg(_Data), *crf(_Data), css(self));
         }
         crh(_Data);
-        *crd(_Data) = (std.oh*)((byte*)_Ptr + _Count * 4u);
-        *cre(_Data) = (std.oh*)((byte*)_Ptr + _Size * 4u);
+        *crd(_Data) = (std._List_unchecked_iterator*)((byte*)_Ptr + _Count * 4u);
+        *cre(_Data) = (std._List_unchecked_iterator*)((byte*)_Ptr + _Size * 4u);
         *crf(_Data) = _Ptr;
     }
 
-    internal static unsafe std.oh* csp(std.ow* self, uint _Pos)
+    internal static unsafe std._List_unchecked_iterator* csp(std.vector_bucket* self, uint _Pos)
     {
         if (cto(self) <= _Pos)
         {
             throw new std.out_of_range("vector subscript out of range");
         }
-        return (std.oh*)((byte*)*crf((std.pb*)self) + _Pos * 4u);
+        return (std._List_unchecked_iterator*)((byte*)*crf((std._Vector_alloc_bucket*)self) + _Pos * 4u);
     }
 
-    internal static unsafe std.pq* csc(std.pq* self, std.oh* _Parg, std._Container_base12* _Pvector)
+    internal static unsafe std._Vector_const_iterator_bucket* csc(std._Vector_const_iterator_bucket* self, std._List_unchecked_iterator* _Parg, std._Container_base12* _Pvector)
     {
         bai((std._Iterator_base12*)self);
-        *(std.oh**)((byte*)self + 8) = _Parg;
+        *(std._List_unchecked_iterator**)((byte*)self + 8) = _Parg;
         AdoptIterator((std._Iterator_base12*)self, _Pvector == null ? null : *(std._Container_proxy**)_Pvector);
         return self;
     }
 
-    internal static unsafe std.pq* csc(std.pq* self, std.pq* _Right)
+    internal static unsafe std._Vector_const_iterator_bucket* csc(std._Vector_const_iterator_bucket* self, std._Vector_const_iterator_bucket* _Right)
     {
         baj((std._Iterator_base12*)self, (std._Iterator_base12*)_Right);
-        *(std.oh**)((byte*)self + 8) = *(std.oh**)((byte*)_Right + 8);
+        *(std._List_unchecked_iterator**)((byte*)self + 8) = *(std._List_unchecked_iterator**)((byte*)_Right + 8);
         return self;
     }
 
-    internal static unsafe std.pq* cui(std.pq* self, int _Off)
+    internal static unsafe std._Vector_const_iterator_bucket* cui(std._Vector_const_iterator_bucket* self, int _Off)
     {
         std._Container_base12* _Mycont = bqf((std._Iterator_base12*)self);
-        std.oh* _Ptr = (std.oh*)(*(byte**)((byte*)self + 8) + _Off * 4);
-        if (_Mycont == null || _Ptr < *(std.oh**)((byte*)_Mycont + 4) || *(std.oh**)((byte*)_Mycont + 8) < _Ptr)
+        std._List_unchecked_iterator* _Ptr = (std._List_unchecked_iterator*)(*(byte**)((byte*)self + 8) + _Off * 4);
+        if (_Mycont == null || _Ptr < *(std._List_unchecked_iterator**)((byte*)_Mycont + 4) || *(std._List_unchecked_iterator**)((byte*)_Mycont + 8) < _Ptr)
         {
             throw new std.out_of_range("vector iterator + offset out of range");
         }
-        *(std.oh**)((byte*)self + 8) = _Ptr;
+        *(std._List_unchecked_iterator**)((byte*)self + 8) = _Ptr;
         return self;
     }
 
-    internal static unsafe std.oh* cuh(std.py* self, uint _Count)
+    internal static unsafe std._List_unchecked_iterator* cuh(std.allocator_bucket* self, uint _Count)
     {
         return AllocateElements(self, _Count);
     }
 
-    internal static unsafe uint cvf(int tag, std.pc* _Al)
+    internal static unsafe uint cvf(int tag, std._Alvec* _Al)
     {
         return GetMaxSize(tag, _Al);
     }
 
-    internal static unsafe void cuv(std.oh* _First, std.oh* _Last, std.pm* _Al)
+    internal static unsafe void cuv(std._List_unchecked_iterator* _First, std._List_unchecked_iterator* _Last, std._Wrap_alloc_bucket* _Al)
     {
         DestroyRange(_First, _Last, _Al);
     }
 
-    internal static unsafe void cvg(std.oh* _First, uint _Count, std.oh* _Pval, std.pm* _Al)
+    internal static unsafe void cvg(std._List_unchecked_iterator* _First, uint _Count, std._List_unchecked_iterator* _Pval, std._Wrap_alloc_bucket* _Al)
     {
         UninitializedFillCount(_First, _Count, _Pval, _Al);
     }
 
-    internal static unsafe void cwr(std.oh* _First, uint _Count, std.oh* _Pval, std.pm* _Al, std.cv tag)
+    internal static unsafe void cwr(std._List_unchecked_iterator* _First, uint _Count, std._List_unchecked_iterator* _Pval, std._Wrap_alloc_bucket* _Al, std.false_type tag)
     {
-        for (; _Count > 0u; _Count--, _First = (std.oh*)((byte*)_First + 4))
+        for (; _Count > 0u; _Count--, _First = (std._List_unchecked_iterator*)((byte*)_First + 4))
         {
             ConstructElementCopy(_Al, _First, _Pval);
         }
     }
 
-    internal static unsafe std.oh* cwk(std.oh* _First, std.oh* _Last, std.oh* _Dest, std.pm* _Al)
+    internal static unsafe std._List_unchecked_iterator* cwk(std._List_unchecked_iterator* _First, std._List_unchecked_iterator* _Last, std._List_unchecked_iterator* _Dest, std._Wrap_alloc_bucket* _Al)
     {
         uint _Count = (uint)((byte*)_Last - (byte*)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
-        return (std.oh*)((byte*)_Dest + _Count);
+        return (std._List_unchecked_iterator*)((byte*)_Dest + _Count);
     }
 
-    internal static unsafe void czx(std.hs tag, std.pc* _Al, std.oh* _Ptr, std.oh* _Val)
+    internal static unsafe void czx(std.true_type tag, std._Alvec* _Al, std._List_unchecked_iterator* _Ptr, std._List_unchecked_iterator* _Val)
     {
-        std.oh* _Iter = (std.oh*)@new(4u, (void*)_Ptr);
+        std._List_unchecked_iterator* _Iter = (std._List_unchecked_iterator*)@new(4u, (void*)_Ptr);
         if (_Iter != null)
         {
-            *(std.pf**)_Iter = *(std.pf**)_Val;
+            *(std._List_node**)_Iter = *(std._List_node**)_Val;
         }
     }
 
-    internal static unsafe void dad(std.hs tag, std.pc* _Al, std.oh* _Ptr, std.oh* _Val)
+    internal static unsafe void dad(std.true_type tag, std._Alvec* _Al, std._List_unchecked_iterator* _Ptr, std._List_unchecked_iterator* _Val)
     {
-        std.oh* _Iter = (std.oh*)@new(4u, (void*)_Ptr);
+        std._List_unchecked_iterator* _Iter = (std._List_unchecked_iterator*)@new(4u, (void*)_Ptr);
         if (_Iter != null)
         {
-            *(std.pf**)_Iter = *(std.pf**)_Val;
+            *(std._List_node**)_Iter = *(std._List_node**)_Val;
         }
     }
 }

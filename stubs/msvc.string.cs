@@ -5,56 +5,56 @@ using System;
 
 internal partial class Module1
 {
-    internal static unsafe uint* bef(std.fz* self)
+    internal static unsafe uint* bef(std._String_val* self)
     {
         return (uint*)((byte*)self + 20);
     }
 
-    internal static unsafe uint* StringCapacityRef(std.fz* self)
+    internal static unsafe uint* StringCapacityRef(std._String_val* self)
     {
         return (uint*)((byte*)self + 24);
     }
 
-    internal static unsafe sbyte* bek(std.fz* self)
+    internal static unsafe sbyte* bek(std._String_val* self)
     {
         return *StringCapacityRef(self) > 15u ? *(sbyte**)((byte*)self + 4) : (sbyte*)((byte*)self + 4);
     }
 
-    internal static unsafe void bjk(std.fv* self)
+    internal static unsafe void bjk(std._String_val* self)
     {
-        *bef((std.fz*)self) = 0u;
-        *StringCapacityRef((std.fz*)self) = 15u;
+        *bef((std._String_val*)self) = 0u;
+        *StringCapacityRef((std._String_val*)self) = 15u;
         *((byte*)self + 4) = 0;
     }
 
-    internal static unsafe std.gx* bhe(std.gx* self, std.gx* _Right)
+    internal static unsafe std.allocator_char* bhe(std.allocator_char* self, std.allocator_char* _Right)
     {
         return self;
     }
 
-    internal static unsafe void bcu(std.dv* self)
+    internal static unsafe void bcu(std.@string* self)
     {
-        if (*StringCapacityRef((std.fz*)self) > 15u)
+        if (*StringCapacityRef((std._String_val*)self) > 15u)
         {
-            bar(*(void**)((byte*)self + 4), *StringCapacityRef((std.fz*)self) + 1u, 1u);
+            bar(*(void**)((byte*)self + 4), *StringCapacityRef((std._String_val*)self) + 1u, 1u);
         }
-        bjk((std.fv*)self);
+        bjk((std._String_val*)self);
     }
 
-    internal static unsafe void beo(std.dv* self, uint _Newsize)
+    internal static unsafe void beo(std.@string* self, uint _Newsize)
     {
-        *bef((std.fz*)self) = _Newsize;
-        bek((std.fz*)self)[_Newsize] = 0;
+        *bef((std._String_val*)self) = _Newsize;
+        bek((std._String_val*)self)[_Newsize] = 0;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool ben(std.dv* self, uint _Newsize, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Trim)
+    internal static unsafe bool ben(std.@string* self, uint _Newsize, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Trim)
     {
         if (abe < _Newsize)
         {
             bge(self);
         }
-        uint capacity = *StringCapacityRef((std.fz*)self);
+        uint capacity = *StringCapacityRef((std._String_val*)self);
         if (capacity < _Newsize)
         {
             uint grown = _Newsize | 15u;
@@ -67,14 +67,14 @@ internal partial class Module1
                 grown = capacity + capacity / 2u;
             }
             sbyte* buffer = (sbyte*)baq(grown + 1u, 1u, true);
-            uint size = *bef((std.fz*)self);
-            bab(buffer, bek((std.fz*)self), size + 1u);
+            uint size = *bef((std._String_val*)self);
+            bab(buffer, bek((std._String_val*)self), size + 1u);
             if (capacity > 15u)
             {
                 bar(*(void**)((byte*)self + 4), capacity + 1u, 1u);
             }
             *(sbyte**)((byte*)self + 4) = buffer;
-            *StringCapacityRef((std.fz*)self) = grown;
+            *StringCapacityRef((std._String_val*)self) = grown;
         }
         else if (_Newsize == 0u)
         {
@@ -88,65 +88,65 @@ internal partial class Module1
         return (sbyte*)memcpy((void*)_First1, (void*)_First2, _Count);
     }
 
-    internal static unsafe void bgd(std.dv* self, uint _Off)
+    internal static unsafe void bgd(std.@string* self, uint _Off)
     {
-        if (*bef((std.fz*)self) < _Off)
+        if (*bef((std._String_val*)self) < _Off)
         {
             throw new std.out_of_range("invalid string position");
         }
     }
 
-    internal static unsafe uint bgg(std.dv* self, uint _Off, uint _Size)
+    internal static unsafe uint bgg(std.@string* self, uint _Off, uint _Size)
     {
-        uint available = *bef((std.fz*)self) - _Off;
+        uint available = *bef((std._String_val*)self) - _Off;
         return _Size < available ? _Size : available;
     }
 
-    internal static unsafe void bge(std.dv* self)
+    internal static unsafe void bge(std.@string* self)
     {
         throw new std.length_error("string too long");
     }
 
-    internal static unsafe std.dv* bct(std.dv* self, std.dv* _Right)
+    internal static unsafe std.@string* bct(std.@string* self, std.@string* _Right)
     {
         if (self != _Right)
         {
-            uint size = *bef((std.fz*)_Right);
+            uint size = *bef((std._String_val*)_Right);
             if (ben(self, size, false))
             {
-                bab(bek((std.fz*)self), bek((std.fz*)_Right), size);
+                bab(bek((std._String_val*)self), bek((std._String_val*)_Right), size);
             }
             beo(self, size);
         }
         return self;
     }
 
-    internal static unsafe void dcg(std.dv* self, uint _Newsize, sbyte _Ch)
+    internal static unsafe void dcg(std.@string* self, uint _Newsize, sbyte _Ch)
     {
-        uint size = *bef((std.fz*)self);
+        uint size = *bef((std._String_val*)self);
         if (_Newsize > size && ben(self, _Newsize, false))
         {
-            FillChars(bek((std.fz*)self) + size, _Newsize - size, _Ch);
+            FillChars(bek((std._String_val*)self) + size, _Newsize - size, _Ch);
         }
         beo(self, _Newsize);
     }
 
-    internal static unsafe int dnr(std.dv* self, sbyte* _Ptr)
+    internal static unsafe int dnr(std.@string* self, sbyte* _Ptr)
     {
         uint length = 0u;
         while (_Ptr[length] != 0)
         {
             length++;
         }
-        return CompareStrings(bek((std.fz*)self), *bef((std.fz*)self), _Ptr, length);
+        return CompareStrings(bek((std._String_val*)self), *bef((std._String_val*)self), _Ptr, length);
     }
 
-    internal static unsafe std.fu* ddd(std.fu* self)
+    internal static unsafe std.wstring* ddd(std.wstring* self)
     {
         return self;
     }
 
-    internal static unsafe char* dcy(std.fu* self)
+    internal static unsafe char* dcy(std.wstring* self)
     {
         return *(uint*)((byte*)self + 24) > 7u ? *(char**)((byte*)self + 4) : (char*)((byte*)self + 4);
     }

@@ -5,7 +5,7 @@ using qrcodegen;
 
 internal partial class Module1
 {
-    internal static unsafe std.lb* brn(std.lb* self, int* _Parg, std._Container_base12* _Pvector)
+    internal static unsafe std._Vector_const_iterator_int* brn(std._Vector_const_iterator_int* self, int* _Parg, std._Container_base12* _Pvector)
     {
         bai((std._Iterator_base12*)self);
         *(int**)((byte*)self + 8) = _Parg;
@@ -13,69 +13,69 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.ll* btr(std.ll* self)
+    internal static unsafe std._Vector_alloc_int* btr(std._Vector_alloc_int* self)
     {
-        std.hb _Alproxy;
+        std._Wrap_alloc_Container_proxy _Alproxy;
         long _Proxy = 0L;
         *epv(self) = null;
         *epu(self) = null;
         *bwx(self) = null;
         *(std._Container_proxy**)self = bgk(&_Alproxy, 1u);
-        czi(new std.hs(), &_Alproxy, *(std._Container_proxy**)self, (std._Container_proxy*)&_Proxy);
+        czi(new std.true_type(), &_Alproxy, *(std._Container_proxy**)self, (std._Container_proxy*)&_Proxy);
         **(std._Container_base12***)self = (std._Container_base12*)bto(self);
         return self;
     }
 
-    internal static unsafe void buc(std.kz* self)
+    internal static unsafe void buc(std.vector_int* self)
     {
         throw new std.out_of_range("invalid vector subscript");
     }
 
-    internal static unsafe std.lm* bws(std.ma* self)
+    internal static unsafe std._Vector_val_int* bws(std._Compressed_pair_int* self)
     {
-        return (std.lm*)self;
+        return (std._Vector_val_int*)self;
     }
 
-    internal static unsafe std.ln* bwt(std.ma* self)
+    internal static unsafe std._Wrap_alloc_int* bwt(std._Compressed_pair_int* self)
     {
-        return (std.ln*)self;
+        return (std._Wrap_alloc_int*)self;
     }
 
-    internal static unsafe std.lm* epw(std.ll* self)
+    internal static unsafe std._Vector_val_int* epw(std._Vector_alloc_int* self)
     {
-        return (std.lm*)self;
+        return (std._Vector_val_int*)self;
     }
 
-    internal static unsafe int** epu(std.ll* self)
+    internal static unsafe int** epu(std._Vector_alloc_int* self)
     {
         return (int**)((byte*)bto(self) + 8);
     }
 
-    internal static unsafe int** bwx(std.ll* self)
+    internal static unsafe int** bwx(std._Vector_alloc_int* self)
     {
         return (int**)((byte*)bto(self) + 12);
     }
 
-    internal static unsafe void bwv(std.ln* self, int* _Ptr, uint _Count)
+    internal static unsafe void bwv(std._Wrap_alloc_int* self, int* _Ptr, uint _Count)
     {
         bar((void*)_Ptr, _Count, 4u);
     }
 
-    internal static unsafe void bwy(std.ll* self, std.ll* _Right)
+    internal static unsafe void bwy(std._Vector_alloc_int* self, std._Vector_alloc_int* _Right)
     {
         bqg((std._Container_base12*)bto(self), (std._Container_base12*)bto(_Right));
     }
 
-    internal static unsafe void bwz(std.ll* self)
+    internal static unsafe void bwz(std._Vector_alloc_int* self)
     {
         bap((std._Container_base12*)bto(self));
     }
 
-    internal static unsafe void bya(std.kz* self, int* _First, int* _Last)
+    internal static unsafe void bya(std.vector_int* self, int* _First, int* _Last)
     {
     }
 
-    internal static unsafe std.ly* buo(std.ly* self)
+    internal static unsafe std._Vector_alloc_vector_bool* buo(std._Vector_alloc_vector_bool* self)
     {
         *eqe(self) = null;
         *eqd(self) = null;
@@ -84,83 +84,83 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe void buq(std.le* self)
+    internal static unsafe void buq(std.vector_vector_bool* self)
     {
         throw new std.out_of_range("invalid vector subscript");
     }
 
-    internal static unsafe std._Container_base12* byf(std.ly* self)
+    internal static unsafe std._Container_base12* byf(std._Vector_alloc_vector_bool* self)
     {
         return (std._Container_base12*)self;
     }
 
-    internal static unsafe std._Container_base12* eqq(std.ly* self)
+    internal static unsafe std._Container_base12* eqq(std._Vector_alloc_vector_bool* self)
     {
         return (std._Container_base12*)self;
     }
 
-    internal static unsafe std.lf** eqc(std.ly* self)
+    internal static unsafe std.vector_bool** eqc(std._Vector_alloc_vector_bool* self)
     {
-        return (std.lf**)((byte*)byf(self) + 12);
+        return (std.vector_bool**)((byte*)byf(self) + 12);
     }
 
-    internal static unsafe std.lv* byd(std.mc* self)
+    internal static unsafe std._Wrap_alloc_vector_bool* byd(std._Compressed_pair_vector_bool* self)
     {
-        return (std.lv*)self;
+        return (std._Wrap_alloc_vector_bool*)self;
     }
 
-    internal static unsafe std.lv* eqp(std.mc* self)
+    internal static unsafe std._Wrap_alloc_vector_bool* eqp(std._Compressed_pair_vector_bool* self)
     {
-        return (std.lv*)self;
+        return (std._Wrap_alloc_vector_bool*)self;
     }
 
-    internal static unsafe std.lv* cdp(std.lv* self, std.lv* _Right)
+    internal static unsafe std._Wrap_alloc_vector_bool* cdp(std._Wrap_alloc_vector_bool* self, std._Wrap_alloc_vector_bool* _Right)
     {
         return self;
     }
 
-    internal static unsafe std.lf* bye(std.lv* self, uint _Count)
+    internal static unsafe std.vector_bool* bye(std._Wrap_alloc_vector_bool* self, uint _Count)
     {
-        return (std.lf*)baq(_Count, 24u, true);
+        return (std.vector_bool*)baq(_Count, 24u, true);
     }
 
-    internal static unsafe void byo(std.mn* self, std.lf* _Ptr, uint _Count)
+    internal static unsafe void byo(std.allocator_vector_bool* self, std.vector_bool* _Ptr, uint _Count)
     {
         bar((void*)_Ptr, _Count, 24u);
     }
 
-    internal static unsafe void byh(std.ly* self)
+    internal static unsafe void byh(std._Vector_alloc_vector_bool* self)
     {
-        std.hb _Alproxy;
+        std._Wrap_alloc_Container_proxy _Alproxy;
         std._Container_proxy** _Myproxy = (std._Container_proxy**)eqq(self);
         bul(self);
         bgj(&_Alproxy, *_Myproxy, 1u);
         *_Myproxy = null;
     }
 
-    internal static unsafe void byi(std.ly* self)
+    internal static unsafe void byi(std._Vector_alloc_vector_bool* self)
     {
-        std.hb _Alproxy;
+        std._Wrap_alloc_Container_proxy _Alproxy;
         long _Proxy = 0L;
         std._Container_proxy** _Myproxy = (std._Container_proxy**)eqq(self);
         *_Myproxy = bgk(&_Alproxy, 1u);
-        czi(new std.hs(), &_Alproxy, *_Myproxy, (std._Container_proxy*)&_Proxy);
+        czi(new std.true_type(), &_Alproxy, *_Myproxy, (std._Container_proxy*)&_Proxy);
         **(std._Container_base12***)_Myproxy = eqq(self);
     }
 
-    internal static unsafe void byj(std.le* self)
+    internal static unsafe void byj(std.vector_vector_bool* self)
     {
         throw new std.length_error("vector too long");
     }
 
-    internal static unsafe void byk(std.le* self, uint _Count)
+    internal static unsafe void byk(std.vector_vector_bool* self, uint _Count)
     {
-        std.ly* data = (std.ly*)self;
-        std.lf* _Ptr = bye(eqf(data), _Count);
+        std._Vector_alloc_vector_bool* data = (std._Vector_alloc_vector_bool*)self;
+        std.vector_bool* _Ptr = bye(eqf(data), _Count);
         uint _Size = buy(self);
         for (uint index = 0u; index < _Size; index++)
         {
-            ccs(eqf(data), (std.lf*)((byte*)_Ptr + index * 24u), (std.lf*)((byte*)*eqe(data) + index * 24u));
+            ccs(eqf(data), (std.vector_bool*)((byte*)_Ptr + index * 24u), (std.vector_bool*)((byte*)*eqe(data) + index * 24u));
         }
         if (*eqe(data) != null)
         {
@@ -168,74 +168,74 @@ internal partial class Module1
             bug(eqf(data), *eqe(data), (uint)(((byte*)*buh(data) - (byte*)*eqe(data)) / 24));
         }
         bul(data);
-        *buh(data) = (std.lf*)((byte*)_Ptr + _Count * 24u);
-        *eqd(data) = (std.lf*)((byte*)_Ptr + _Size * 24u);
+        *buh(data) = (std.vector_bool*)((byte*)_Ptr + _Count * 24u);
+        *eqd(data) = (std.vector_bool*)((byte*)_Ptr + _Size * 24u);
         *eqe(data) = _Ptr;
     }
 
-    internal static unsafe uint byl(std.le* self, uint _Count)
+    internal static unsafe uint byl(std.vector_vector_bool* self, uint _Count)
     {
         uint _Capacity = buz(self);
         _Capacity = bym(self) - _Capacity / 2u < _Capacity ? 0u : _Capacity + _Capacity / 2u;
         return _Capacity < _Count ? _Count : _Capacity;
     }
 
-    internal static unsafe uint bym(std.le* self)
+    internal static unsafe uint bym(std.vector_vector_bool* self)
     {
         return 178956970u;
     }
 
-    internal static unsafe uint byn(std.le* self)
+    internal static unsafe uint byn(std.vector_vector_bool* self)
     {
-        std.ly* data = (std.ly*)self;
+        std._Vector_alloc_vector_bool* data = (std._Vector_alloc_vector_bool*)self;
         return (uint)(((byte*)*eqc(data) - (byte*)*bui(data)) / 24);
     }
 
-    internal static unsafe void bup(std.le* self, std.lf* _First, std.lf* _Last)
+    internal static unsafe void bup(std.vector_vector_bool* self, std.vector_bool* _First, std.vector_bool* _Last)
     {
-        OrphanRange(byf((std.ly*)self), _First, _Last);
+        OrphanRange(byf((std._Vector_alloc_vector_bool*)self), _First, _Last);
     }
 
-    internal static unsafe std.lf* ccq(std.lf* _Val)
+    internal static unsafe std.vector_bool* ccq(std.vector_bool* _Val)
     {
         return _Val;
     }
 
-    internal static unsafe std.lf* ccr(std.lf* _Ptr)
+    internal static unsafe std.vector_bool* ccr(std.vector_bool* _Ptr)
     {
         return _Ptr;
     }
 
-    internal static unsafe void ccs(std.lv* self, std.lf* _Ptr, std.lf* _Val)
+    internal static unsafe void ccs(std._Wrap_alloc_vector_bool* self, std.vector_bool* _Ptr, std.vector_bool* _Val)
     {
-        cmk((std.mn*)self, _Ptr, _Val);
+        cmk((std.allocator_vector_bool*)self, _Ptr, _Val);
     }
 
-    internal static unsafe void cct(std.lv* self, std.lf* _Ptr, std.lf* _Val)
+    internal static unsafe void cct(std._Wrap_alloc_vector_bool* self, std.vector_bool* _Ptr, std.vector_bool* _Val)
     {
-        cmk((std.mn*)self, _Ptr, _Val);
+        cmk((std.allocator_vector_bool*)self, _Ptr, _Val);
     }
 
-    internal static unsafe void cdr(std.lf* _First, std.lf* _Last, std.lv* _Al)
+    internal static unsafe void cdr(std.vector_bool* _First, std.vector_bool* _Last, std._Wrap_alloc_vector_bool* _Al)
     {
-        for (; _First != _Last; _First = (std.lf*)((byte*)_First + 24))
+        for (; _First != _Last; _First = (std.vector_bool*)((byte*)_First + 24))
         {
             bsp(_First);
         }
     }
 
-    internal static unsafe std.lr* bub(std.lr* self)
+    internal static unsafe std._Vector_alloc_QrSegment* bub(std._Vector_alloc_QrSegment* self)
     {
-        std.hb _Alproxy;
+        std._Wrap_alloc_Container_proxy _Alproxy;
         long _Proxy = 0L;
         ceq(eqo(self));
         *(std._Container_proxy**)self = bgk(&_Alproxy, 1u);
-        czi(new std.hs(), &_Alproxy, *(std._Container_proxy**)self, (std._Container_proxy*)&_Proxy);
+        czi(new std.true_type(), &_Alproxy, *(std._Container_proxy**)self, (std._Container_proxy*)&_Proxy);
         **(std._Container_base12***)self = (std._Container_base12*)eqo(self);
         return self;
     }
 
-    internal static unsafe std.mj* ceq(std.mj* self)
+    internal static unsafe std._Vector_val_QrSegment* ceq(std._Vector_val_QrSegment* self)
     {
         *(std._Container_proxy**)self = null;
         *(QrSegment**)((byte*)self + 4) = null;
@@ -244,37 +244,37 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe void bvh(std.ku* self)
+    internal static unsafe void bvh(std.vector_QrSegment* self)
     {
         throw new std.out_of_range("invalid vector subscript");
     }
 
-    internal static unsafe std.ls* bxp(std.mb* self)
+    internal static unsafe std._Wrap_alloc_QrSegment* bxp(std._Compressed_pair_QrSegment* self)
     {
-        return (std.ls*)self;
+        return (std._Wrap_alloc_QrSegment*)self;
     }
 
-    internal static unsafe std.mj* bxr(std.lr* self)
+    internal static unsafe std._Vector_val_QrSegment* bxr(std._Vector_alloc_QrSegment* self)
     {
-        return (std.mj*)self;
+        return (std._Vector_val_QrSegment*)self;
     }
 
-    internal static unsafe std.mj* eqo(std.lr* self)
+    internal static unsafe std._Vector_val_QrSegment* eqo(std._Vector_alloc_QrSegment* self)
     {
-        return (std.mj*)self;
+        return (std._Vector_val_QrSegment*)self;
     }
 
-    internal static unsafe void bxq(std.ls* self, QrSegment* _Ptr, uint _Count)
+    internal static unsafe void bxq(std._Wrap_alloc_QrSegment* self, QrSegment* _Ptr, uint _Count)
     {
         bar((void*)_Ptr, _Count, 40u);
     }
 
-    internal static unsafe void bxs(std.lr* self)
+    internal static unsafe void bxs(std._Vector_alloc_QrSegment* self)
     {
         bap((std._Container_base12*)eqo(self));
     }
 
-    internal static unsafe void byw(std.ku* self, QrSegment* _First, QrSegment* _Last)
+    internal static unsafe void byw(std.vector_QrSegment* self, QrSegment* _First, QrSegment* _Last)
     {
         for (; _First != _Last; _First = (QrSegment*)((byte*)_First + 40))
         {
@@ -282,14 +282,14 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void byt(std.ku* self)
+    internal static unsafe void byt(std.vector_QrSegment* self)
     {
         throw new std.length_error("vector too long");
     }
 
-    internal static unsafe void byu(std.ku* self, uint _Count)
+    internal static unsafe void byu(std.vector_QrSegment* self, uint _Count)
     {
-        std.lr* data = (std.lr*)self;
+        std._Vector_alloc_QrSegment* data = (std._Vector_alloc_QrSegment*)self;
         QrSegment* _Ptr = (QrSegment*)baq(_Count, 40u, true);
         uint _Size = bsu(self);
         for (uint index = 0u; index < _Size; index++)
@@ -307,34 +307,34 @@ internal partial class Module1
         *eqa(data) = _Ptr;
     }
 
-    internal static unsafe uint byv(std.ku* self, uint _Count)
+    internal static unsafe uint byv(std.vector_QrSegment* self, uint _Count)
     {
-        std.lr* data = (std.lr*)self;
+        std._Vector_alloc_QrSegment* data = (std._Vector_alloc_QrSegment*)self;
         uint _Capacity = (uint)(((byte*)*btw(data) - (byte*)*bty(data)) / 40);
         _Capacity = byx(self) - _Capacity / 2u < _Capacity ? 0u : _Capacity + _Capacity / 2u;
         return _Capacity < _Count ? _Count : _Capacity;
     }
 
-    internal static unsafe uint byx(std.ku* self)
+    internal static unsafe uint byx(std.vector_QrSegment* self)
     {
         return 107374182u;
     }
 
-    internal static unsafe uint byy(std.ku* self)
+    internal static unsafe uint byy(std.vector_QrSegment* self)
     {
-        std.lr* data = (std.lr*)self;
+        std._Vector_alloc_QrSegment* data = (std._Vector_alloc_QrSegment*)self;
         return (uint)(((byte*)*btw(data) - (byte*)*btx(data)) / 40);
     }
 
-    internal static unsafe void bvg(std.ku* self, QrSegment* _First, QrSegment* _Last)
+    internal static unsafe void bvg(std.vector_QrSegment* self, QrSegment* _First, QrSegment* _Last)
     {
-        OrphanRange((std._Container_base12*)bxr((std.lr*)self), _First, _Last);
+        OrphanRange((std._Container_base12*)bxr((std._Vector_alloc_QrSegment*)self), _First, _Last);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool bvk(std.ku* self, QrSegment* _Ptr)
+    internal static unsafe bool bvk(std.vector_QrSegment* self, QrSegment* _Ptr)
     {
-        std.lr* data = (std.lr*)self;
+        std._Vector_alloc_QrSegment* data = (std._Vector_alloc_QrSegment*)self;
         return (byte*)_Ptr < (byte*)ccy(*btx(data)) && (byte*)ccy(*bty(data)) <= (byte*)_Ptr;
     }
 
@@ -353,13 +353,13 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void cda(std.ls* self, QrSegment* _Ptr, QrSegment* _Val)
+    internal static unsafe void cda(std._Wrap_alloc_QrSegment* self, QrSegment* _Ptr, QrSegment* _Val)
     {
         QrSegment* segment = (QrSegment*)@new(40u, (void*)_Ptr);
         if (segment != null)
         {
             memcpy((void*)segment, (void*)_Val, 20u);
-            epc((std.jy*)((byte*)segment + 20), (std.jy*)((byte*)_Val + 20));
+            epc((std.vector_byte*)((byte*)segment + 20), (std.vector_byte*)((byte*)_Val + 20));
             *(int*)((byte*)segment + 36) = *(int*)((byte*)_Val + 36);
         }
     }

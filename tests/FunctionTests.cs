@@ -10,16 +10,16 @@ public unsafe class FunctionTests
         {
             function[index] = 0xFF;
         }
-        Module1.FunctionQxConstruct((std.qx*)function);
-        Assert.False(Module1.FunctionQxHasTarget((std.qx*)function));
+        Module1.FunctionQxConstruct((std.function_void*)function);
+        Assert.False(Module1.FunctionQxHasTarget((std.function_void*)function));
     }
 
     [Fact]
     public void CallReachesTheLambdaWhichDestroysItsString()
     {
-        std.dv* name = Native.String("a name longer than fifteen bytes");
+        std.@string* name = Native.String("a name longer than fifteen bytes");
         int code = 7;
-        Module1.FuncImplSxCall((std.sx*)Native.Block(8), &code, name);
+        Module1.FuncImplSxCall((std._Func_impl_int_string*)Native.Block(8), &code, name);
         Assert.True(Module1.IsStringEmpty(name));
         Assert.Equal(15u, *(uint*)((byte*)name + 24));
     }

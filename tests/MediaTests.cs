@@ -8,7 +8,7 @@ public unsafe class MediaTests : WindowTest
     public void VideoPlayerBlockReachesSurfaceAndRenderer()
     {
         AppVideoPlayer* player = (AppVideoPlayer*)Native.Block(216);
-        Module1.ConstructStringPair((std.gg*)((byte*)player + 188), default(std._One_then_variadic_args_t), null);
+        Module1.ConstructStringPair((std._Compressed_pair_string*)((byte*)player + 188), default(std._One_then_variadic_args_t), null);
         Module1.VideoPlayerSetUrl(player, Native.String("file:///media/clip.mp4"));
         Module1.VideoPlayerSetFrame(player, 10, 20, 320, 180);
         Module1.VideoPlayerSetEnabled(player, true);
@@ -48,7 +48,7 @@ public unsafe class MediaTests : WindowTest
     public void WebViewBlockPlacesAndConfiguresItsBrowser()
     {
         AppWebView* view = (AppWebView*)Native.Block(168);
-        sf* handle = (sf*)((byte*)view + 160);
+        gcroot* handle = (gcroot*)((byte*)view + 160);
         Module1.AllocBrowserHandle(handle);
         AppWebBrowser browser = new AppWebBrowser();
         Module1.SetBrowser(handle, browser);

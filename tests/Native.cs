@@ -16,10 +16,10 @@ internal static unsafe class Native
         return block;
     }
 
-    internal static std.dv* String(string text)
+    internal static std.@string* String(string text)
     {
-        std.dv* result = (std.dv*)Block(28);
-        Module1.ConstructStringPair((std.gg*)result, default(std._One_then_variadic_args_t), null);
+        std.@string* result = (std.@string*)Block(28);
+        Module1.ConstructStringPair((std._Compressed_pair_string*)result, default(std._One_then_variadic_args_t), null);
         byte[] bytes = Encoding.UTF8.GetBytes(text);
         Module1.ResizeString(result, (uint)bytes.Length);
         Marshal.Copy(bytes, 0, (IntPtr)Module1.GetStringData(result), bytes.Length);

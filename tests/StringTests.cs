@@ -25,7 +25,7 @@ public unsafe class StringTests
     [Fact]
     public void StringEqualsComparesWithCString()
     {
-        std.dv* text = Native.String("abc");
+        std.@string* text = Native.String("abc");
         fixed (byte* same = Encoding.ASCII.GetBytes("abc\0"), shorter = Encoding.ASCII.GetBytes("ab\0"))
         {
             Assert.True(Module1.StringEquals(text, (sbyte*)same));
@@ -36,8 +36,8 @@ public unsafe class StringTests
     [Fact]
     public void AppendSubstringClampsCountGrowsAndChecksOffset()
     {
-        std.dv* text = Native.String("0123456789");
-        std.dv* right = Native.String("abcdefghij");
+        std.@string* text = Native.String("0123456789");
+        std.@string* right = Native.String("abcdefghij");
         Module1.cpj(text, right, 1u, 2u);
         Assert.Equal("0123456789bc", Module1.ToManagedString(text));
         Module1.cpj(text, right, 6u, 100u);
@@ -50,7 +50,7 @@ public unsafe class StringTests
     [Fact]
     public void ResizeStringFillsWithZerosAndEmpties()
     {
-        std.dv* text = Native.String("");
+        std.@string* text = Native.String("");
         Assert.True(Module1.IsStringEmpty(text));
         Module1.ResizeString(text, 20u);
         Assert.False(Module1.IsStringEmpty(text));

@@ -7,58 +7,58 @@ using System.Windows.Forms;
 
 internal partial class Module1
 {
-    internal static unsafe std.rk* InitPairRkCopied(std.rk* self, std._One_then_variadic_args_t tag, std.mv* _Val1, App.u.__l5.qp* value)
+    internal static unsafe std._Compressed_pair_lambda_exit* InitPairRkCopied(std._Compressed_pair_lambda_exit* self, std._One_then_variadic_args_t tag, std.allocator_int* _Val1, App.u.__l5.lambda_exit* value)
         {
-        cey((std.mv*)self, diq(_Val1));
+        cey((std.allocator_int*)self, diq(_Val1));
         dfh(value);
         return self;
         }
 
-    internal static unsafe std.rk* InitPairRk(std.rk* self, std._One_then_variadic_args_t tag, std.mv* _Val1, App.u.__l5.qp* value)
+    internal static unsafe std._Compressed_pair_lambda_exit* InitPairRk(std._Compressed_pair_lambda_exit* self, std._One_then_variadic_args_t tag, std.allocator_int* _Val1, App.u.__l5.lambda_exit* value)
         {
-        cey((std.mv*)self, dih(_Val1));
+        cey((std.allocator_int*)self, dih(_Val1));
         dfh(value);
         return self;
         }
 
-    internal static unsafe std.ri* InitPairRi(std.ri* self, std._One_then_variadic_args_t tag, std.mv* _Val1, App.r.__l2.qt* value)
+    internal static unsafe std._Compressed_pair_lambda_remove_trial_label* InitPairRi(std._Compressed_pair_lambda_remove_trial_label* self, std._One_then_variadic_args_t tag, std.allocator_int* _Val1, App.r.__l2.lambda_remove_trial_label* value)
         {
-        cey((std.mv*)self, dih(_Val1));
+        cey((std.allocator_int*)self, dih(_Val1));
         dfj(value);
         return self;
         }
 
-    internal static unsafe std.rg* InitPairRg(std.rg* self, std._One_then_variadic_args_t tag, std.mv* _Val1, App.v.__l2.qu* value)
+    internal static unsafe std._Compressed_pair_lambda_remove_toast* InitPairRg(std._Compressed_pair_lambda_remove_toast* self, std._One_then_variadic_args_t tag, std.allocator_int* _Val1, App.v.__l2.lambda_remove_toast* value)
         {
-        cey((std.mv*)self, dih(_Val1));
+        cey((std.allocator_int*)self, dih(_Val1));
         dfl(value);
         return self;
         }
 
-    internal static unsafe std.rg* InitPairRgNested(std.rg* self, std._One_then_variadic_args_t tag, std.mv* _Val1, App.v.__l2.qu* value)
+    internal static unsafe std._Compressed_pair_lambda_remove_toast* InitPairRgNested(std._Compressed_pair_lambda_remove_toast* self, std._One_then_variadic_args_t tag, std.allocator_int* _Val1, App.v.__l2.lambda_remove_toast* value)
         {
-        cey((std.mv*)self, dih(_Val1));
+        cey((std.allocator_int*)self, dih(_Val1));
         djh(value);
         return self;
         }
 
-    internal static unsafe std.ri* InitPairRiNested(std.ri* self, std._One_then_variadic_args_t tag, std.mv* _Val1, App.r.__l2.qt* value)
+    internal static unsafe std._Compressed_pair_lambda_remove_trial_label* InitPairRiNested(std._Compressed_pair_lambda_remove_trial_label* self, std._One_then_variadic_args_t tag, std.allocator_int* _Val1, App.r.__l2.lambda_remove_trial_label* value)
         {
-        cey((std.mv*)self, dih(_Val1));
+        cey((std.allocator_int*)self, dih(_Val1));
         djl(value);
         return self;
         }
 
-    internal static unsafe std.rk* InitPairRkNested(std.rk* self, std._One_then_variadic_args_t tag, std.mv* _Val1, App.u.__l5.qp* value)
+    internal static unsafe std._Compressed_pair_lambda_exit* InitPairRkNested(std._Compressed_pair_lambda_exit* self, std._One_then_variadic_args_t tag, std.allocator_int* _Val1, App.u.__l5.lambda_exit* value)
         {
-        cey((std.mv*)self, dih(_Val1));
+        cey((std.allocator_int*)self, dih(_Val1));
         djp(value);
         return self;
         }
 
-    internal static unsafe void VideoPlayerSetUrl(AppVideoPlayer* player, std.dv* url)
+    internal static unsafe void VideoPlayerSetUrl(AppVideoPlayer* player, std.@string* url)
         {
-        bct((std.dv*)((byte*)player + 188), url);
+        bct((std.@string*)((byte*)player + 188), url);
         AppSharedMedia.acquire(player);
         }
 
@@ -152,18 +152,18 @@ internal partial class Module1
         }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool FunctionQxHasTarget(std.qx* self)
+    internal static unsafe bool FunctionQxHasTarget(std.function_void* self)
         {
-        return !ddo((std.qy*)self);
+        return !ddo((std._Func_class_void*)self);
         }
 
-    internal static unsafe std.qx* FunctionQxConstruct(std.qx* self)
+    internal static unsafe std.function_void* FunctionQxConstruct(std.function_void* self)
         {
-        des((std.qy*)self);
+        des((std._Func_class_void*)self);
         return self;
         }
 
-    internal static unsafe void* DestroyBrowserHandle(sf* root, uint A_0)
+    internal static unsafe void* DestroyBrowserHandle(gcroot* root, uint A_0)
         {
         FreeBrowserHandle(root);
 
@@ -173,20 +173,20 @@ internal partial class Module1
         return (void*)root;
         }
 
-    internal static unsafe void WebViewSetJsScheme(AppWebView* view, std.dv* scheme)
+    internal static unsafe void WebViewSetJsScheme(AppWebView* view, std.@string* scheme)
         {
-        GetBrowser((sf*)((byte*)view + 160)).JsScheme = ToManagedString(scheme);
+        GetBrowser((gcroot*)((byte*)view + 160)).JsScheme = ToManagedString(scheme);
         }
 
-    internal static unsafe void WebViewRunJavaScript(AppWebView* view, std.dv* js)
+    internal static unsafe void WebViewRunJavaScript(AppWebView* view, std.@string* js)
         {
         string js_unicode = null;
 
         js_unicode = ToManagedString(js);
-        GetBrowser((sf*)((byte*)view + 160)).Navigate("javascript:" + js_unicode);
+        GetBrowser((gcroot*)((byte*)view + 160)).Navigate("javascript:" + js_unicode);
         }
 
-    internal static unsafe void WebViewLoadData(AppWebView* view, void* data, uint len, std.dv* MIMEType, std.dv* encoding, std.dv* baseURL)
+    internal static unsafe void WebViewLoadData(AppWebView* view, void* data, uint len, std.@string* MIMEType, std.@string* encoding, std.@string* baseURL)
         {
         byte[] foo = null;
         string str = null;
@@ -201,64 +201,64 @@ internal partial class Module1
         System.Runtime.InteropServices.Marshal.Copy(source_ptr, foo, 0, (int)len);
         str = enc.GetString(foo);
 
-        GetBrowser((sf*)((byte*)view + 160)).DocumentText = "0";
-        GetBrowser((sf*)((byte*)view + 160)).Document.OpenNew(true);
-        GetBrowser((sf*)((byte*)view + 160)).Document.Write(str);
-        ((WebBrowser)GetBrowser((sf*)((byte*)view + 160))).Refresh();
+        GetBrowser((gcroot*)((byte*)view + 160)).DocumentText = "0";
+        GetBrowser((gcroot*)((byte*)view + 160)).Document.OpenNew(true);
+        GetBrowser((gcroot*)((byte*)view + 160)).Document.Write(str);
+        ((WebBrowser)GetBrowser((gcroot*)((byte*)view + 160))).Refresh();
         }
 
-    internal static unsafe void WebViewLoadHtml(AppWebView* view, std.dv* @string, std.dv* baseURL)
+    internal static unsafe void WebViewLoadHtml(AppWebView* view, std.@string* @string, std.@string* baseURL)
         {
-        GetBrowser((sf*)((byte*)view + 160)).DocumentText = "0";
-        GetBrowser((sf*)((byte*)view + 160)).Document.OpenNew(true);
-        GetBrowser((sf*)((byte*)view + 160)).Document.Write(ToManagedString(@string));
-        ((WebBrowser)GetBrowser((sf*)((byte*)view + 160))).Refresh();
+        GetBrowser((gcroot*)((byte*)view + 160)).DocumentText = "0";
+        GetBrowser((gcroot*)((byte*)view + 160)).Document.OpenNew(true);
+        GetBrowser((gcroot*)((byte*)view + 160)).Document.Write(ToManagedString(@string));
+        ((WebBrowser)GetBrowser((gcroot*)((byte*)view + 160))).Refresh();
         }
 
-    internal static unsafe void WebViewLoadUrl(AppWebView* view, std.dv* url)
+    internal static unsafe void WebViewLoadUrl(AppWebView* view, std.@string* url)
         {
-        GetBrowser((sf*)((byte*)view + 160)).Navigate(ToManagedString(url));
+        GetBrowser((gcroot*)((byte*)view + 160)).Navigate(ToManagedString(url));
         }
 
-    internal static unsafe void WebViewLoadFile(AppWebView* view, std.dv* fileName)
+    internal static unsafe void WebViewLoadFile(AppWebView* view, std.@string* fileName)
         {
         string url = null;
 
         url = ToManagedString(fileName);
         url = url.Replace("/", "\\");
-        GetBrowser((sf*)((byte*)view + 160)).Navigate(new System.Uri(url, System.UriKind.Absolute));
+        GetBrowser((gcroot*)((byte*)view + 160)).Navigate(new System.Uri(url, System.UriKind.Absolute));
         }
 
     internal static unsafe void WebViewStop(AppWebView* view)
         {
-        GetBrowser((sf*)((byte*)view + 160)).Stop();
+        GetBrowser((gcroot*)((byte*)view + 160)).Stop();
         }
 
     internal static unsafe void WebViewReload(AppWebView* view)
         {
-        ((WebBrowser)GetBrowser((sf*)((byte*)view + 160))).Refresh();
+        ((WebBrowser)GetBrowser((gcroot*)((byte*)view + 160))).Refresh();
         }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool WebViewCanGoBack(AppWebView* view)
         {
-        return GetBrowser((sf*)((byte*)view + 160)).CanGoBack;
+        return GetBrowser((gcroot*)((byte*)view + 160)).CanGoBack;
         }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool WebViewCanGoForward(AppWebView* view)
         {
-        return GetBrowser((sf*)((byte*)view + 160)).CanGoForward;
+        return GetBrowser((gcroot*)((byte*)view + 160)).CanGoForward;
         }
 
     internal static unsafe void WebViewGoBack(AppWebView* view)
         {
-        GetBrowser((sf*)((byte*)view + 160)).GoBack();
+        GetBrowser((gcroot*)((byte*)view + 160)).GoBack();
         }
 
     internal static unsafe void WebViewGoForward(AppWebView* view)
         {
-        GetBrowser((sf*)((byte*)view + 160)).GoForward();
+        GetBrowser((gcroot*)((byte*)view + 160)).GoForward();
         }
 
     internal static unsafe void WebViewSetScalesPageToFit(AppWebView* view, [MarshalAs(UnmanagedType.U1)] bool scalesPageToFit)
@@ -267,22 +267,22 @@ internal partial class Module1
 
     internal static unsafe void WebViewSetFrame(AppWebView* view, int x, int y, int w, int h)
         {
-        GetBrowser((sf*)((byte*)view + 160)).SetBounds(x, y, w, h);
+        GetBrowser((gcroot*)((byte*)view + 160)).SetBounds(x, y, w, h);
 
         if (*(byte*)((byte*)view + 164) == 0)
             {
-            cov().Controls.Add((Control)GetBrowserControl((sf*)((byte*)view + 160)));
+            cov().Controls.Add((Control)GetBrowserControl((gcroot*)((byte*)view + 160)));
             *(sbyte*)((byte*)view + 164) = 1;
             }
         }
 
     internal static unsafe void WebViewSetVisible(AppWebView* view, [MarshalAs(UnmanagedType.U1)] bool visible)
         {
-        GetBrowser((sf*)((byte*)view + 160)).Visible = visible;
+        GetBrowser((gcroot*)((byte*)view + 160)).Visible = visible;
         }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe AppWebBrowser GetBrowser(sf* root)
+    internal static unsafe AppWebBrowser GetBrowser(gcroot* root)
         {
         IntPtr IntPtr_from_int = new System.IntPtr(*(int*)root);
         GCHandle handle = (GCHandle)IntPtr_from_int;
@@ -290,7 +290,7 @@ internal partial class Module1
         }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe AppWebBrowser GetBrowserControl(sf* root)
+    internal static unsafe AppWebBrowser GetBrowserControl(gcroot* root)
         {
         IntPtr IntPtr_from_int = new System.IntPtr(*(int*)root);
         GCHandle handle = (GCHandle)IntPtr_from_int;
@@ -299,7 +299,7 @@ internal partial class Module1
 
     [System.Security.SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe sf* SetBrowser(sf* root, AppWebBrowser t)
+    internal static unsafe gcroot* SetBrowser(gcroot* root, AppWebBrowser t)
         {
         IntPtr IntPtr_from_int = new System.IntPtr(*(int*)root);
         GCHandle handle = (GCHandle)IntPtr_from_int;
@@ -309,7 +309,7 @@ internal partial class Module1
 
     [System.Security.SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe void FreeBrowserHandle(sf* root)
+    internal static unsafe void FreeBrowserHandle(gcroot* root)
         {
         IntPtr IntPtr_from_int = new System.IntPtr(*(int*)root);
         GCHandle handle = (GCHandle)IntPtr_from_int;
@@ -319,7 +319,7 @@ internal partial class Module1
 
     [System.Security.SecuritySafeCritical]
     [DebuggerStepThrough]
-    internal static unsafe sf* AllocBrowserHandle(sf* root)
+    internal static unsafe gcroot* AllocBrowserHandle(gcroot* root)
         {
         IntPtr IntPtr_from_int = (IntPtr)GCHandle.Alloc(null);
         *(int*)root = IntPtr_from_int.ToInt32();
@@ -441,31 +441,31 @@ internal partial class Module1
         return _Count == 0u ? 0 : memcmp((void*)_First1, (void*)_First2, _Count);
         }
 
-    internal static unsafe void LambdaSmInvoke(i.__l2.sm* self, int code, std.dv* name)
+    internal static unsafe void LambdaSmInvoke(i.__l2.lambda_int_string* self, int code, std.@string* name)
         {
         bcu(name);
         }
 
-    internal static unsafe void LambdaSoInvoke(j.__l2.so* self, int code, int code2)
+    internal static unsafe void LambdaSoInvoke(j.__l2.lambda_int_int* self, int code, int code2)
         {
         }
 
-    internal static unsafe void FunctionSpDestroy(std.sp* self)
+    internal static unsafe void FunctionSpDestroy(std.function_int_int* self)
         {
-        FuncClassSrDestroy((std.sr*)self);
+        FuncClassSrDestroy((std._Func_class_int_int*)self);
         }
 
-    internal static unsafe void FunctionSqDestroy(std.sq* self)
+    internal static unsafe void FunctionSqDestroy(std.function_int_string* self)
         {
-        FuncClassSsDestroy((std.ss*)self);
+        FuncClassSsDestroy((std._Func_class_int_string*)self);
         }
 
-    internal static unsafe void FuncClassSrDestroy(std.sr* self)
+    internal static unsafe void FuncClassSrDestroy(std._Func_class_int_int* self)
         {
         dnv(self);
         }
 
-    internal static unsafe void FuncClassSsDestroy(std.ss* self)
+    internal static unsafe void FuncClassSsDestroy(std._Func_class_int_string* self)
         {
         dnw(self);
         }
@@ -483,500 +483,500 @@ internal partial class Module1
         return _Left_size < _Right_size ? -1 : _Left_size > _Right_size ? 1 : 0;
         }
 
-    internal static unsafe void FuncClassSrSetImpl(std.sr* self, std.st* _Ptr)
+    internal static unsafe void FuncClassSrSetImpl(std._Func_class_int_int* self, std._Func_base_int_int* _Ptr)
         {
-        *(std.st**)((byte*)self + 4 * 9) = _Ptr;
+        *(std._Func_base_int_int**)((byte*)self + 4 * 9) = _Ptr;
         }
 
-    internal static unsafe std.st* FuncClassSrGetImpl(std.sr* self)
+    internal static unsafe std._Func_base_int_int* FuncClassSrGetImpl(std._Func_class_int_int* self)
         {
-        return *(std.st**)((byte*)self + 4 * 9);
+        return *(std._Func_base_int_int**)((byte*)self + 4 * 9);
         }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool FuncClassSrIsLocal(std.sr* self)
+    internal static unsafe bool FuncClassSrIsLocal(std._Func_class_int_int* self)
         {
         return (void*)FuncClassSrGetImpl(self) == FuncClassSrGetSpace(self);
         }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool FuncClassSrIsEmpty(std.sr* self)
+    internal static unsafe bool FuncClassSrIsEmpty(std._Func_class_int_int* self)
         {
         return FuncClassSrGetImpl(self) == null;
         }
 
-    internal static unsafe void FuncClassSsSetImpl(std.ss* self, std.su* _Ptr)
+    internal static unsafe void FuncClassSsSetImpl(std._Func_class_int_string* self, std._Func_base_int_string* _Ptr)
         {
-        *(std.su**)((byte*)self + 4 * 9) = _Ptr;
+        *(std._Func_base_int_string**)((byte*)self + 4 * 9) = _Ptr;
         }
 
-    internal static unsafe std.su* FuncClassSsGetImpl(std.ss* self)
+    internal static unsafe std._Func_base_int_string* FuncClassSsGetImpl(std._Func_class_int_string* self)
         {
-        return *(std.su**)((byte*)self + 4 * 9);
+        return *(std._Func_base_int_string**)((byte*)self + 4 * 9);
         }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool FuncClassSsIsLocal(std.ss* self)
+    internal static unsafe bool FuncClassSsIsLocal(std._Func_class_int_string* self)
         {
         return (void*)FuncClassSsGetImpl(self) == FuncClassSsGetSpace(self);
         }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool FuncClassSsIsEmpty(std.ss* self)
+    internal static unsafe bool FuncClassSsIsEmpty(std._Func_class_int_string* self)
         {
         return FuncClassSsGetImpl(self) == null;
         }
 
-    internal static unsafe void* FuncClassSrGetSpace(std.sr* self)
+    internal static unsafe void* FuncClassSrGetSpace(std._Func_class_int_int* self)
         {
         return (void*)self;
         }
 
-    internal static unsafe void* FuncClassSsGetSpace(std.ss* self)
+    internal static unsafe void* FuncClassSsGetSpace(std._Func_class_int_string* self)
         {
         return (void*)self;
         }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool StringEquals(std.dv* _Left, sbyte* _Right)
+    internal static unsafe bool StringEquals(std.@string* _Left, sbyte* _Right)
         {
         return dnr(_Left, _Right) == 0;
         }
 
-    internal static unsafe std.sr* FuncClassSrConstruct(std.sr* self)
+    internal static unsafe std._Func_class_int_int* FuncClassSrConstruct(std._Func_class_int_int* self)
         {
         FuncClassSrSetImpl(self, null);
         return self;
         }
 
-    internal static unsafe std.ss* FuncClassSsConstruct(std.ss* self)
+    internal static unsafe std._Func_class_int_string* FuncClassSsConstruct(std._Func_class_int_string* self)
         {
         FuncClassSsSetImpl(self, null);
         return self;
         }
 
-    internal static unsafe i.__l2.sm* MoveLambdaSm(i.__l2.sm* _Arg)
+    internal static unsafe i.__l2.lambda_int_string* MoveLambdaSm(i.__l2.lambda_int_string* _Arg)
         {
         return _Arg;
         }
 
-    internal static unsafe k.__l2.sn* MoveLambdaSn(k.__l2.sn* _Arg)
+    internal static unsafe k.__l2.lambda_void* MoveLambdaSn(k.__l2.lambda_void* _Arg)
         {
         return _Arg;
         }
 
-    internal static unsafe j.__l2.so* MoveLambdaSo(j.__l2.so* _Arg)
+    internal static unsafe j.__l2.lambda_int_int* MoveLambdaSo(j.__l2.lambda_int_int* _Arg)
         {
         return _Arg;
         }
 
-    internal static unsafe i.__l2.sm* ForwardLambdaSm(i.__l2.sm* _Arg)
+    internal static unsafe i.__l2.lambda_int_string* ForwardLambdaSm(i.__l2.lambda_int_string* _Arg)
         {
         return _Arg;
         }
 
-    internal static unsafe k.__l2.sn* ForwardLambdaSn(k.__l2.sn* _Arg)
+    internal static unsafe k.__l2.lambda_void* ForwardLambdaSn(k.__l2.lambda_void* _Arg)
         {
         return _Arg;
         }
 
-    internal static unsafe j.__l2.so* ForwardLambdaSo(j.__l2.so* _Arg)
+    internal static unsafe j.__l2.lambda_int_int* ForwardLambdaSo(j.__l2.lambda_int_int* _Arg)
         {
         return _Arg;
         }
 
-    internal static unsafe void* FuncImplSvGetTarget(std.sv* self)
+    internal static unsafe void* FuncImplSvGetTarget(std._Func_impl_int_int* self)
         {
         return (void*)AddressOfSo(FuncImplSvGetCallee(self));
         }
 
-    internal static unsafe void FuncImplSvCall(std.sv* self, int* arg1, int* arg2)
+    internal static unsafe void FuncImplSvCall(std._Func_impl_int_int* self, int* arg1, int* arg2)
         {
-        std.qv tag = default(std.qv);
+        std._Forced tag = default(std._Forced);
         InvokeSo(tag, FuncImplSvGetCalleeConst(self), cfi(arg1), cfi(arg2));
         }
 
-    internal static unsafe std.st* FuncImplSvCopy(std.sv* self, void* _Where)
+    internal static unsafe std._Func_base_int_int* FuncImplSvCopy(std._Func_impl_int_int* self, void* _Where)
         {
-        std.cv tag = default(std.cv);
+        std.false_type tag = default(std.false_type);
         return dqx(self, _Where, tag);
         }
 
-    internal static unsafe void* FuncImplSwGetTarget(std.sw* self)
+    internal static unsafe void* FuncImplSwGetTarget(std._Func_impl_void* self)
         {
         return (void*)AddressOfSn(FuncImplSwGetCallee(self));
         }
 
-    internal static unsafe void FuncImplSwCall(std.sw* self)
+    internal static unsafe void FuncImplSwCall(std._Func_impl_void* self)
         {
-        std.qv tag = default(std.qv);
+        std._Forced tag = default(std._Forced);
         InvokeSn(tag, FuncImplSwGetCalleeConst(self));
         }
 
-    internal static unsafe std.qz* FuncImplSwCopy(std.sw* self, void* _Where)
+    internal static unsafe std._Func_base_void* FuncImplSwCopy(std._Func_impl_void* self, void* _Where)
         {
-        std.cv tag = default(std.cv);
+        std.false_type tag = default(std.false_type);
         return drd(self, _Where, tag);
         }
 
-    internal static unsafe void* FuncImplSxGetTarget(std.sx* self)
+    internal static unsafe void* FuncImplSxGetTarget(std._Func_impl_int_string* self)
         {
         return (void*)AddressOfSm(FuncImplSxGetCallee(self));
         }
 
-    internal static unsafe void FuncImplSxCall(std.sx* self, int* arg1, std.dv* arg2)
+    internal static unsafe void FuncImplSxCall(std._Func_impl_int_string* self, int* arg1, std.@string* arg2)
         {
-        std.qv tag = default(std.qv);
+        std._Forced tag = default(std._Forced);
         InvokeSm(tag, FuncImplSxGetCalleeConst(self), cfi(arg1), bih(arg2));
         }
 
-    internal static unsafe std.su* FuncImplSxCopy(std.sx* self, void* _Where)
+    internal static unsafe std._Func_base_int_string* FuncImplSxCopy(std._Func_impl_int_string* self, void* _Where)
         {
-        std.cv tag = default(std.cv);
+        std.false_type tag = default(std.false_type);
         return drj(self, _Where, tag);
         }
 
-    internal static unsafe void AllocatorSyDeallocate(std.sy* self, std.sv* _Ptr, uint _Count)
+    internal static unsafe void AllocatorSyDeallocate(std._Wrap_alloc_Func_impl_int_int* self, std._Func_impl_int_int* _Ptr, uint _Count)
         {
-        AllocatorTcDeallocate((std.tc*)self, _Ptr, _Count);
+        AllocatorTcDeallocate((std.allocator_Func_impl_int_int*)self, _Ptr, _Count);
         }
 
-    internal static unsafe j.__l2.so* FuncImplSvGetCallee(std.sv* self)
+    internal static unsafe j.__l2.lambda_int_int* FuncImplSvGetCallee(std._Func_impl_int_int* self)
         {
-        return PairTbGetFirst((std.tb*)((byte*)self + 4));
+        return PairTbGetFirst((std._Compressed_pair_lambda_int_int*)((byte*)self + 4));
         }
 
-    internal static unsafe j.__l2.so* FuncImplSvGetCalleeConst(std.sv* self)
+    internal static unsafe j.__l2.lambda_int_int* FuncImplSvGetCalleeConst(std._Func_impl_int_int* self)
         {
-        return PairTbGetFirstConst((std.tb*)((byte*)self + 4));
+        return PairTbGetFirstConst((std._Compressed_pair_lambda_int_int*)((byte*)self + 4));
         }
 
-    internal static unsafe std.mv* FuncImplSvGetAllocator(std.sv* self)
+    internal static unsafe std.allocator_int* FuncImplSvGetAllocator(std._Func_impl_int_int* self)
         {
-        return PairTbGetSecond((std.tb*)((byte*)self + 4));
+        return PairTbGetSecond((std._Compressed_pair_lambda_int_int*)((byte*)self + 4));
         }
 
-    internal static unsafe void AllocatorSzDeallocate(std.sz* self, std.sw* _Ptr, uint _Count)
+    internal static unsafe void AllocatorSzDeallocate(std._Wrap_alloc_Func_impl_void* self, std._Func_impl_void* _Ptr, uint _Count)
         {
-        AllocatorTeDeallocate((std.te*)self, _Ptr, _Count);
+        AllocatorTeDeallocate((std.allocator_Func_impl_void*)self, _Ptr, _Count);
         }
 
-    internal static unsafe k.__l2.sn* FuncImplSwGetCallee(std.sw* self)
+    internal static unsafe k.__l2.lambda_void* FuncImplSwGetCallee(std._Func_impl_void* self)
         {
-        return PairTdGetFirst((std.td*)((byte*)self + 4));
+        return PairTdGetFirst((std._Compressed_pair_lambda_void*)((byte*)self + 4));
         }
 
-    internal static unsafe k.__l2.sn* FuncImplSwGetCalleeConst(std.sw* self)
+    internal static unsafe k.__l2.lambda_void* FuncImplSwGetCalleeConst(std._Func_impl_void* self)
         {
-        return PairTdGetFirstConst((std.td*)((byte*)self + 4));
+        return PairTdGetFirstConst((std._Compressed_pair_lambda_void*)((byte*)self + 4));
         }
 
-    internal static unsafe std.mv* FuncImplSwGetAllocator(std.sw* self)
+    internal static unsafe std.allocator_int* FuncImplSwGetAllocator(std._Func_impl_void* self)
         {
-        return PairTdGetSecond((std.td*)((byte*)self + 4));
+        return PairTdGetSecond((std._Compressed_pair_lambda_void*)((byte*)self + 4));
         }
 
-    internal static unsafe void AllocatorTaDeallocate(std.ta* self, std.sx* _Ptr, uint _Count)
+    internal static unsafe void AllocatorTaDeallocate(std._Wrap_alloc_Func_impl_int_string* self, std._Func_impl_int_string* _Ptr, uint _Count)
         {
-        AllocatorTgDeallocate((std.tg*)self, _Ptr, _Count);
+        AllocatorTgDeallocate((std.allocator_Func_impl_int_string*)self, _Ptr, _Count);
         }
 
-    internal static unsafe i.__l2.sm* FuncImplSxGetCallee(std.sx* self)
+    internal static unsafe i.__l2.lambda_int_string* FuncImplSxGetCallee(std._Func_impl_int_string* self)
         {
-        return PairTfGetFirst((std.tf*)((byte*)self + 4));
+        return PairTfGetFirst((std._Compressed_pair_lambda_int_string*)((byte*)self + 4));
         }
 
-    internal static unsafe i.__l2.sm* FuncImplSxGetCalleeConst(std.sx* self)
+    internal static unsafe i.__l2.lambda_int_string* FuncImplSxGetCalleeConst(std._Func_impl_int_string* self)
         {
-        return PairTfGetFirstConst((std.tf*)((byte*)self + 4));
+        return PairTfGetFirstConst((std._Compressed_pair_lambda_int_string*)((byte*)self + 4));
         }
 
-    internal static unsafe std.mv* FuncImplSxGetAllocator(std.sx* self)
+    internal static unsafe std.allocator_int* FuncImplSxGetAllocator(std._Func_impl_int_string* self)
         {
-        return PairTfGetSecond((std.tf*)((byte*)self + 4));
+        return PairTfGetSecond((std._Compressed_pair_lambda_int_string*)((byte*)self + 4));
         }
 
-    internal static unsafe j.__l2.so* PairTbGetFirst(std.tb* self)
+    internal static unsafe j.__l2.lambda_int_int* PairTbGetFirst(std._Compressed_pair_lambda_int_int* self)
         {
-        return (j.__l2.so*)self;
+        return (j.__l2.lambda_int_int*)self;
         }
 
-    internal static unsafe j.__l2.so* PairTbGetFirstConst(std.tb* self)
+    internal static unsafe j.__l2.lambda_int_int* PairTbGetFirstConst(std._Compressed_pair_lambda_int_int* self)
         {
-        return (j.__l2.so*)self;
+        return (j.__l2.lambda_int_int*)self;
         }
 
-    internal static unsafe std.mv* PairTbGetSecond(std.tb* self)
+    internal static unsafe std.allocator_int* PairTbGetSecond(std._Compressed_pair_lambda_int_int* self)
         {
-        return (std.mv*)self;
+        return (std.allocator_int*)self;
         }
 
-    internal static unsafe void AllocatorTcDeallocate(std.tc* self, std.sv* _Ptr, uint _Count)
-        {
-        bar((void*)_Ptr, _Count, 8u);
-        }
-
-    internal static unsafe k.__l2.sn* PairTdGetFirst(std.td* self)
-        {
-        return (k.__l2.sn*)self;
-        }
-
-    internal static unsafe k.__l2.sn* PairTdGetFirstConst(std.td* self)
-        {
-        return (k.__l2.sn*)self;
-        }
-
-    internal static unsafe std.mv* PairTdGetSecond(std.td* self)
-        {
-        return (std.mv*)self;
-        }
-
-    internal static unsafe void AllocatorTeDeallocate(std.te* self, std.sw* _Ptr, uint _Count)
+    internal static unsafe void AllocatorTcDeallocate(std.allocator_Func_impl_int_int* self, std._Func_impl_int_int* _Ptr, uint _Count)
         {
         bar((void*)_Ptr, _Count, 8u);
         }
 
-    internal static unsafe i.__l2.sm* PairTfGetFirst(std.tf* self)
+    internal static unsafe k.__l2.lambda_void* PairTdGetFirst(std._Compressed_pair_lambda_void* self)
         {
-        return (i.__l2.sm*)self;
+        return (k.__l2.lambda_void*)self;
         }
 
-    internal static unsafe i.__l2.sm* PairTfGetFirstConst(std.tf* self)
+    internal static unsafe k.__l2.lambda_void* PairTdGetFirstConst(std._Compressed_pair_lambda_void* self)
         {
-        return (i.__l2.sm*)self;
+        return (k.__l2.lambda_void*)self;
         }
 
-    internal static unsafe std.mv* PairTfGetSecond(std.tf* self)
+    internal static unsafe std.allocator_int* PairTdGetSecond(std._Compressed_pair_lambda_void* self)
         {
-        return (std.mv*)self;
+        return (std.allocator_int*)self;
         }
 
-    internal static unsafe void AllocatorTgDeallocate(std.tg* self, std.sx* _Ptr, uint _Count)
+    internal static unsafe void AllocatorTeDeallocate(std.allocator_Func_impl_void* self, std._Func_impl_void* _Ptr, uint _Count)
+        {
+        bar((void*)_Ptr, _Count, 8u);
+        }
+
+    internal static unsafe i.__l2.lambda_int_string* PairTfGetFirst(std._Compressed_pair_lambda_int_string* self)
+        {
+        return (i.__l2.lambda_int_string*)self;
+        }
+
+    internal static unsafe i.__l2.lambda_int_string* PairTfGetFirstConst(std._Compressed_pair_lambda_int_string* self)
+        {
+        return (i.__l2.lambda_int_string*)self;
+        }
+
+    internal static unsafe std.allocator_int* PairTfGetSecond(std._Compressed_pair_lambda_int_string* self)
+        {
+        return (std.allocator_int*)self;
+        }
+
+    internal static unsafe void AllocatorTgDeallocate(std.allocator_Func_impl_int_string* self, std._Func_impl_int_string* _Ptr, uint _Count)
         {
         bar((void*)_Ptr, _Count, 8u);
         }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsCallableSm(i.__l2.sm* _Arg)
+    internal static unsafe bool IsCallableSm(i.__l2.lambda_int_string* _Arg)
         {
-        std.cv tag = default(std.cv);
+        std.false_type tag = default(std.false_type);
         return IsCallableSm(_Arg, tag);
         }
 
-    internal static unsafe std.ta* AllocatorTaInit(std.ta* self, std.mv* _Right)
+    internal static unsafe std._Wrap_alloc_Func_impl_int_string* AllocatorTaInit(std._Wrap_alloc_Func_impl_int_string* self, std.allocator_int* _Right)
         {
-        AllocatorTgInit((std.tg*)self, dih(_Right));
+        AllocatorTgInit((std.allocator_Func_impl_int_string*)self, dih(_Right));
         return self;
         }
 
-    internal static unsafe void FuncClassSsResetAlloc(std.ss* self, i.__l2.sm* _Val, std.mv* _Ax, std.sx* unused, std.ta* _Al, std.cv tag)
+    internal static unsafe void FuncClassSsResetAlloc(std._Func_class_int_string* self, i.__l2.lambda_int_string* _Val, std.allocator_int* _Ax, std._Func_impl_int_string* unused, std._Wrap_alloc_Func_impl_int_string* _Al, std.false_type tag)
         {
-        std.sx* impl = (std.sx*)FuncClassSsGetStorage(self);
+        std._Func_impl_int_string* impl = (std._Func_impl_int_string*)FuncClassSsGetStorage(self);
         AllocatorTaConstructForReset(_Al, impl, ForwardLambdaSm(_Val), _Ax);
-        FuncClassSsSetImpl(self, (std.su*)impl);
+        FuncClassSsSetImpl(self, (std._Func_base_int_string*)impl);
         }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsCallableSn(k.__l2.sn* _Arg)
+    internal static unsafe bool IsCallableSn(k.__l2.lambda_void* _Arg)
         {
-        std.cv tag = default(std.cv);
+        std.false_type tag = default(std.false_type);
         return dqm(_Arg, tag);
         }
 
-    internal static unsafe std.sz* AllocatorSzInit(std.sz* self, std.mv* _Right)
+    internal static unsafe std._Wrap_alloc_Func_impl_void* AllocatorSzInit(std._Wrap_alloc_Func_impl_void* self, std.allocator_int* _Right)
         {
-        drs((std.te*)self, dih(_Right));
+        drs((std.allocator_Func_impl_void*)self, dih(_Right));
         return self;
         }
 
-    internal static unsafe void FuncClassQyResetAlloc(std.qy* self, k.__l2.sn* _Val, std.mv* _Ax, std.sw* unused, std.sz* _Al, std.cv tag)
+    internal static unsafe void FuncClassQyResetAlloc(std._Func_class_void* self, k.__l2.lambda_void* _Val, std.allocator_int* _Ax, std._Func_impl_void* unused, std._Wrap_alloc_Func_impl_void* _Al, std.false_type tag)
         {
-        std.sw* impl = (std.sw*)esj(self);
+        std._Func_impl_void* impl = (std._Func_impl_void*)esj(self);
         drt(_Al, impl, ForwardLambdaSn(_Val), _Ax);
-        ddl(self, (std.qz*)impl);
+        ddl(self, (std._Func_base_void*)impl);
         }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsCallableSo(j.__l2.so* _Arg)
+    internal static unsafe bool IsCallableSo(j.__l2.lambda_int_int* _Arg)
         {
-        std.cv tag = default(std.cv);
+        std.false_type tag = default(std.false_type);
         return dqp(_Arg, tag);
         }
 
-    internal static unsafe std.sy* AllocatorSyInit(std.sy* self, std.mv* _Right)
+    internal static unsafe std._Wrap_alloc_Func_impl_int_int* AllocatorSyInit(std._Wrap_alloc_Func_impl_int_int* self, std.allocator_int* _Right)
         {
-        dru((std.tc*)self, dih(_Right));
+        dru((std.allocator_Func_impl_int_int*)self, dih(_Right));
         return self;
         }
 
-    internal static unsafe void FuncClassSrResetAlloc(std.sr* self, j.__l2.so* _Val, std.mv* _Ax, std.sv* unused, std.sy* _Al, std.cv tag)
+    internal static unsafe void FuncClassSrResetAlloc(std._Func_class_int_int* self, j.__l2.lambda_int_int* _Val, std.allocator_int* _Ax, std._Func_impl_int_int* unused, std._Wrap_alloc_Func_impl_int_int* _Al, std.false_type tag)
         {
-        std.sv* impl = (std.sv*)FuncClassSrGetStorage(self);
+        std._Func_impl_int_int* impl = (std._Func_impl_int_int*)FuncClassSrGetStorage(self);
         drv(_Al, impl, ForwardLambdaSo(_Val), _Ax);
-        FuncClassSrSetImpl(self, (std.st*)impl);
+        FuncClassSrSetImpl(self, (std._Func_base_int_int*)impl);
         }
 
-    internal static unsafe std.sy* AllocatorSyRebind(std.sy* self, std.mv* _Right)
+    internal static unsafe std._Wrap_alloc_Func_impl_int_int* AllocatorSyRebind(std._Wrap_alloc_Func_impl_int_int* self, std.allocator_int* _Right)
         {
-        dru((std.tc*)self, dio(_Right));
+        dru((std.allocator_Func_impl_int_int*)self, dio(_Right));
         return self;
         }
 
-    internal static unsafe void AllocatorSyDestroy(std.sy* self, std.sv* _Ptr)
+    internal static unsafe void AllocatorSyDestroy(std._Wrap_alloc_Func_impl_int_int* self, std._Func_impl_int_int* _Ptr)
         {
-        drw((std.tc*)self, _Ptr);
+        drw((std.allocator_Func_impl_int_int*)self, _Ptr);
         }
 
-    internal static unsafe j.__l2.so* AddressOfSo(j.__l2.so* _Val)
+    internal static unsafe j.__l2.lambda_int_int* AddressOfSo(j.__l2.lambda_int_int* _Val)
         {
         return _Val;
         }
 
-    internal static unsafe void InvokeSo(std.qv tag, j.__l2.so* target, int* arg1, int* arg2)
+    internal static unsafe void InvokeSo(std._Forced tag, j.__l2.lambda_int_int* target, int* arg1, int* arg2)
         {
         CallSo(PassTargetSo(target), cfi(arg1), cfi(arg2));
         }
 
-    internal static unsafe void AllocatorSyConstruct(std.sy* self, std.sv* _Ptr, j.__l2.so* value, std.mv* allocator)
+    internal static unsafe void AllocatorSyConstruct(std._Wrap_alloc_Func_impl_int_int* self, std._Func_impl_int_int* _Ptr, j.__l2.lambda_int_int* value, std.allocator_int* allocator)
         {
-        drx((std.tc*)self, _Ptr, ForwardLambdaSo(value), diq(allocator));
+        drx((std.allocator_Func_impl_int_int*)self, _Ptr, ForwardLambdaSo(value), diq(allocator));
         }
 
-    internal static unsafe std.sz* AllocatorSzRebind(std.sz* self, std.mv* _Right)
+    internal static unsafe std._Wrap_alloc_Func_impl_void* AllocatorSzRebind(std._Wrap_alloc_Func_impl_void* self, std.allocator_int* _Right)
         {
-        drs((std.te*)self, dio(_Right));
+        drs((std.allocator_Func_impl_void*)self, dio(_Right));
         return self;
         }
 
-    internal static unsafe void AllocatorSzDestroy(std.sz* self, std.sw* _Ptr)
+    internal static unsafe void AllocatorSzDestroy(std._Wrap_alloc_Func_impl_void* self, std._Func_impl_void* _Ptr)
         {
-        drz((std.te*)self, _Ptr);
+        drz((std.allocator_Func_impl_void*)self, _Ptr);
         }
 
-    internal static unsafe k.__l2.sn* AddressOfSn(k.__l2.sn* _Val)
+    internal static unsafe k.__l2.lambda_void* AddressOfSn(k.__l2.lambda_void* _Val)
         {
         return _Val;
         }
 
-    internal static unsafe void InvokeSn(std.qv tag, k.__l2.sn* target)
+    internal static unsafe void InvokeSn(std._Forced tag, k.__l2.lambda_void* target)
         {
         CallSn(PassTargetSn(target));
         }
 
-    internal static unsafe void AllocatorSzConstruct(std.sz* self, std.sw* _Ptr, k.__l2.sn* value, std.mv* allocator)
+    internal static unsafe void AllocatorSzConstruct(std._Wrap_alloc_Func_impl_void* self, std._Func_impl_void* _Ptr, k.__l2.lambda_void* value, std.allocator_int* allocator)
         {
-        dsa((std.te*)self, _Ptr, ForwardLambdaSn(value), diq(allocator));
+        dsa((std.allocator_Func_impl_void*)self, _Ptr, ForwardLambdaSn(value), diq(allocator));
         }
 
-    internal static unsafe std.ta* AllocatorTaRebind(std.ta* self, std.mv* _Right)
+    internal static unsafe std._Wrap_alloc_Func_impl_int_string* AllocatorTaRebind(std._Wrap_alloc_Func_impl_int_string* self, std.allocator_int* _Right)
         {
-        AllocatorTgInit((std.tg*)self, dio(_Right));
+        AllocatorTgInit((std.allocator_Func_impl_int_string*)self, dio(_Right));
         return self;
         }
 
-    internal static unsafe void AllocatorTaDestroy(std.ta* self, std.sx* _Ptr)
+    internal static unsafe void AllocatorTaDestroy(std._Wrap_alloc_Func_impl_int_string* self, std._Func_impl_int_string* _Ptr)
         {
-        dsc((std.tg*)self, _Ptr);
+        dsc((std.allocator_Func_impl_int_string*)self, _Ptr);
         }
 
-    internal static unsafe i.__l2.sm* AddressOfSm(i.__l2.sm* _Val)
+    internal static unsafe i.__l2.lambda_int_string* AddressOfSm(i.__l2.lambda_int_string* _Val)
         {
         return _Val;
         }
 
-    internal static unsafe void InvokeSm(std.qv tag, i.__l2.sm* target, int* arg1, std.dv* arg2)
+    internal static unsafe void InvokeSm(std._Forced tag, i.__l2.lambda_int_string* target, int* arg1, std.@string* arg2)
         {
         CallSm(PassTargetSm(target), cfi(arg1), bih(arg2));
         }
 
-    internal static unsafe void AllocatorTaConstruct(std.ta* self, std.sx* _Ptr, i.__l2.sm* value, std.mv* allocator)
+    internal static unsafe void AllocatorTaConstruct(std._Wrap_alloc_Func_impl_int_string* self, std._Func_impl_int_string* _Ptr, i.__l2.lambda_int_string* value, std.allocator_int* allocator)
         {
-        dsd((std.tg*)self, _Ptr, ForwardLambdaSm(value), diq(allocator));
+        dsd((std.allocator_Func_impl_int_string*)self, _Ptr, ForwardLambdaSm(value), diq(allocator));
         }
 
-    internal static unsafe std.mv* FuncImplSvGetAllocatorConst(std.sv* self)
+    internal static unsafe std.allocator_int* FuncImplSvGetAllocatorConst(std._Func_impl_int_int* self)
         {
-        return PairTbGetSecondConst((std.tb*)((byte*)self + 4));
+        return PairTbGetSecondConst((std._Compressed_pair_lambda_int_int*)((byte*)self + 4));
         }
 
-    internal static unsafe std.mv* FuncImplSwGetAllocatorConst(std.sw* self)
+    internal static unsafe std.allocator_int* FuncImplSwGetAllocatorConst(std._Func_impl_void* self)
         {
-        return PairTdGetSecondConst((std.td*)((byte*)self + 4));
+        return PairTdGetSecondConst((std._Compressed_pair_lambda_void*)((byte*)self + 4));
         }
 
-    internal static unsafe std.mv* FuncImplSxGetAllocatorConst(std.sx* self)
+    internal static unsafe std.allocator_int* FuncImplSxGetAllocatorConst(std._Func_impl_int_string* self)
         {
-        return PairTfGetSecondConst((std.tf*)((byte*)self + 4));
+        return PairTfGetSecondConst((std._Compressed_pair_lambda_int_string*)((byte*)self + 4));
         }
 
-    internal static unsafe void* FuncClassSrGetStorage(std.sr* self)
-        {
-        return (void*)self;
-        }
-
-    internal static unsafe void* FuncClassSsGetStorage(std.ss* self)
+    internal static unsafe void* FuncClassSrGetStorage(std._Func_class_int_int* self)
         {
         return (void*)self;
         }
 
-    internal static unsafe std.mv* PairTbGetSecondConst(std.tb* self)
+    internal static unsafe void* FuncClassSsGetStorage(std._Func_class_int_string* self)
         {
-        return (std.mv*)self;
+        return (void*)self;
         }
 
-    internal static unsafe std.mv* PairTdGetSecondConst(std.td* self)
+    internal static unsafe std.allocator_int* PairTbGetSecondConst(std._Compressed_pair_lambda_int_int* self)
         {
-        return (std.mv*)self;
+        return (std.allocator_int*)self;
         }
 
-    internal static unsafe std.mv* PairTfGetSecondConst(std.tf* self)
+    internal static unsafe std.allocator_int* PairTdGetSecondConst(std._Compressed_pair_lambda_void* self)
         {
-        return (std.mv*)self;
+        return (std.allocator_int*)self;
         }
 
-    internal static unsafe i.__l2.sm* PassTargetSm(i.__l2.sm* _Arg)
+    internal static unsafe std.allocator_int* PairTfGetSecondConst(std._Compressed_pair_lambda_int_string* self)
+        {
+        return (std.allocator_int*)self;
+        }
+
+    internal static unsafe i.__l2.lambda_int_string* PassTargetSm(i.__l2.lambda_int_string* _Arg)
         {
         return _Arg;
         }
 
-    internal static unsafe void CallSm(i.__l2.sm* _Obj, int* arg1, std.dv* arg2)
+    internal static unsafe void CallSm(i.__l2.lambda_int_string* _Obj, int* arg1, std.@string* arg2)
         {
         dsf(PassTargetSm(_Obj), cfi(arg1), bih(arg2));
         }
 
-    internal static unsafe k.__l2.sn* PassTargetSn(k.__l2.sn* _Arg)
+    internal static unsafe k.__l2.lambda_void* PassTargetSn(k.__l2.lambda_void* _Arg)
         {
         return _Arg;
         }
 
-    internal static unsafe void CallSn(k.__l2.sn* _Obj)
+    internal static unsafe void CallSn(k.__l2.lambda_void* _Obj)
         {
         dsg(PassTargetSn(_Obj));
         }
 
-    internal static unsafe j.__l2.so* PassTargetSo(j.__l2.so* _Arg)
+    internal static unsafe j.__l2.lambda_int_int* PassTargetSo(j.__l2.lambda_int_int* _Arg)
         {
         return _Arg;
         }
 
-    internal static unsafe void CallSo(j.__l2.so* _Obj, int* arg1, int* arg2)
+    internal static unsafe void CallSo(j.__l2.lambda_int_int* _Obj, int* arg1, int* arg2)
         {
         dsh(PassTargetSo(_Obj), cfi(arg1), cfi(arg2));
         }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsCallableSm(i.__l2.sm* A_0, std.cv A_1)
+    internal static unsafe bool IsCallableSm(i.__l2.lambda_int_string* A_0, std.false_type A_1)
         {
         return true;
         }
 
-    internal static unsafe std.tg* AllocatorTgInit(std.tg* self, std.mv* A_0)
+    internal static unsafe std.allocator_Func_impl_int_string* AllocatorTgInit(std.allocator_Func_impl_int_string* self, std.allocator_int* A_0)
         {
         return self;
         }
 
-    internal static unsafe void AllocatorTaConstructForReset(std.ta* self, std.sx* _Ptr, i.__l2.sm* value, std.mv* allocator)
+    internal static unsafe void AllocatorTaConstructForReset(std._Wrap_alloc_Func_impl_int_string* self, std._Func_impl_int_string* _Ptr, i.__l2.lambda_int_string* value, std.allocator_int* allocator)
         {
-        dsi((std.tg*)self, _Ptr, ForwardLambdaSm(value), dih(allocator));
+        dsi((std.allocator_Func_impl_int_string*)self, _Ptr, ForwardLambdaSm(value), dih(allocator));
         }
 }
