@@ -19,9 +19,9 @@ internal static unsafe class AppSharedMedia
             Renderer.Dock = DockStyle.Fill;
             Surface.Controls.Add(Renderer);
         }
-        if (Surface.Parent != Module1.cov())
+        if (Surface.Parent != Module1.GetRoot())
         {
-            Module1.cov().Controls.Add(Surface);
+            Module1.GetRoot().Controls.Add(Surface);
         }
         owner = player;
         seek = *(float*)((byte*)player + 168);

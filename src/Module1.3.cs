@@ -2,26 +2,26 @@ internal partial class Module1
 {
     internal static unsafe std._Vector_iterator_bucket* AdvanceIterator(std._Vector_iterator_bucket* self, int _Off)
     {
-        cui((std._Vector_const_iterator_bucket*)self, _Off);
+        AdvanceIterator((std._Vector_const_iterator_bucket*)self, _Off);
         std._Vector_iterator_bucket* result = self;
         return result;
     }
 
     internal static unsafe std._Iterator_base12** GetFirstIteratorSlot(std._Vector_alloc_bucket* self)
     {
-        std._Iterator_base12** result = bah((std._Container_base12*)erv(self));
+        std._Iterator_base12** result = GetFirstIteratorSlot((std._Container_base12*)GetDataConst(self));
         return result;
     }
 
     internal static unsafe std._List_unchecked_iterator* AllocateElements(std.allocator_bucket* self, uint _Count)
     {
-        std._List_unchecked_iterator* result = (std._List_unchecked_iterator*)baq(_Count, 4u, true);
+        std._List_unchecked_iterator* result = (std._List_unchecked_iterator*)Allocate(_Count, 4u, true);
         return result;
     }
 
     internal static unsafe std.pair_int_KeyCode* ConstructKeyPair(std.pair_int_KeyCode* self, int* _Val1, cocos2d.EventKeyboard.KeyCode* _Val2)
     {
-        *(int*)self = *cfi(_Val1);
+        *(int*)self = *ForwardInt(_Val1);
         *(int*)((nint)self + 4) = *(int*)ForwardKeyCode(_Val2);
         return self;
     }
@@ -60,7 +60,7 @@ internal partial class Module1
 
     internal static unsafe std._List_buy* ConstructListWithAllocator(std._List_buy* self, std.allocator_pair_int_KeyCode* _Al)
     {
-        cwc((std._List_alloc*)self, ForwardListAllocator(_Al));
+        ConstructListAlloc((std._List_alloc*)self, ForwardListAllocator(_Al));
         return self;
     }
 
@@ -100,7 +100,7 @@ internal partial class Module1
 
     internal static unsafe std._List_unchecked_iterator* UninitializedMove(std.vector_bucket* self, std._List_unchecked_iterator* _First, std._List_unchecked_iterator* _Last, std._List_unchecked_iterator* _Ptr)
     {
-        std._List_unchecked_iterator* result = cwk(_First, _Last, _Ptr, crg((std._Vector_alloc_bucket*)self));
+        std._List_unchecked_iterator* result = UninitializedMove(_First, _Last, _Ptr, GetAllocator((std._Vector_alloc_bucket*)self));
         return result;
     }
 
@@ -132,12 +132,12 @@ internal partial class Module1
     internal static unsafe void UninitializedFillCount(std._List_unchecked_iterator* _First, uint _Count, std._List_unchecked_iterator* _Pval, std._Wrap_alloc_bucket* _Al)
     {
         std.false_type tag;
-        cwr(_First, _Count, _Pval, _Al, tag);
+        UninitializedFillElements(_First, _Count, _Pval, _Al, tag);
     }
 
-    internal static unsafe void DestroyVector(std.pair_iterator_bool* self)
+    internal static unsafe void DestroyIteratorBoolPair(std.pair_iterator_bool* self)
     {
-        coj((std._List_iterator*)self);
+        DestroyIterator((std._List_iterator*)self);
     }
 
     internal static unsafe uint GetMaxSizeDispatch(std._Alvec* self, std._Nil nil)
@@ -148,7 +148,7 @@ internal partial class Module1
 
     internal static unsafe std._Container_proxy* AllocateProxy(std._Alproxy_bucket* self, uint _Count)
     {
-        std._Container_proxy* result = bgk((std._Wrap_alloc_Container_proxy*)self, _Count);
+        std._Container_proxy* result = AllocateProxy((std._Wrap_alloc_Container_proxy*)self, _Count);
         return result;
     }
 
@@ -227,7 +227,7 @@ internal partial class Module1
     internal static unsafe std._Compressed_pair_string* ConstructStringPair(std._Compressed_pair_string* self, std._One_then_variadic_args_t tag, std.allocator_char* _Val1)
     {
         ConvertStringAllocator((std._Wrap_alloc_char*)self, ForwardStringAllocator(_Val1));
-        bjk((std._String_val*)self);
+        InitEmptyString((std._String_val*)self);
         return self;
     }
 
@@ -240,7 +240,7 @@ internal partial class Module1
     internal static unsafe std._Compressed_pair_bucket* ConstructVectorPair(std._Compressed_pair_bucket* self, std._One_then_variadic_args_t tag, std._Alvec* _Val1)
     {
         ConvertElementAllocator((std._Wrap_alloc_bucket*)self, ForwardElementAllocator(_Val1));
-        cwt((std._Vector_val_bucket*)self);
+        ConstructVectorVal((std._Vector_val_bucket*)self);
         return self;
     }
 
@@ -311,25 +311,25 @@ internal partial class Module1
 
     internal static unsafe void ConstructProxy(std._Alproxy_bucket* self, std._Container_proxy* _Ptr, std._Container_proxy* value)
     {
-        ConstructProxyWithTraits((std._Wrap_alloc_Container_proxy*)self, _Ptr, bkp(value));
+        ConstructProxyWithTraits((std._Wrap_alloc_Container_proxy*)self, _Ptr, ForwardProxy(value));
     }
 
     internal static unsafe std._List_node* BuyHeadNode(std._List_alloc* self)
     {
-        std._List_node* result = cwy(self, 0, 0);
+        std._List_node* result = BuyNode(self, 0, 0);
         return result;
     }
 
-    internal static unsafe std._List_unchecked_iterator* GetHashEnd(std._Hash* self, std._List_unchecked_iterator* iterator)
+    internal static unsafe std._List_unchecked_iterator* GetUncheckedBegin(std._Hash* self, std._List_unchecked_iterator* iterator)
     {
-        GetListEnd((std.list*)((nint)self + 4), iterator);
+        GetUncheckedBegin((std.list*)((nint)self + 4), iterator);
         std._List_unchecked_iterator* result = iterator;
         return result;
     }
 
-    internal static unsafe std._List_unchecked_iterator* GetListEnd(std.list* self, std._List_unchecked_iterator* iterator)
+    internal static unsafe std._List_unchecked_iterator* GetUncheckedBegin(std.list* self, std._List_unchecked_iterator* iterator)
     {
-        ctr(iterator, (std._List_node*)*(int*)ctb((std._List_node*)*(int*)cql((std._List_alloc*)self)), cqm((std._List_alloc*)self));
+        ConstructIterator(iterator, (std._List_node*)*(int*)NextNodeRef((std._List_node*)*(int*)HeadRef((std._List_alloc*)self)), GetData((std._List_alloc*)self));
         std._List_unchecked_iterator* result = iterator;
         return result;
     }
@@ -342,7 +342,7 @@ internal partial class Module1
 
     internal static unsafe std._List_node* AllocateNodesRaw(std.allocator_List_node* self, uint _Count)
     {
-        std._List_node* result = (std._List_node*)baq(_Count, 16u, true);
+        std._List_node* result = (std._List_node*)Allocate(_Count, 16u, true);
         return result;
     }
 
@@ -360,7 +360,7 @@ internal partial class Module1
 
     internal static unsafe std._Wrap_alloc_char* ConvertStringAllocator(std._Wrap_alloc_char* self, std.allocator_char* _Right)
     {
-        bhe((std.allocator_char*)self, ForwardStringAllocator(_Right));
+        CopyAllocator((std.allocator_char*)self, ForwardStringAllocator(_Right));
         return self;
     }
 
@@ -373,7 +373,7 @@ internal partial class Module1
     internal static unsafe std._Compressed_pair_list* ConstructNodePair(std._Compressed_pair_list* self, std._One_then_variadic_args_t tag, std.allocator_pair_int_KeyCode* _Val1)
     {
         ConstructNodeAllocator((std._Wrap_alloc_List_node*)self, ForwardListAllocator(_Val1));
-        cyb((std._List_val*)self);
+        ConstructListVal((std._List_val*)self);
         return self;
     }
 
@@ -427,7 +427,7 @@ internal partial class Module1
     internal static unsafe void ConstructProxyWithTraits(std._Wrap_alloc_Container_proxy* _Al, std._Container_proxy* _Ptr, std._Container_proxy* value)
     {
         std.true_type tag;
-        czi(tag, _Al, _Ptr, bkp(value));
+        PlaceProxy(tag, _Al, _Ptr, ForwardProxy(value));
     }
 
     internal static unsafe void ConstructNodePointer(std._Wrap_alloc_List_node* self, std._List_node** _Ptr, std._List_node** value)
@@ -436,16 +436,16 @@ internal partial class Module1
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std._List_const_iterator* AssignVectorValue(std._List_const_iterator* self, std._List_const_iterator* other)
+    internal static unsafe std._List_const_iterator* AssignIterator(std._List_const_iterator* self, std._List_const_iterator* other)
     {
-        cqa((std._List_const_iterator_base*)self, (std._List_const_iterator_base*)other);
+        AssignIterator((std._List_const_iterator_base*)self, (std._List_const_iterator_base*)other);
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
     internal static unsafe std._Iterator012_list* AssignIterator(std._Iterator012_list* self, std._Iterator012_list* other)
     {
-        bai((std._Iterator_base12*)self, (std._Iterator_base12*)other);
+        AssignIteratorBase((std._Iterator_base12*)self, (std._Iterator_base12*)other);
         return self;
     }
 
@@ -456,16 +456,16 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std._List_unchecked_iterator* IncrementIterator(std._List_unchecked_iterator* self)
+    internal static unsafe std._List_unchecked_iterator* DecrementIterator(std._List_unchecked_iterator* self)
     {
-        AdvanceIteratorNode((std._List_unchecked_const_iterator*)self);
+        DecrementIterator((std._List_unchecked_const_iterator*)self);
         std._List_unchecked_iterator* result = self;
         return result;
     }
 
-    internal static unsafe std._List_unchecked_iterator* ConstructEmptyIterator(std._List_unchecked_iterator* self)
+    internal static unsafe std._List_unchecked_iterator* ConstructIterator(std._List_unchecked_iterator* self)
     {
-        ResetIteratorNode((std._List_unchecked_const_iterator*)self);
+        ConstructIterator((std._List_unchecked_const_iterator*)self);
         return self;
     }
 
@@ -478,19 +478,19 @@ internal partial class Module1
             {
                 bucketCount = bucketCount * 8u;
             }
-            else if (bucketCount < csq((std.vector_bucket*)((nint)self + 16)) / 2u)
+            else if (bucketCount < GetMaxSize((std.vector_bucket*)((nint)self + 16)) / 2u)
             {
                 bucketCount = bucketCount * 2u;
             }
-            cqr(self, bucketCount);
-            cyl(self);
+            InitializeBuckets(self, bucketCount);
+            Reinsert(self);
         }
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std._List_iterator* AssignVector(std._List_iterator* self, std._List_iterator* other)
+    internal static unsafe std._List_iterator* AssignIterator(std._List_iterator* self, std._List_iterator* other)
     {
-        AssignVectorValue((std._List_const_iterator*)self, (std._List_const_iterator*)other);
+        AssignIterator((std._List_const_iterator*)self, (std._List_const_iterator*)other);
         return self;
     }
 
@@ -506,14 +506,14 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe std._List_unchecked_const_iterator* AdvanceIteratorNode(std._List_unchecked_const_iterator* self)
+    internal static unsafe std._List_unchecked_const_iterator* DecrementIterator(std._List_unchecked_const_iterator* self)
     {
-        *(int*)self = *(int*)cts((std._List_node*)*(int*)self);
+        *(int*)self = *(int*)PrevNodeSlot((std._List_node*)*(int*)self);
         std._List_unchecked_const_iterator* result = self;
         return result;
     }
 
-    internal static unsafe std._List_unchecked_const_iterator* ResetIteratorNode(std._List_unchecked_const_iterator* self)
+    internal static unsafe std._List_unchecked_const_iterator* ConstructIterator(std._List_unchecked_const_iterator* self)
     {
         *(int*)self = 0;
         return self;
@@ -537,16 +537,16 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe std._List_unchecked_iterator* GetVectorEnd(std._List_iterator* self, std._List_unchecked_iterator* iterator)
+    internal static unsafe std._List_unchecked_iterator* UncheckIterator(std._List_iterator* self, std._List_unchecked_iterator* iterator)
     {
-        ctr(iterator, (std._List_node*)*(int*)((nint)self + 8), (std._List_val*)bqf((std._Iterator_base12*)self));
+        ConstructIterator(iterator, (std._List_node*)*(int*)((nint)self + 8), (std._List_val*)GetContainer((std._Iterator_base12*)self));
         std._List_unchecked_iterator* result = iterator;
         return result;
     }
 
     internal static unsafe float* GetMaxLoadFactorRef(std._Hash* self)
     {
-        float* result = GetTraitsMaxLoadFactorRef((std._Uhash_compare*)self);
+        float* result = GetMaxLoadFactorRef((std._Uhash_compare*)self);
         return result;
     }
 
@@ -556,7 +556,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe std._List_node* GetVectorLast(std._List_const_iterator_base* self)
+    internal static unsafe std._List_node* GetIteratorNode(std._List_const_iterator_base* self)
     {
         std._List_node* result = (std._List_node*)*(int*)((nint)self + 8);
         return result;
@@ -564,23 +564,23 @@ internal partial class Module1
 
     internal static unsafe uint GetListSize(std.list* self)
     {
-        uint result = (uint)(*(int*)GetListSizeRef((std._List_alloc*)self));
+        uint result = (uint)(*(int*)SizeRefConst((std._List_alloc*)self));
         return result;
     }
 
-    internal static unsafe float* GetTraitsMaxLoadFactorRef(std._Uhash_compare* self)
+    internal static unsafe float* GetMaxLoadFactorRef(std._Uhash_compare* self)
     {
-        float* result = GetFloatRef(ctf((std._Compressed_pair_hash*)self));
+        float* result = GetPairSecond(GetPairSecond((std._Compressed_pair_hash*)self));
         return result;
     }
 
-    internal static unsafe uint* GetListSizeRef(std._List_alloc* self)
+    internal static unsafe uint* SizeRefConst(std._List_alloc* self)
     {
-        uint* result = (uint*)((nint)erj(self) + 8);
+        uint* result = (uint*)((nint)GetDataConst(self) + 8);
         return result;
     }
 
-    internal static unsafe float* GetFloatRef(std._Compressed_pair_equal_to* self)
+    internal static unsafe float* GetPairSecond(std._Compressed_pair_equal_to* self)
     {
         float* result = (float*)self;
         return result;
@@ -618,7 +618,7 @@ internal partial class Module1
     internal static unsafe void ConstructElementCopyWithTraits(std._Alvec* _Al, std._List_unchecked_iterator* _Ptr, std._List_unchecked_iterator* value)
     {
         std.true_type tag;
-        czx(tag, _Al, _Ptr, ForwardElementCopy(value));
+        PlaceElement(tag, _Al, _Ptr, ForwardElementCopy(value));
     }
 
     internal static unsafe std._List_node** ForwardNodePointerValue(std._List_node** _Arg)
@@ -636,7 +636,7 @@ internal partial class Module1
     {
         uint result;
         std._Nil nil;
-        result = GetMaxNodeCountDispatch(GetNodeAllocator((std._List_alloc*)self), nil);
+        result = GetMaxNodeCountDispatch(GetAllocatorConst((std._List_alloc*)self), nil);
         return result;
     }
 
@@ -646,13 +646,13 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe std._Wrap_alloc_List_node* GetNodeAllocator(std._List_alloc* self)
+    internal static unsafe std._Wrap_alloc_List_node* GetAllocatorConst(std._List_alloc* self)
     {
-        std._Wrap_alloc_List_node* result = GetNodeAllocatorFromPair((std._Compressed_pair_list*)self);
+        std._Wrap_alloc_List_node* result = GetPairFirstConst((std._Compressed_pair_list*)self);
         return result;
     }
 
-    internal static unsafe std._Wrap_alloc_List_node* GetNodeAllocatorFromPair(std._Compressed_pair_list* self)
+    internal static unsafe std._Wrap_alloc_List_node* GetPairFirstConst(std._Compressed_pair_list* self)
     {
         std._Wrap_alloc_List_node* result = (std._Wrap_alloc_List_node*)self;
         return result;
@@ -676,7 +676,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe std._List_iterator* ForwardVector(std._List_iterator* _Arg)
+    internal static unsafe std._List_iterator* ForwardIterator(std._List_iterator* _Arg)
     {
         std._List_iterator* result = _Arg;
         return result;
@@ -731,12 +731,12 @@ internal partial class Module1
     internal static unsafe void ConstructElementMoveWithTraits(std._Alvec* _Al, std._List_unchecked_iterator* _Ptr, std._List_unchecked_iterator* value)
     {
         std.true_type tag;
-        dad(tag, _Al, _Ptr, ForwardElementMove(value));
+        PlaceElementMoved(tag, _Al, _Ptr, ForwardElementMove(value));
     }
 
     internal static unsafe void ConstructKeyPairCopyWithTraits(std.allocator_List_node* _Al, std.pair_int_KeyCode* _Ptr, std.pair_int_KeyCode* value)
     {
-        dae(_Al, _Ptr, ForwardKeyPairArgument(value));
+        PlaceKeyPair(_Al, _Ptr, ForwardKeyPairArgument(value));
     }
 
     internal static unsafe char* wmemcpy(char* _S1, char* _S2, uint _N)
@@ -841,7 +841,7 @@ internal partial class Module1
         dialog = new ZallaroDigitalSignage.ConfirmDialog();
         dialog.setDialogTitle(ToManagedString(title));
         dialog.hideButton1();
-        dialog.setButton2Text(dao("Form_OK"));
+        dialog.setButton2Text(GetLocalizedString("Form_OK"));
         dialog.setTextFieldText(ToManagedString(message));
         dialog.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
         Sleep(500u);
@@ -855,8 +855,8 @@ internal partial class Module1
         ZallaroDigitalSignage.ConfirmDialog dialog = null;
         dialog = new ZallaroDigitalSignage.ConfirmDialog();
         dialog.setDialogTitle(ToManagedString(message));
-        dialog.setButton1Text(dao("Registration"));
-        dialog.setButton2Text(dao("End"));
+        dialog.setButton1Text(GetLocalizedString("Registration"));
+        dialog.setButton2Text(GetLocalizedString("End"));
         dialog.setTextFieldText(ToManagedString(title));
         dialog.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
         Sleep(500u);
@@ -882,7 +882,7 @@ internal partial class Module1
         dialog = new ZallaroDigitalSignage.ConfirmDialog();
         dialog.setDialogTitle(ToManagedString(message));
         dialog.hideButton1();
-        dialog.setButton2Text(dao("Button_OK"));
+        dialog.setButton2Text(GetLocalizedString("Button_OK"));
         dialog.setTextFieldText(ToManagedString(title));
         dialog.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
         Sleep(500u);
@@ -896,8 +896,8 @@ internal partial class Module1
         ZallaroDigitalSignage.ConfirmDialog dialog = null;
         dialog = new ZallaroDigitalSignage.ConfirmDialog();
         dialog.setDialogTitle(ToManagedString(title));
-        dialog.setButton1Text(dao("Form_OK"));
-        dialog.setButton2Text(dao("Dialog_Cancel"));
+        dialog.setButton1Text(GetLocalizedString("Form_OK"));
+        dialog.setButton2Text(GetLocalizedString("Dialog_Cancel"));
         dialog.setTextFieldText(ToManagedString(message));
         dialog.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
         Sleep(500u);
@@ -920,15 +920,15 @@ internal partial class Module1
     internal static void ShowSettingsForm()
     {
         ZallaroDigitalSignage.SettingsForm form = null;
-        form = (ZallaroDigitalSignage.SettingsForm)cou();
+        form = (ZallaroDigitalSignage.SettingsForm)GetSettingsForm();
         form.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-        System.Windows.Forms.DialogResult dialogResult = form.ShowDialog(cot());
+        System.Windows.Forms.DialogResult dialogResult = form.ShowDialog(GetMainWindow());
     }
 
     internal static void HideSettingsForm()
     {
         ZallaroDigitalSignage.SettingsForm form = null;
-        form = (ZallaroDigitalSignage.SettingsForm)cou();
+        form = (ZallaroDigitalSignage.SettingsForm)GetSettingsForm();
         form.Hide();
     }
 
@@ -937,7 +937,7 @@ internal partial class Module1
         ZallaroDigitalSignage.StartPageForm form = null;
         form = new ZallaroDigitalSignage.StartPageForm();
         form.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-        System.Windows.Forms.DialogResult dialogResult = form.ShowDialog(cot());
+        System.Windows.Forms.DialogResult dialogResult = form.ShowDialog(GetMainWindow());
         form.Dispose();
     }
 
@@ -945,20 +945,20 @@ internal partial class Module1
     {
         ZallaroDigitalSignage.MarqueeLabel marquee = null;
         int index, height, width;
-        System.Drawing.Rectangle bounds = cov().Bounds;
+        System.Drawing.Rectangle bounds = GetRoot().Bounds;
         width = bounds.Width;
         height = bounds.Height;
         marquee = null;
-        index = cov().Controls.IndexOfKey("InstantMessage");
+        index = GetRoot().Controls.IndexOfKey("InstantMessage");
         if (index >= 0)
         {
-            marquee = (ZallaroDigitalSignage.MarqueeLabel)cov().Controls[index];
+            marquee = (ZallaroDigitalSignage.MarqueeLabel)GetRoot().Controls[index];
         }
         if (marquee == null)
         {
             marquee = new ZallaroDigitalSignage.MarqueeLabel();
             marquee.Name = "InstantMessage";
-            cov().Controls.Add(marquee);
+            GetRoot().Controls.Add(marquee);
         }
         marquee.BringToFront();
         marquee.Setup(ToManagedString(text), ToManagedString(direction), ToManagedString(location), size, width, height, ToManagedString(bgColor), ToManagedString(color));
@@ -967,7 +967,7 @@ internal partial class Module1
 
     internal static void RemoveInstantMessage()
     {
-        cov().Controls.RemoveByKey("InstantMessage");
+        GetRoot().Controls.RemoveByKey("InstantMessage");
     }
 
     internal static void ShowTrialVersionLabel()
@@ -989,26 +989,26 @@ internal partial class Module1
         size = new System.Drawing.Size(300, 300);
         label.Size = size;
         label.TabIndex = 14;
-        label.Text = dao("TrialVersionText");
-        if (!cov().Controls.ContainsKey("labelVersionValue"))
+        label.Text = GetLocalizedString("TrialVersionText");
+        if (!GetRoot().Controls.ContainsKey("labelVersionValue"))
         {
-            cov().Controls.Add(label);
+            GetRoot().Controls.Add(label);
         }
     }
 
     internal static unsafe void RemoveTrialVersionLabel(App.r.__l2.lambda_remove_trial_label* closure)
     {
-        cov().Controls.RemoveByKey("labelVersionValue");
+        GetRoot().Controls.RemoveByKey("labelVersionValue");
     }
 
     internal static void RemoveZipNotification()
     {
-        cov().Controls.RemoveByKey("labelZipNotification");
+        GetRoot().Controls.RemoveByKey("labelZipNotification");
     }
 
     internal static unsafe void RemoveToast(App.v.__l2.lambda_remove_toast* closure)
     {
-        cov().Controls.RemoveByKey("labelToast");
+        GetRoot().Controls.RemoveByKey("labelToast");
     }
 
     internal static void ShowCleanFileResult([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool isSuccess)
@@ -1018,18 +1018,18 @@ internal partial class Module1
         dialog = new ZallaroDigitalSignage.ConfirmDialog();
         if (isSuccess == succeeded)
         {
-            dialog.setDialogTitle(dao("CleanFileSuccessfullyTitle"));
-            dialog.setButton2Text(dao("Form_OK"));
+            dialog.setDialogTitle(GetLocalizedString("CleanFileSuccessfullyTitle"));
+            dialog.setButton2Text(GetLocalizedString("Form_OK"));
             dialog.hideButton1();
-            dialog.setTextFieldText(dao("CleanFileSuccessfullyText"));
+            dialog.setTextFieldText(GetLocalizedString("CleanFileSuccessfullyText"));
             dialog.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
         }
         else
         {
-            dialog.setDialogTitle(dao("PreviousCleanMediaHintTitle"));
-            dialog.setButton1Text(dao("Dialog_Retry"));
-            dialog.setButton2Text(dao("Dialog_Cancel"));
-            dialog.setTextFieldText(dao("PreviousCleanMediaHintText"));
+            dialog.setDialogTitle(GetLocalizedString("PreviousCleanMediaHintTitle"));
+            dialog.setButton1Text(GetLocalizedString("Dialog_Retry"));
+            dialog.setButton2Text(GetLocalizedString("Dialog_Cancel"));
+            dialog.setTextFieldText(GetLocalizedString("PreviousCleanMediaHintText"));
             dialog.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
         }
         Sleep(500u);
@@ -1040,28 +1040,28 @@ internal partial class Module1
         }
         if (dialogResult == System.Windows.Forms.DialogResult.OK)
         {
-            elu(true);
+            RetryCleanMedia(true);
         }
         dialog.Dispose();
     }
 
-    internal static unsafe void DestroyStringIterator(std._Vector_iterator_string* self)
+    internal static unsafe void DestroyIterator(std._Vector_iterator_string* self)
     {
-        bbo((std._Vector_const_iterator_string*)self);
+        DestroyIterator((std._Vector_const_iterator_string*)self);
     }
 
     internal static void ExitApplication()
     {
-        if (!cox())
+        if (!IsPreview())
         {
-            dbs();
+            ShutdownEngine();
         }
         System.Windows.Forms.Application.Exit();
     }
 
     internal static void RestartApplication()
     {
-        dbs();
+        ShutdownEngine();
         System.Windows.Forms.Application.Restart();
     }
 
@@ -1079,7 +1079,7 @@ internal partial class Module1
         {
             if (!runKey.GetValue("X-Sign").Equals(""))
             {
-                eli(true);
+                SetAutoStartEnabled(true);
             }
             registered = true;
         }
@@ -1104,29 +1104,29 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe std._Vector_iterator_string* IncrementStringIterator(std._Vector_iterator_string* self)
+    internal static unsafe std._Vector_iterator_string* IncrementIterator(std._Vector_iterator_string* self)
     {
-        dck((std._Vector_const_iterator_string*)self);
+        IncrementIterator((std._Vector_const_iterator_string*)self);
         std._Vector_iterator_string* result = self;
         return result;
     }
 
-    internal static unsafe std.@string* DereferenceStringIterator(std._Vector_iterator_string* self)
+    internal static unsafe std.@string* DereferenceIterator(std._Vector_iterator_string* self)
     {
-        std.@string* result = dcl((std._Vector_const_iterator_string*)self);
+        std.@string* result = DereferenceIterator((std._Vector_const_iterator_string*)self);
         return result;
     }
 
-    internal static unsafe void DestroyStringVector(std.function_void* self)
+    internal static unsafe void DestroyFunction(std.function_void* self)
     {
-        TidyStringVector((std._Func_class_void*)self);
+        DestroyFuncClass((std._Func_class_void*)self);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IsStringEmpty(std.@string* self)
     {
         int empty;
-        if (*(int*)bef((std._String_val*)self) == 0)
+        if (*(int*)StringSizeRef((std._String_val*)self) == 0)
         {
             empty = 1;
         }
@@ -1140,25 +1140,25 @@ internal partial class Module1
 
     internal static unsafe void ResizeString(std.@string* self, uint _Newsize)
     {
-        dcg(self, _Newsize, (sbyte)0);
+        ResizeString(self, _Newsize, (sbyte)0);
     }
 
     internal static unsafe uint GetStringLength(std.@string* self)
     {
-        uint result = (uint)(*(int*)bef((std._String_val*)self));
+        uint result = (uint)(*(int*)StringSizeRef((std._String_val*)self));
         return result;
     }
 
     internal static unsafe sbyte* GetStringData(std.@string* self)
     {
-        sbyte* result = bek((std._String_val*)self);
+        sbyte* result = StringPointer((std._String_val*)self);
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IteratorsEqual(std._Vector_const_iterator_string* self, std._Vector_const_iterator_string* _Right)
     {
-        dcv(self, _Right);
+        CheckIteratorsCompatible(self, _Right);
         int equal;
         if (*(int*)((nint)self + 8) == *(int*)((nint)_Right + 8))
         {
@@ -1172,20 +1172,20 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe std._Vector_iterator_string* ConstructStringIterator(std._Vector_iterator_string* self, std.@string* _Parg, std._Container_base12* _Pvector)
+    internal static unsafe std._Vector_iterator_string* ConstructIterator(std._Vector_iterator_string* self, std.@string* _Parg, std._Container_base12* _Pvector)
     {
-        bcw((std._Vector_const_iterator_string*)self, _Parg, _Pvector);
+        ConstructIterator((std._Vector_const_iterator_string*)self, _Parg, _Pvector);
         return self;
     }
 
-    internal static unsafe void TidyStringVector(std._Func_class_void* self)
+    internal static unsafe void DestroyFuncClass(std._Func_class_void* self)
     {
-        dcw(self);
+        TidyFuncClass(self);
     }
 
     internal static unsafe char* GetWideStringData(std.wstring* self)
     {
-        char* result = dcy(ddd(self));
+        char* result = WideStringPointer(GetWideStringVal(self));
         return result;
     }
 }

@@ -14,7 +14,7 @@ internal partial class Module1
     {
         AppWindow.Shared = new AppWindow();
         AppWindow.mainSettingsForm = new ZallaroDigitalSignage.SettingsForm();
-        coy();
+        InitMenu();
         StartEngine();
     }
 }

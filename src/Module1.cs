@@ -4,205 +4,205 @@ using qrcodegen;
 
 internal partial class Module1
 {
-    internal static unsafe std._Wrap_alloc_Container_proxy* bpd(std._Wrap_alloc_Container_proxy* self, std._Wrap_alloc_byte* _Right)
+    internal static unsafe std._Wrap_alloc_Container_proxy* ConvertProxyAllocator(std._Wrap_alloc_Container_proxy* self, std._Wrap_alloc_byte* _Right)
     {
-        bpo((std.allocator_Container_proxy*)self, (std.allocator_byte*)bpn(_Right));
+        ConvertFromElementAllocator((std.allocator_Container_proxy*)self, (std.allocator_byte*)ForwardProxyAllocator(_Right));
         return self;
     }
 
-    internal static unsafe byte* bpe(std.vector_byte* self, byte* _First, byte* _Last, byte* _Ptr)
+    internal static unsafe byte* UninitializedMove(std.vector_byte* self, byte* _First, byte* _Last, byte* _Ptr)
     {
-        byte* result = bpp(_First, _Last, _Ptr, epi((std._Vector_alloc_byte*)self));
+        byte* result = UninitializedMove(_First, _Last, _Ptr, GetAllocator((std._Vector_alloc_byte*)self));
         return result;
     }
 
-    internal static unsafe void bpf(byte* _First, byte* _Last, std._Wrap_alloc_byte* _Al)
+    internal static unsafe void DestroyRange(byte* _First, byte* _Last, std._Wrap_alloc_byte* _Al)
     {
         std.true_type tag = new std.true_type();
-        bpq(_First, _Last, _Al, tag);
+        DestroyElements(_First, _Last, _Al, tag);
     }
 
-    internal static unsafe std._Wrap_alloc_byte* bph(std._Wrap_alloc_byte* self)
+    internal static unsafe std._Wrap_alloc_byte* ConstructAllocator(std._Wrap_alloc_byte* self)
     {
-        bos((std.allocator_byte*)self);
+        ConstructAllocator((std.allocator_byte*)self);
         return self;
     }
 
-    internal static unsafe std.allocator_byte* bos(std.allocator_byte* self)
+    internal static unsafe std.allocator_byte* ConstructAllocator(std.allocator_byte* self)
     {
         return self;
     }
 
-    internal static unsafe void bpi(std.allocator_byte* _Al, byte* _Ptr, byte* _Val)
+    internal static unsafe void ConstructElementWithTraits(std.allocator_byte* _Al, byte* _Ptr, byte* _Val)
     {
-        bpr(_Al, _Ptr, box(_Val));
+        PlaceElement(_Al, _Ptr, ForwardElement(_Val));
     }
 
-    internal static unsafe std._Wrap_alloc_byte* bpj(std._Wrap_alloc_byte* _Arg)
+    internal static unsafe std._Wrap_alloc_byte* ForwardElementAllocator(std._Wrap_alloc_byte* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std._Compressed_pair_byte* bpk(std._Compressed_pair_byte* self, std._One_then_variadic_args_t tag, std._Wrap_alloc_byte* _Val1)
+    internal static unsafe std._Compressed_pair_byte* ConstructVectorPair(std._Compressed_pair_byte* self, std._One_then_variadic_args_t tag, std._Wrap_alloc_byte* _Val1)
     {
-        bph((std._Wrap_alloc_byte*)self, bpj(_Val1));
-        bpg((std._Vector_val_byte*)self);
+        CopyAllocator((std._Wrap_alloc_byte*)self, ForwardElementAllocator(_Val1));
+        ConstructVectorVal((std._Vector_val_byte*)self);
         return self;
     }
 
-    internal static unsafe std.allocator_byte* bpm(std.allocator_byte* _Arg)
+    internal static unsafe std.allocator_byte* ForwardAllocator(std.allocator_byte* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std._Wrap_alloc_byte* bpn(std._Wrap_alloc_byte* _Arg)
+    internal static unsafe std._Wrap_alloc_byte* ForwardProxyAllocator(std._Wrap_alloc_byte* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.allocator_Container_proxy* bpo(std.allocator_Container_proxy* self, std.allocator_byte* allocator)
+    internal static unsafe std.allocator_Container_proxy* ConvertFromElementAllocator(std.allocator_Container_proxy* self, std.allocator_byte* allocator)
     {
         return self;
     }
 
-    internal static unsafe void bpq(byte* _First, byte* _Last, std._Wrap_alloc_byte* _Al, std.true_type tag)
+    internal static unsafe void DestroyElements(byte* _First, byte* _Last, std._Wrap_alloc_byte* _Al, std.true_type tag)
     {
     }
 
-    internal static unsafe std._Wrap_alloc_byte* bph(std._Wrap_alloc_byte* self, std._Wrap_alloc_byte* _Right)
+    internal static unsafe std._Wrap_alloc_byte* CopyAllocator(std._Wrap_alloc_byte* self, std._Wrap_alloc_byte* _Right)
     {
-        bos((std.allocator_byte*)self);
+        ConstructAllocator((std.allocator_byte*)self);
         return self;
     }
 
-    internal static unsafe void bpr(std.allocator_byte* self, byte* _Ptr, byte* _Val)
+    internal static unsafe void PlaceElement(std.allocator_byte* self, byte* _Ptr, byte* _Val)
     {
         byte* storage = (byte*)@new(1u, (void*)_Ptr);
         if (storage != null)
         {
-            *storage = *box(_Val);
+            *storage = *ForwardElement(_Val);
         }
     }
 
-    internal static unsafe byte* bpt(byte* _Src)
+    internal static unsafe byte* ForwardSource(byte* _Src)
     {
         return _Src;
     }
 
-    internal static unsafe byte** bpv(byte** _Dest, byte* _Src)
+    internal static unsafe byte** StoreElementPointer(byte** _Dest, byte* _Src)
     {
         *_Dest = _Src;
         return _Dest;
     }
 
-    internal static unsafe std._Wrap_alloc_byte* bpx(std._Wrap_alloc_byte* _Arg)
+    internal static unsafe std._Wrap_alloc_byte* ForwardAllocator(std._Wrap_alloc_byte* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe byte* bpy(std._Vector_const_iterator_byte* self)
+    internal static unsafe byte* UnwrapIterator(std._Vector_const_iterator_byte* self)
     {
         return *(byte**)((byte*)self + 8);
     }
 
-    internal static unsafe std._Really_trivial_ptr_iterator_tag* bpz(std._Really_trivial_ptr_iterator_tag* self, byte** _First, byte** _Last)
+    internal static unsafe std._Really_trivial_ptr_iterator_tag* ConstructMoveTag(std._Really_trivial_ptr_iterator_tag* self, byte** _First, byte** _Last)
     {
         return self;
     }
 
-    internal static unsafe byte* bqa(byte* _First, byte* _Last, byte* _Dest, std._Wrap_alloc_byte* allocator, std._Really_trivial_ptr_iterator_tag iteratorTag, std.true_type tag)
+    internal static unsafe byte* UninitializedMoveUnchecked(byte* _First, byte* _Last, byte* _Dest, std._Wrap_alloc_byte* allocator, std._Really_trivial_ptr_iterator_tag iteratorTag, std.true_type tag)
     {
-        return bqd(_First, _Last, _Dest);
+        return MoveMemmove(_First, _Last, _Dest);
     }
 
-    internal static unsafe std._Really_trivial_ptr_iterator_tag* bqb(std._Really_trivial_ptr_iterator_tag* self, byte** _First, byte** _Last)
+    internal static unsafe std._Really_trivial_ptr_iterator_tag* ConstructCopyTag(std._Really_trivial_ptr_iterator_tag* self, byte** _First, byte** _Last)
     {
         return self;
     }
 
-    internal static unsafe byte* bqc(byte* _First, byte* _Last, byte* _Dest, std._Wrap_alloc_byte* allocator, std._Really_trivial_ptr_iterator_tag iteratorTag, std.true_type tag)
+    internal static unsafe byte* UninitializedCopyUnchecked(byte* _First, byte* _Last, byte* _Dest, std._Wrap_alloc_byte* allocator, std._Really_trivial_ptr_iterator_tag iteratorTag, std.true_type tag)
     {
-        return bqe(_First, _Last, _Dest);
+        return CopyMemmove(_First, _Last, _Dest);
     }
 
-    internal static unsafe byte* bqd(byte* _First, byte* _Last, byte* _Dest)
+    internal static unsafe byte* MoveMemmove(byte* _First, byte* _Last, byte* _Dest)
     {
         uint count = (uint)(_Last - _First);
         memmove(_Dest, _First, count);
         return _Dest + count;
     }
 
-    internal static unsafe byte* bqe(byte* _First, byte* _Last, byte* _Dest)
+    internal static unsafe byte* CopyMemmove(byte* _First, byte* _Last, byte* _Dest)
     {
         uint count = (uint)(_Last - _First);
         memmove(_Dest, _First, count);
         return _Dest + count;
     }
 
-    internal static unsafe QrCode.Ecc* bqh(QrCode.Ecc* self, int ordinal, int formatBits)
+    internal static unsafe QrCode.Ecc* ConstructEcc(QrCode.Ecc* self, int ordinal, int formatBits)
     {
         *(int*)self = ordinal;
         *(int*)((byte*)self + 4) = formatBits;
         return self;
     }
 
-    internal static unsafe void bqp(QrSegment* self)
+    internal static unsafe void DestroyQrSegment(QrSegment* self)
     {
-        bmz((std.vector_byte*)((byte*)self + 20));
+        DestroyVector((std.vector_byte*)((byte*)self + 20));
     }
 
-    internal static unsafe void bqr(BitBuffer* self)
+    internal static unsafe void DestroyBitBuffer(BitBuffer* self)
     {
-        bmz((std.vector_byte*)self);
+        DestroyVector((std.vector_byte*)self);
     }
 
-    internal static unsafe int bqt(QrCode* self)
+    internal static unsafe int GetMask(QrCode* self)
     {
         return *(int*)((byte*)self + 12);
     }
 
-    internal static unsafe int bqu(QrCode* self, int x, int y)
+    internal static unsafe int GetModule(QrCode* self, int x, int y)
     {
         int size = *(int*)((byte*)self + 4);
         if (0 <= x && x < size && 0 <= y && y < size)
         {
-            return bso(epp((std.vector_vector_bool*)((byte*)self + 16), (uint)y), (uint)x) ? 1 : 0;
+            return Subscript(SubscriptConst((std.vector_vector_bool*)((byte*)self + 16), (uint)y), (uint)x) ? 1 : 0;
         }
         return 0;
     }
 
-    internal static unsafe void brb(std._Vb_reference* self)
+    internal static unsafe void DestroyIterator(std._Vb_reference* self)
     {
-        brc((std._Vb_iter_base*)self);
+        DestroyIterator((std._Vb_iter_base*)self);
     }
 
-    internal static unsafe void brc(std._Vb_iter_base* self)
+    internal static unsafe void DestroyIterator(std._Vb_iter_base* self)
     {
-        brd((std._Iterator012_bool*)self);
+        DestroyIterator((std._Iterator012_bool*)self);
     }
 
-    internal static unsafe void brd(std._Iterator012_bool* self)
+    internal static unsafe void DestroyIterator(std._Iterator012_bool* self)
     {
-        bak((std._Iterator_base12*)self);
+        DestroyIteratorBase((std._Iterator_base12*)self);
     }
 
-    internal static unsafe std._Iterator012_byte* epe(std._Iterator012_byte* self, std._Iterator012_byte* _Right)
+    internal static unsafe std._Iterator012_byte* AssignIterator(std._Iterator012_byte* self, std._Iterator012_byte* _Right)
     {
-        bai((std._Iterator_base12*)self, (std._Iterator_base12*)_Right);
+        AssignIteratorBase((std._Iterator_base12*)self, (std._Iterator_base12*)_Right);
         return self;
     }
 
-    internal static unsafe void brf(QrCode.ReedSolomonGenerator* self)
+    internal static unsafe void DestroyReedSolomonGenerator(QrCode.ReedSolomonGenerator* self)
     {
-        bmz((std.vector_byte*)self);
+        DestroyVector((std.vector_byte*)self);
     }
 
-    internal static unsafe void brg(std._Vector_iterator_byte* self)
+    internal static unsafe void DestroyIterator(std._Vector_iterator_byte* self)
     {
-        bnc((std._Vector_const_iterator_byte*)self);
+        DestroyIterator((std._Vector_const_iterator_byte*)self);
     }
 
-    internal static unsafe int brk(QrCode* self)
+    internal static unsafe int GetPenaltyScore(QrCode* self)
     {
         int size = *(int*)((byte*)self + 4);
         std.vector_vector_bool* modules = (std.vector_vector_bool*)((byte*)self + 16);
@@ -210,11 +210,11 @@ internal partial class Module1
 
         for (int y = 0; y < size; y++)
         {
-            bool color = bso(epp(modules, (uint)y), 0u);
+            bool color = Subscript(SubscriptConst(modules, (uint)y), 0u);
             int run = 1;
             for (int x = 1; x < size; x++)
             {
-                bool current = bso(epp(modules, (uint)y), (uint)x);
+                bool current = Subscript(SubscriptConst(modules, (uint)y), (uint)x);
                 if (current != color)
                 {
                     color = current;
@@ -225,7 +225,7 @@ internal partial class Module1
                     run++;
                     if (run == 5)
                     {
-                        result += adq;
+                        result += PENALTY_N1;
                     }
                     else if (run > 5)
                     {
@@ -237,11 +237,11 @@ internal partial class Module1
 
         for (int x = 0; x < size; x++)
         {
-            bool color = bso(epp(modules, 0u), (uint)x);
+            bool color = Subscript(SubscriptConst(modules, 0u), (uint)x);
             int run = 1;
             for (int y = 1; y < size; y++)
             {
-                bool current = bso(epp(modules, (uint)y), (uint)x);
+                bool current = Subscript(SubscriptConst(modules, (uint)y), (uint)x);
                 if (current != color)
                 {
                     color = current;
@@ -252,7 +252,7 @@ internal partial class Module1
                     run++;
                     if (run == 5)
                     {
-                        result += adq;
+                        result += PENALTY_N1;
                     }
                     else if (run > 5)
                     {
@@ -266,12 +266,12 @@ internal partial class Module1
         {
             for (int x = 0; x < size - 1; x++)
             {
-                bool color = bso(epp(modules, (uint)y), (uint)x);
-                if (color == bso(epp(modules, (uint)y), (uint)(x + 1))
-                    && color == bso(epp(modules, (uint)(y + 1)), (uint)x)
-                    && color == bso(epp(modules, (uint)(y + 1)), (uint)(x + 1)))
+                bool color = Subscript(SubscriptConst(modules, (uint)y), (uint)x);
+                if (color == Subscript(SubscriptConst(modules, (uint)y), (uint)(x + 1))
+                    && color == Subscript(SubscriptConst(modules, (uint)(y + 1)), (uint)x)
+                    && color == Subscript(SubscriptConst(modules, (uint)(y + 1)), (uint)(x + 1)))
                 {
-                    result += adv;
+                    result += PENALTY_N2;
                 }
             }
         }
@@ -281,10 +281,10 @@ internal partial class Module1
             int bits = 0;
             for (int x = 0; x < size; x++)
             {
-                bits = ((bits << 1) & 2047) | (bso(epp(modules, (uint)y), (uint)x) ? 1 : 0);
+                bits = ((bits << 1) & 2047) | (Subscript(SubscriptConst(modules, (uint)y), (uint)x) ? 1 : 0);
                 if (x >= 10 && (bits == 93 || bits == 1488))
                 {
-                    result += adp;
+                    result += PENALTY_N3;
                 }
             }
         }
@@ -294,10 +294,10 @@ internal partial class Module1
             int bits = 0;
             for (int y = 0; y < size; y++)
             {
-                bits = ((bits << 1) & 2047) | (bso(epp(modules, (uint)y), (uint)x) ? 1 : 0);
+                bits = ((bits << 1) & 2047) | (Subscript(SubscriptConst(modules, (uint)y), (uint)x) ? 1 : 0);
                 if (y >= 10 && (bits == 93 || bits == 1488))
                 {
-                    result += adp;
+                    result += PENALTY_N3;
                 }
             }
         }
@@ -307,7 +307,7 @@ internal partial class Module1
         {
             for (int x = 0; x < size; x++)
             {
-                if (bso(epp(modules, (uint)y), (uint)x))
+                if (Subscript(SubscriptConst(modules, (uint)y), (uint)x))
                 {
                     dark++;
                 }
@@ -317,192 +317,192 @@ internal partial class Module1
         int total = size * size;
         for (int k = 0; dark * 20 < (9 - k) * total || dark * 20 > (k + 11) * total; k++)
         {
-            result += adt;
+            result += PENALTY_N4;
         }
         return result;
     }
 
-    internal static unsafe void brm(std._Vector_iterator_int* self)
+    internal static unsafe void DestroyIterator(std._Vector_iterator_int* self)
     {
-        bro((std._Vector_const_iterator_int*)self);
+        DestroyIterator((std._Vector_const_iterator_int*)self);
     }
 
-    internal static unsafe void bro(std._Vector_const_iterator_int* self)
+    internal static unsafe void DestroyIterator(std._Vector_const_iterator_int* self)
     {
-        brq((std._Iterator012_int*)self);
+        DestroyIterator((std._Iterator012_int*)self);
     }
 
-    internal static unsafe std._Iterator012_int* epn(std._Iterator012_int* self, std._Iterator012_int* _Right)
+    internal static unsafe std._Iterator012_int* MoveAssignIterator(std._Iterator012_int* self, std._Iterator012_int* _Right)
     {
-        bai((std._Iterator_base12*)self, (std._Iterator_base12*)_Right);
+        AssignIteratorBase((std._Iterator_base12*)self, (std._Iterator_base12*)_Right);
         return self;
     }
 
-    internal static unsafe void brq(std._Iterator012_int* self)
+    internal static unsafe void DestroyIterator(std._Iterator012_int* self)
     {
-        bak((std._Iterator_base12*)self);
+        DestroyIteratorBase((std._Iterator_base12*)self);
     }
 
     [SpecialName]
-    internal static unsafe std._Iterator012_int* brp(std._Iterator012_int* self, std._Iterator012_int* _Right)
+    internal static unsafe std._Iterator012_int* AssignIterator(std._Iterator012_int* self, std._Iterator012_int* _Right)
     {
-        bai((std._Iterator_base12*)self, (std._Iterator_base12*)_Right);
+        AssignIteratorBase((std._Iterator_base12*)self, (std._Iterator_base12*)_Right);
         return self;
     }
 
-    internal static unsafe void brw(std.vector_vector_byte* self, std.vector_byte* _Val)
+    internal static unsafe void PushBack(std.vector_vector_byte* self, std.vector_byte* _Val)
     {
         std._Vector_alloc_vector_byte* data = (std._Vector_alloc_vector_byte*)self;
-        if (btk(self, cch(_Val)))
+        if (IsInside(self, AddressOfElement(_Val)))
         {
-            uint index = (uint)(((byte*)cch(_Val) - (byte*)cci(*eps(data))) >> 4);
-            if (*epr(data) == *bta(data))
+            uint index = (uint)(((byte*)AddressOfElement(_Val) - (byte*)UnfancyElement(*FirstRef(data))) >> 4);
+            if (*LastRef(data) == *EndRef(data))
             {
-                btj(self, 1u);
+                Reserve(self, 1u);
             }
-            btg(self, *epr(data), *epr(data));
-            ccj(btd(data), cci(*epr(data)), (std.vector_byte*)((byte*)*eps(data) + index * 16u));
-            std.vector_byte** last = epr(data);
+            OrphanRange(self, *LastRef(data), *LastRef(data));
+            ConstructInsideElement(GetAllocator(data), UnfancyElement(*LastRef(data)), (std.vector_byte*)((byte*)*FirstRef(data) + index * 16u));
+            std.vector_byte** last = LastRef(data);
             *last = (std.vector_byte*)((byte*)*last + 16);
         }
         else
         {
-            if (*epr(data) == *bta(data))
+            if (*LastRef(data) == *EndRef(data))
             {
-                btj(self, 1u);
+                Reserve(self, 1u);
             }
-            btg(self, *epr(data), *epr(data));
-            cck(btd(data), cci(*epr(data)), _Val);
-            std.vector_byte** last = epr(data);
+            OrphanRange(self, *LastRef(data), *LastRef(data));
+            ConstructElement(GetAllocator(data), UnfancyElement(*LastRef(data)), _Val);
+            std.vector_byte** last = LastRef(data);
             *last = (std.vector_byte*)((byte*)*last + 16);
         }
     }
 
-    internal static unsafe std.vector_byte* brx(std.vector_vector_byte* self, uint _Pos)
+    internal static unsafe std.vector_byte* Subscript(std.vector_vector_byte* self, uint _Pos)
     {
-        if (bry(self) <= _Pos)
+        if (GetSize(self) <= _Pos)
         {
-            bth(self);
+            ThrowVectorSubscript(self);
         }
-        return (std.vector_byte*)((byte*)*eps((std._Vector_alloc_vector_byte*)self) + _Pos * 16u);
+        return (std.vector_byte*)((byte*)*FirstRef((std._Vector_alloc_vector_byte*)self) + _Pos * 16u);
     }
 
-    internal static unsafe uint bry(std.vector_vector_byte* self)
+    internal static unsafe uint GetSize(std.vector_vector_byte* self)
     {
         std._Vector_alloc_vector_byte* data = (std._Vector_alloc_vector_byte*)self;
-        return (uint)(((byte*)*btb(data) - (byte*)*btc(data)) >> 4);
+        return (uint)(((byte*)*LastRefConst(data) - (byte*)*FirstRefConst(data)) >> 4);
     }
 
-    internal static unsafe std.vector_vector_byte* bsa(std.vector_vector_byte* self)
+    internal static unsafe std.vector_vector_byte* ConstructVector(std.vector_vector_byte* self)
     {
-        btf((std._Vector_alloc_vector_byte*)self);
+        ConstructVectorAlloc((std._Vector_alloc_vector_byte*)self);
         return self;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool bsb(std._Vb_reference* self)
+    internal static unsafe bool GetReferencedBit(std._Vb_reference* self)
     {
-        return (*btt(self) & bts(self)) != 0;
+        return (*GetWordPointer(self) & GetBitMask(self)) != 0;
     }
 
-    internal static unsafe std._Vb_reference* bsc(std._Vb_reference* self, [MarshalAs(UnmanagedType.U1)] bool _Val)
+    internal static unsafe std._Vb_reference* SetReferencedBit(std._Vb_reference* self, [MarshalAs(UnmanagedType.U1)] bool _Val)
     {
         if (_Val)
         {
-            *btt(self) |= bts(self);
+            *GetWordPointer(self) |= GetBitMask(self);
         }
         else
         {
-            *btt(self) &= ~bts(self);
+            *GetWordPointer(self) &= ~GetBitMask(self);
         }
         return self;
     }
 
-    internal static unsafe int* bse(std.vector_int* self, uint _Pos)
+    internal static unsafe int* Subscript(std.vector_int* self, uint _Pos)
     {
-        if (bsf(self) <= _Pos)
+        if (GetSize(self) <= _Pos)
         {
-            buc(self);
+            ThrowVectorSubscript(self);
         }
-        return *btn((std._Vector_alloc_int*)self) + _Pos;
+        return *FirstRefConst((std._Vector_alloc_int*)self) + _Pos;
     }
 
-    internal static unsafe uint bsf(std.vector_int* self)
+    internal static unsafe uint GetSize(std.vector_int* self)
     {
-        return (uint)(*btm((std._Vector_alloc_int*)self) - *btn((std._Vector_alloc_int*)self));
+        return (uint)(*LastRefConst((std._Vector_alloc_int*)self) - *FirstRefConst((std._Vector_alloc_int*)self));
     }
 
-    internal static unsafe std.vector_int* bsi(std.vector_int* self)
+    internal static unsafe std.vector_int* ConstructVector(std.vector_int* self)
     {
-        btr((std._Vector_alloc_int*)self);
+        ConstructVectorAlloc((std._Vector_alloc_int*)self);
         return self;
     }
 
-    internal static unsafe void bsj(std.vector_vector_bool* self, std.vector_bool* _Val)
+    internal static unsafe void PushBack(std.vector_vector_bool* self, std.vector_bool* _Val)
     {
         std._Vector_alloc_vector_bool* data = (std._Vector_alloc_vector_bool*)self;
-        if (but(self, ccq(_Val)))
+        if (IsInside(self, AddressOfElement(_Val)))
         {
-            uint index = (uint)(((byte*)ccq(_Val) - (byte*)ccr(*eqe(data))) / 24);
-            if (*eqd(data) == *buh(data))
+            uint index = (uint)(((byte*)AddressOfElement(_Val) - (byte*)UnfancyElement(*FirstRef(data))) / 24);
+            if (*LastRef(data) == *EndRef(data))
             {
-                bus(self, 1u);
+                Reserve(self, 1u);
             }
-            bup(self, *eqd(data), *eqd(data));
-            ccs(eqf(data), ccr(*eqd(data)), (std.vector_bool*)((byte*)*eqe(data) + index * 24u));
-            std.vector_bool** last = eqd(data);
+            OrphanRange(self, *LastRef(data), *LastRef(data));
+            ConstructInsideElement(GetAllocator(data), UnfancyElement(*LastRef(data)), (std.vector_bool*)((byte*)*FirstRef(data) + index * 24u));
+            std.vector_bool** last = LastRef(data);
             *last = (std.vector_bool*)((byte*)*last + 24);
         }
         else
         {
-            if (*eqd(data) == *buh(data))
+            if (*LastRef(data) == *EndRef(data))
             {
-                bus(self, 1u);
+                Reserve(self, 1u);
             }
-            bup(self, *eqd(data), *eqd(data));
-            cct(eqf(data), ccr(*eqd(data)), _Val);
-            std.vector_bool** last = eqd(data);
+            OrphanRange(self, *LastRef(data), *LastRef(data));
+            ConstructElement(GetAllocator(data), UnfancyElement(*LastRef(data)), _Val);
+            std.vector_bool** last = LastRef(data);
             *last = (std.vector_bool*)((byte*)*last + 24);
         }
     }
 
-    internal static unsafe std.vector_bool* bsk(std.vector_vector_bool* self, uint _Pos)
+    internal static unsafe std.vector_bool* Subscript(std.vector_vector_bool* self, uint _Pos)
     {
-        if (buy(self) <= _Pos)
+        if (GetSize(self) <= _Pos)
         {
-            buq(self);
+            ThrowVectorSubscript(self);
         }
-        return (std.vector_bool*)((byte*)*eqe((std._Vector_alloc_vector_bool*)self) + _Pos * 24u);
+        return (std.vector_bool*)((byte*)*FirstRef((std._Vector_alloc_vector_bool*)self) + _Pos * 24u);
     }
 
-    internal static unsafe std.vector_bool* epp(std.vector_vector_bool* self, uint _Pos)
+    internal static unsafe std.vector_bool* SubscriptConst(std.vector_vector_bool* self, uint _Pos)
     {
-        if (buy(self) <= _Pos)
+        if (GetSize(self) <= _Pos)
         {
-            buq(self);
+            ThrowVectorSubscript(self);
         }
-        return (std.vector_bool*)((byte*)*buj((std._Vector_alloc_vector_bool*)self) + _Pos * 24u);
+        return (std.vector_bool*)((byte*)*FirstRefConst((std._Vector_alloc_vector_bool*)self) + _Pos * 24u);
     }
 
-    internal static unsafe std.vector_vector_bool* bsn(std.vector_vector_bool* self)
+    internal static unsafe std.vector_vector_bool* ConstructVector(std.vector_vector_bool* self)
     {
-        buo((std._Vector_alloc_vector_bool*)self);
+        ConstructVectorAlloc((std._Vector_alloc_vector_bool*)self);
         return self;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool bso(std.vector_bool* self, uint _Off)
+    internal static unsafe bool Subscript(std.vector_bool* self, uint _Off)
     {
-        if (bvd(self) <= _Off)
+        if (GetSize(self) <= _Off)
         {
-            bva(self);
+            ThrowVectorSubscript(self);
         }
-        return bvc(self, _Off);
+        return GetBit(self, _Off);
     }
 
-    internal static unsafe void bsp(std.vector_bool* self)
+    internal static unsafe void DestroyVector(std.vector_bool* self)
     {
-        btu((std._Vb_val*)self);
+        DestroyVbVal((std._Vb_val*)self);
     }
 
     internal static unsafe std.lg* bsr(std.lg* self)
@@ -510,414 +510,414 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe QrSegment* bst(std.vector_QrSegment* self, uint _Pos)
+    internal static unsafe QrSegment* Subscript(std.vector_QrSegment* self, uint _Pos)
     {
-        if (bsu(self) <= _Pos)
+        if (GetSize(self) <= _Pos)
         {
-            bvh(self);
+            ThrowVectorSubscript(self);
         }
-        return (QrSegment*)((byte*)*bty((std._Vector_alloc_QrSegment*)self) + _Pos * 40u);
+        return (QrSegment*)((byte*)*FirstRefConst((std._Vector_alloc_QrSegment*)self) + _Pos * 40u);
     }
 
-    internal static unsafe uint bsu(std.vector_QrSegment* self)
+    internal static unsafe uint GetSize(std.vector_QrSegment* self)
     {
         std._Vector_alloc_QrSegment* data = (std._Vector_alloc_QrSegment*)self;
-        return (uint)(((byte*)*btx(data) - (byte*)*bty(data)) / 40);
+        return (uint)(((byte*)*LastRefConst(data) - (byte*)*FirstRefConst(data)) / 40);
     }
 
-    internal static unsafe void bsw(std.vector_QrSegment* self, QrSegment* _Val)
+    internal static unsafe void PushBack(std.vector_QrSegment* self, QrSegment* _Val)
     {
         std._Vector_alloc_QrSegment* data = (std._Vector_alloc_QrSegment*)self;
-        if (bvk(self, ccx(_Val)))
+        if (IsInside(self, AddressOfElement(_Val)))
         {
-            uint index = (uint)(((byte*)ccx(_Val) - (byte*)ccy(*eqa(data))) / 40);
-            if (*epz(data) == *btw(data))
+            uint index = (uint)(((byte*)AddressOfElement(_Val) - (byte*)UnfancyElement(*FirstRef(data))) / 40);
+            if (*LastRef(data) == *EndRef(data))
             {
-                bvj(self, 1u);
+                Reserve(self, 1u);
             }
-            bvg(self, *epz(data), *epz(data));
-            cda(btz(data), ccy(*epz(data)), ccz((QrSegment*)((byte*)*eqa(data) + index * 40u)));
-            QrSegment** last = epz(data);
+            OrphanRange(self, *LastRef(data), *LastRef(data));
+            ConstructElement(GetAllocator(data), UnfancyElement(*LastRef(data)), ForwardElement((QrSegment*)((byte*)*FirstRef(data) + index * 40u)));
+            QrSegment** last = LastRef(data);
             *last = (QrSegment*)((byte*)*last + 40);
         }
         else
         {
-            if (*epz(data) == *btw(data))
+            if (*LastRef(data) == *EndRef(data))
             {
-                bvj(self, 1u);
+                Reserve(self, 1u);
             }
-            bvg(self, *epz(data), *epz(data));
-            cda(btz(data), ccy(*epz(data)), ccz(_Val));
-            QrSegment** last = epz(data);
+            OrphanRange(self, *LastRef(data), *LastRef(data));
+            ConstructElement(GetAllocator(data), UnfancyElement(*LastRef(data)), ForwardElement(_Val));
+            QrSegment** last = LastRef(data);
             *last = (QrSegment*)((byte*)*last + 40);
         }
     }
 
-    internal static unsafe std.vector_QrSegment* bsx(std.vector_QrSegment* self)
+    internal static unsafe std.vector_QrSegment* ConstructVector(std.vector_QrSegment* self)
     {
-        bub((std._Vector_alloc_QrSegment*)self);
+        ConstructVectorAlloc((std._Vector_alloc_QrSegment*)self);
         return self;
     }
 
-    internal static unsafe void epb(std.vector_byte* self, byte* _Val)
+    internal static unsafe void PushBack(std.vector_byte* self, byte* _Val)
     {
         std._Vector_alloc_byte* data = (std._Vector_alloc_byte*)self;
-        if (bnr(self, cdc(_Val)))
+        if (IsInside(self, AddressOfElement(_Val)))
         {
-            uint index = (uint)((byte*)cdc(_Val) - (byte*)bow(*eph(data)));
-            if (*epg(data) == *bnh(data))
+            uint index = (uint)((byte*)AddressOfElement(_Val) - (byte*)UnfancyElement(*FirstRef(data)));
+            if (*LastRef(data) == *EndRef(data))
             {
-                bnq(self, 1u);
+                Reserve(self, 1u);
             }
-            bnn(self, *epg(data), *epg(data));
-            cdd(epi(data), bow(*epg(data)), *eph(data) + index);
-            byte** last = epg(data);
+            OrphanRange(self, *LastRef(data), *LastRef(data));
+            ConstructInsideElement(GetAllocator(data), UnfancyElement(*LastRef(data)), *FirstRef(data) + index);
+            byte** last = LastRef(data);
             *last = *last + 1;
         }
         else
         {
-            if (*epg(data) == *bnh(data))
+            if (*LastRef(data) == *EndRef(data))
             {
-                bnq(self, 1u);
+                Reserve(self, 1u);
             }
-            bnn(self, *epg(data), *epg(data));
-            cde(epi(data), bow(*epg(data)), _Val);
-            byte** last = epg(data);
+            OrphanRange(self, *LastRef(data), *LastRef(data));
+            ConstructElement(GetAllocator(data), UnfancyElement(*LastRef(data)), _Val);
+            byte** last = LastRef(data);
             *last = *last + 1;
         }
     }
 
-    internal static unsafe std.vector_byte** bta(std._Vector_alloc_vector_byte* self)
+    internal static unsafe std.vector_byte** EndRef(std._Vector_alloc_vector_byte* self)
     {
-        return (std.vector_byte**)((byte*)eqj(self) + 12);
+        return (std.vector_byte**)((byte*)GetData(self) + 12);
     }
 
-    internal static unsafe std.vector_byte** btb(std._Vector_alloc_vector_byte* self)
+    internal static unsafe std.vector_byte** LastRefConst(std._Vector_alloc_vector_byte* self)
     {
-        return (std.vector_byte**)((byte*)bwf(self) + 8);
+        return (std.vector_byte**)((byte*)GetDataConst(self) + 8);
     }
 
-    internal static unsafe std.vector_byte** epr(std._Vector_alloc_vector_byte* self)
+    internal static unsafe std.vector_byte** LastRef(std._Vector_alloc_vector_byte* self)
     {
-        return (std.vector_byte**)((byte*)eqj(self) + 8);
+        return (std.vector_byte**)((byte*)GetData(self) + 8);
     }
 
-    internal static unsafe std.vector_byte** btc(std._Vector_alloc_vector_byte* self)
+    internal static unsafe std.vector_byte** FirstRefConst(std._Vector_alloc_vector_byte* self)
     {
-        return (std.vector_byte**)((byte*)bwf(self) + 4);
+        return (std.vector_byte**)((byte*)GetDataConst(self) + 4);
     }
 
-    internal static unsafe std.vector_byte** eps(std._Vector_alloc_vector_byte* self)
+    internal static unsafe std.vector_byte** FirstRef(std._Vector_alloc_vector_byte* self)
     {
-        return (std.vector_byte**)((byte*)eqj(self) + 4);
+        return (std.vector_byte**)((byte*)GetData(self) + 4);
     }
 
-    internal static unsafe std._Wrap_alloc_vector_byte* btd(std._Vector_alloc_vector_byte* self)
+    internal static unsafe std._Wrap_alloc_vector_byte* GetAllocator(std._Vector_alloc_vector_byte* self)
     {
-        return bwd((std._Compressed_pair_vector_byte*)self);
+        return GetPairFirst((std._Compressed_pair_vector_byte*)self);
     }
 
-    internal static unsafe void bti(std.vector_vector_byte* self)
+    internal static unsafe void TidyVector(std.vector_vector_byte* self)
     {
         std._Vector_alloc_vector_byte* data = (std._Vector_alloc_vector_byte*)self;
-        if (*eps(data) != null)
+        if (*FirstRef(data) != null)
         {
-            bwg(data);
-            bwn(self, *eps(data), *epr(data));
-            bwe(btd(data), *eps(data), (uint)(((byte*)*bta(data) - (byte*)*eps(data)) >> 4));
-            *eps(data) = null;
-            *epr(data) = null;
-            *bta(data) = null;
+            OrphanAll(data);
+            DestroyRange(self, *FirstRef(data), *LastRef(data));
+            Deallocate(GetAllocator(data), *FirstRef(data), (uint)(((byte*)*EndRef(data) - (byte*)*FirstRef(data)) >> 4));
+            *FirstRef(data) = null;
+            *LastRef(data) = null;
+            *EndRef(data) = null;
         }
     }
 
-    internal static unsafe void btj(std.vector_vector_byte* self, uint _Count)
+    internal static unsafe void Reserve(std.vector_vector_byte* self, uint _Count)
     {
-        if (bwp(self) < _Count)
+        if (GetUnusedCapacity(self) < _Count)
         {
-            if (bwo(self) - bry(self) < _Count)
+            if (GetMaxSize(self) - GetSize(self) < _Count)
             {
-                bwk(self);
+                ThrowVectorTooLong(self);
             }
-            bwl(self, bwm(self, bry(self) + _Count));
+            Reallocate(self, CalculateGrowth(self, GetSize(self) + _Count));
         }
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool btk(std.vector_vector_byte* self, std.vector_byte* _Ptr)
+    internal static unsafe bool IsInside(std.vector_vector_byte* self, std.vector_byte* _Ptr)
     {
         std._Vector_alloc_vector_byte* data = (std._Vector_alloc_vector_byte*)self;
-        return (byte*)_Ptr < (byte*)cci(*btb(data)) && (byte*)cci(*btc(data)) <= (byte*)_Ptr;
+        return (byte*)_Ptr < (byte*)UnfancyElement(*LastRefConst(data)) && (byte*)UnfancyElement(*FirstRefConst(data)) <= (byte*)_Ptr;
     }
 
-    internal static unsafe std._Vector_iterator_int* btl(std._Vector_iterator_int* self, int* _Parg, std._Container_base12* _Pvector)
+    internal static unsafe std._Vector_iterator_int* ConstructIterator(std._Vector_iterator_int* self, int* _Parg, std._Container_base12* _Pvector)
     {
-        brn((std._Vector_const_iterator_int*)self, _Parg, _Pvector);
+        ConstructIterator((std._Vector_const_iterator_int*)self, _Parg, _Pvector);
         return self;
     }
 
-    internal static unsafe int** btm(std._Vector_alloc_int* self)
+    internal static unsafe int** LastRefConst(std._Vector_alloc_int* self)
     {
-        return (int**)((byte*)epw(self) + 8);
+        return (int**)((byte*)GetDataConst(self) + 8);
     }
 
-    internal static unsafe int** btn(std._Vector_alloc_int* self)
+    internal static unsafe int** FirstRefConst(std._Vector_alloc_int* self)
     {
-        return (int**)((byte*)epw(self) + 4);
+        return (int**)((byte*)GetDataConst(self) + 4);
     }
 
-    internal static unsafe int** epv(std._Vector_alloc_int* self)
+    internal static unsafe int** FirstRef(std._Vector_alloc_int* self)
     {
-        return (int**)((byte*)bto(self) + 4);
+        return (int**)((byte*)GetData(self) + 4);
     }
 
-    internal static unsafe std._Vector_val_int* bto(std._Vector_alloc_int* self)
+    internal static unsafe std._Vector_val_int* GetData(std._Vector_alloc_int* self)
     {
-        return bws((std._Compressed_pair_int*)self);
+        return GetPairSecond((std._Compressed_pair_int*)self);
     }
 
-    internal static unsafe std._Wrap_alloc_int* btp(std._Vector_alloc_int* self)
+    internal static unsafe std._Wrap_alloc_int* GetAllocator(std._Vector_alloc_int* self)
     {
-        return bwt((std._Compressed_pair_int*)self);
+        return GetPairFirst((std._Compressed_pair_int*)self);
     }
 
-    internal static unsafe uint bts(std._Vb_reference* self)
+    internal static unsafe uint GetBitMask(std._Vb_reference* self)
     {
         return 1u << *(int*)((byte*)self + 12);
     }
 
-    internal static unsafe QrSegment** btw(std._Vector_alloc_QrSegment* self)
+    internal static unsafe QrSegment** EndRef(std._Vector_alloc_QrSegment* self)
     {
-        return (QrSegment**)((byte*)eqo(self) + 12);
+        return (QrSegment**)((byte*)GetData(self) + 12);
     }
 
-    internal static unsafe QrSegment** btx(std._Vector_alloc_QrSegment* self)
+    internal static unsafe QrSegment** LastRefConst(std._Vector_alloc_QrSegment* self)
     {
-        return (QrSegment**)((byte*)bxr(self) + 8);
+        return (QrSegment**)((byte*)GetDataConst(self) + 8);
     }
 
-    internal static unsafe QrSegment** epz(std._Vector_alloc_QrSegment* self)
+    internal static unsafe QrSegment** LastRef(std._Vector_alloc_QrSegment* self)
     {
-        return (QrSegment**)((byte*)eqo(self) + 8);
+        return (QrSegment**)((byte*)GetData(self) + 8);
     }
 
-    internal static unsafe QrSegment** bty(std._Vector_alloc_QrSegment* self)
+    internal static unsafe QrSegment** FirstRefConst(std._Vector_alloc_QrSegment* self)
     {
-        return (QrSegment**)((byte*)bxr(self) + 4);
+        return (QrSegment**)((byte*)GetDataConst(self) + 4);
     }
 
-    internal static unsafe QrSegment** eqa(std._Vector_alloc_QrSegment* self)
+    internal static unsafe QrSegment** FirstRef(std._Vector_alloc_QrSegment* self)
     {
-        return (QrSegment**)((byte*)eqo(self) + 4);
+        return (QrSegment**)((byte*)GetData(self) + 4);
     }
 
-    internal static unsafe std._Wrap_alloc_QrSegment* btz(std._Vector_alloc_QrSegment* self)
+    internal static unsafe std._Wrap_alloc_QrSegment* GetAllocator(std._Vector_alloc_QrSegment* self)
     {
-        return bxp((std._Compressed_pair_QrSegment*)self);
+        return GetPairFirst((std._Compressed_pair_QrSegment*)self);
     }
 
-    internal static unsafe void bue(std.vector_int* self)
+    internal static unsafe void TidyVector(std.vector_int* self)
     {
         std._Vector_alloc_int* data = (std._Vector_alloc_int*)self;
-        if (*epv(data) != null)
+        if (*FirstRef(data) != null)
         {
-            bwz(data);
-            bya(self, *epv(data), *epu(data));
-            bwv(btp(data), *epv(data), (uint)(*bwx(data) - *epv(data)));
-            *epv(data) = null;
-            *epu(data) = null;
-            *bwx(data) = null;
+            OrphanAll(data);
+            DestroyRange(self, *FirstRef(data), *LastRef(data));
+            Deallocate(GetAllocator(data), *FirstRef(data), (uint)(*EndRef(data) - *FirstRef(data)));
+            *FirstRef(data) = null;
+            *LastRef(data) = null;
+            *EndRef(data) = null;
         }
     }
 
-    internal static unsafe void buf(std.vector_int* self, std.vector_int* _Right, std.true_type tag)
+    internal static unsafe void MoveFrom(std.vector_int* self, std.vector_int* _Right, std.true_type tag)
     {
         std._Vector_alloc_int* data = (std._Vector_alloc_int*)self;
         std._Vector_alloc_int* other = (std._Vector_alloc_int*)_Right;
-        bwy(data, other);
-        *epv(data) = *epv(other);
-        *epu(data) = *epu(other);
-        *bwx(data) = *bwx(other);
-        *epv(other) = null;
-        *epu(other) = null;
-        *bwx(other) = null;
+        SwapAll(data, other);
+        *FirstRef(data) = *FirstRef(other);
+        *LastRef(data) = *LastRef(other);
+        *EndRef(data) = *EndRef(other);
+        *FirstRef(other) = null;
+        *LastRef(other) = null;
+        *EndRef(other) = null;
     }
 
-    internal static unsafe void bug(std._Wrap_alloc_vector_bool* self, std.vector_bool* _Ptr, uint _Count)
+    internal static unsafe void Deallocate(std._Wrap_alloc_vector_bool* self, std.vector_bool* _Ptr, uint _Count)
     {
-        byo((std.allocator_vector_bool*)self, _Ptr, _Count);
+        Deallocate((std.allocator_vector_bool*)self, _Ptr, _Count);
     }
 
-    internal static unsafe std.vector_bool** buh(std._Vector_alloc_vector_bool* self)
+    internal static unsafe std.vector_bool** EndRef(std._Vector_alloc_vector_bool* self)
     {
-        return (std.vector_bool**)((byte*)eqq(self) + 12);
+        return (std.vector_bool**)((byte*)GetData(self) + 12);
     }
 
-    internal static unsafe std.vector_bool** bui(std._Vector_alloc_vector_bool* self)
+    internal static unsafe std.vector_bool** LastRefConst(std._Vector_alloc_vector_bool* self)
     {
-        return (std.vector_bool**)((byte*)byf(self) + 8);
+        return (std.vector_bool**)((byte*)GetDataConst(self) + 8);
     }
 
-    internal static unsafe std.vector_bool** eqd(std._Vector_alloc_vector_bool* self)
+    internal static unsafe std.vector_bool** LastRef(std._Vector_alloc_vector_bool* self)
     {
-        return (std.vector_bool**)((byte*)eqq(self) + 8);
+        return (std.vector_bool**)((byte*)GetData(self) + 8);
     }
 
-    internal static unsafe std.vector_bool** buj(std._Vector_alloc_vector_bool* self)
+    internal static unsafe std.vector_bool** FirstRefConst(std._Vector_alloc_vector_bool* self)
     {
-        return (std.vector_bool**)((byte*)byf(self) + 4);
+        return (std.vector_bool**)((byte*)GetDataConst(self) + 4);
     }
 
-    internal static unsafe std.vector_bool** eqe(std._Vector_alloc_vector_bool* self)
+    internal static unsafe std.vector_bool** FirstRef(std._Vector_alloc_vector_bool* self)
     {
-        return (std.vector_bool**)((byte*)eqq(self) + 4);
+        return (std.vector_bool**)((byte*)GetData(self) + 4);
     }
 
-    internal static unsafe std._Wrap_alloc_vector_bool* buk(std._Vector_alloc_vector_bool* self)
+    internal static unsafe std._Wrap_alloc_vector_bool* GetAllocatorConst(std._Vector_alloc_vector_bool* self)
     {
-        return byd((std._Compressed_pair_vector_bool*)self);
+        return GetPairFirstConst((std._Compressed_pair_vector_bool*)self);
     }
 
-    internal static unsafe std._Wrap_alloc_vector_bool* eqf(std._Vector_alloc_vector_bool* self)
+    internal static unsafe std._Wrap_alloc_vector_bool* GetAllocator(std._Vector_alloc_vector_bool* self)
     {
-        return eqp((std._Compressed_pair_vector_bool*)self);
+        return GetPairFirst((std._Compressed_pair_vector_bool*)self);
     }
 
-    internal static unsafe void bul(std._Vector_alloc_vector_bool* self)
+    internal static unsafe void OrphanAll(std._Vector_alloc_vector_bool* self)
     {
-        bap((std._Container_base12*)eqq(self));
+        OrphanAll((std._Container_base12*)GetData(self));
     }
 
-    internal static unsafe void bum(std._Vector_alloc_vector_bool* self, std._Wrap_alloc_vector_bool* _Al)
+    internal static unsafe void ChangeAllocator(std._Vector_alloc_vector_bool* self, std._Wrap_alloc_vector_bool* _Al)
     {
-        byh(self);
-        cdp(eqf(self), _Al);
-        byi(self);
+        FreeProxy(self);
+        CopyAllocator(GetAllocator(self), _Al);
+        AllocProxy(self);
     }
 
-    internal static unsafe void bur(std.vector_vector_bool* self)
+    internal static unsafe void TidyVector(std.vector_vector_bool* self)
     {
         std._Vector_alloc_vector_bool* data = (std._Vector_alloc_vector_bool*)self;
-        if (*eqe(data) != null)
+        if (*FirstRef(data) != null)
         {
-            bul(data);
-            buu(self, *eqe(data), *eqd(data));
-            bug(eqf(data), *eqe(data), (uint)(((byte*)*buh(data) - (byte*)*eqe(data)) / 24));
-            *eqe(data) = null;
-            *eqd(data) = null;
-            *buh(data) = null;
+            OrphanAll(data);
+            DestroyRange(self, *FirstRef(data), *LastRef(data));
+            Deallocate(GetAllocator(data), *FirstRef(data), (uint)(((byte*)*EndRef(data) - (byte*)*FirstRef(data)) / 24));
+            *FirstRef(data) = null;
+            *LastRef(data) = null;
+            *EndRef(data) = null;
         }
     }
 
-    internal static unsafe void bus(std.vector_vector_bool* self, uint _Count)
+    internal static unsafe void Reserve(std.vector_vector_bool* self, uint _Count)
     {
-        if (byn(self) < _Count)
+        if (GetUnusedCapacity(self) < _Count)
         {
-            if (bym(self) - buy(self) < _Count)
+            if (GetMaxSize(self) - GetSize(self) < _Count)
             {
-                byj(self);
+                ThrowVectorTooLong(self);
             }
-            byk(self, byl(self, buy(self) + _Count));
+            Reallocate(self, CalculateGrowth(self, GetSize(self) + _Count));
         }
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool but(std.vector_vector_bool* self, std.vector_bool* _Ptr)
+    internal static unsafe bool IsInside(std.vector_vector_bool* self, std.vector_bool* _Ptr)
     {
         std._Vector_alloc_vector_bool* data = (std._Vector_alloc_vector_bool*)self;
-        return (byte*)_Ptr < (byte*)ccr(*bui(data)) && (byte*)ccr(*buj(data)) <= (byte*)_Ptr;
+        return (byte*)_Ptr < (byte*)UnfancyElement(*LastRefConst(data)) && (byte*)UnfancyElement(*FirstRefConst(data)) <= (byte*)_Ptr;
     }
 
-    internal static unsafe void buu(std.vector_vector_bool* self, std.vector_bool* _First, std.vector_bool* _Last)
+    internal static unsafe void DestroyRange(std.vector_vector_bool* self, std.vector_bool* _First, std.vector_bool* _Last)
     {
-        cdr(_First, _Last, eqf((std._Vector_alloc_vector_bool*)self));
+        DestroyRange(_First, _Last, GetAllocator((std._Vector_alloc_vector_bool*)self));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool buv(std.vector_vector_bool* self, uint _Capacity)
+    internal static unsafe bool Buy(std.vector_vector_bool* self, uint _Capacity)
     {
         std._Vector_alloc_vector_bool* data = (std._Vector_alloc_vector_bool*)self;
-        *eqe(data) = null;
-        *eqd(data) = null;
-        *buh(data) = null;
+        *FirstRef(data) = null;
+        *LastRef(data) = null;
+        *EndRef(data) = null;
         if (_Capacity == 0u)
         {
             return false;
         }
-        if (bym(self) < _Capacity)
+        if (GetMaxSize(self) < _Capacity)
         {
-            byj(self);
+            ThrowVectorTooLong(self);
         }
         else
         {
-            *eqe(data) = bye(eqf(data), _Capacity);
-            *eqd(data) = *eqe(data);
-            *buh(data) = (std.vector_bool*)((byte*)*eqe(data) + _Capacity * 24u);
+            *FirstRef(data) = Allocate(GetAllocator(data), _Capacity);
+            *LastRef(data) = *FirstRef(data);
+            *EndRef(data) = (std.vector_bool*)((byte*)*FirstRef(data) + _Capacity * 24u);
         }
         return true;
     }
 
-    internal static unsafe void buw(std.vector_vector_bool* self)
+    internal static unsafe void Clear(std.vector_vector_bool* self)
     {
         std._Vector_alloc_vector_bool* data = (std._Vector_alloc_vector_bool*)self;
-        bul(data);
-        buu(self, *eqe(data), *eqd(data));
-        *eqd(data) = *eqe(data);
+        OrphanAll(data);
+        DestroyRange(self, *FirstRef(data), *LastRef(data));
+        *LastRef(data) = *FirstRef(data);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool bux(std.vector_vector_bool* self)
+    internal static unsafe bool IsEmpty(std.vector_vector_bool* self)
     {
         std._Vector_alloc_vector_bool* data = (std._Vector_alloc_vector_bool*)self;
-        return *buj(data) == *bui(data);
+        return *FirstRefConst(data) == *LastRefConst(data);
     }
 
-    internal static unsafe uint buy(std.vector_vector_bool* self)
+    internal static unsafe uint GetSize(std.vector_vector_bool* self)
     {
         std._Vector_alloc_vector_bool* data = (std._Vector_alloc_vector_bool*)self;
-        return (uint)(((byte*)*bui(data) - (byte*)*buj(data)) / 24);
+        return (uint)(((byte*)*LastRefConst(data) - (byte*)*FirstRefConst(data)) / 24);
     }
 
-    internal static unsafe uint buz(std.vector_vector_bool* self)
+    internal static unsafe uint GetCapacity(std.vector_vector_bool* self)
     {
         std._Vector_alloc_vector_bool* data = (std._Vector_alloc_vector_bool*)self;
-        return (uint)(((byte*)*eqc(data) - (byte*)*buj(data)) / 24);
+        return (uint)(((byte*)*EndRefConst(data) - (byte*)*FirstRefConst(data)) / 24);
     }
 
-    internal static unsafe uint bvd(std.vector_bool* self)
+    internal static unsafe uint GetSize(std.vector_bool* self)
     {
         return *(uint*)((byte*)self + 20);
     }
 
-    internal static unsafe std._Vector_iterator_byte* bvf(std._Vector_iterator_byte* self, byte* _Parg, std._Container_base12* _Pvector)
+    internal static unsafe std._Vector_iterator_byte* ConstructIterator(std._Vector_iterator_byte* self, byte* _Parg, std._Container_base12* _Pvector)
     {
-        bne((std._Vector_const_iterator_byte*)self, _Parg, _Pvector);
+        ConstructIterator((std._Vector_const_iterator_byte*)self, _Parg, _Pvector);
         return self;
     }
 
-    internal static unsafe void bvi(std.vector_QrSegment* self)
+    internal static unsafe void TidyVector(std.vector_QrSegment* self)
     {
         std._Vector_alloc_QrSegment* data = (std._Vector_alloc_QrSegment*)self;
-        if (*eqa(data) != null)
+        if (*FirstRef(data) != null)
         {
-            bxs(data);
-            byw(self, *eqa(data), *epz(data));
-            bxq(btz(data), *eqa(data), (uint)(((byte*)*btw(data) - (byte*)*eqa(data)) / 40));
-            *eqa(data) = null;
-            *epz(data) = null;
-            *btw(data) = null;
+            OrphanAll(data);
+            DestroyRange(self, *FirstRef(data), *LastRef(data));
+            Deallocate(GetAllocator(data), *FirstRef(data), (uint)(((byte*)*EndRef(data) - (byte*)*FirstRef(data)) / 40));
+            *FirstRef(data) = null;
+            *LastRef(data) = null;
+            *EndRef(data) = null;
         }
     }
 
-    internal static unsafe void bvj(std.vector_QrSegment* self, uint _Count)
+    internal static unsafe void Reserve(std.vector_QrSegment* self, uint _Count)
     {
-        if (byy(self) < _Count)
+        if (GetUnusedCapacity(self) < _Count)
         {
-            if (byx(self) - bsu(self) < _Count)
+            if (GetMaxSize(self) - GetSize(self) < _Count)
             {
-                byt(self);
+                ThrowVectorTooLong(self);
             }
-            byu(self, byv(self, bsu(self) + _Count));
+            Reallocate(self, CalculateGrowth(self, GetSize(self) + _Count));
         }
     }
 }

@@ -28,23 +28,23 @@ internal partial class Module1
         {
             if (e.Button == MouseButtons.Right)
             {
-                cos(e.X, e.Y);
+                ShowContextMenu(e.X, e.Y);
             }
         };
         EngineRunning = true;
     }
 
-    internal static void dbs()
+    internal static void ShutdownEngine()
     {
         EngineRunning = false;
     }
 
-    internal static void eli(bool enabled)
+    internal static void SetAutoStartEnabled(bool enabled)
     {
         AutoStartEnabled = enabled;
     }
 
-    internal static void elu(bool retry)
+    internal static void RetryCleanMedia(bool retry)
     {
         CleanMediaRetryRequested = retry;
     }

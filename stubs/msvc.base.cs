@@ -72,7 +72,7 @@ internal partial class Module1
 
     internal static unsafe void OrphanRange(std._Container_base12* container, void* _First, void* _Last)
     {
-        std._Iterator_base12** _Pnext = bah(container);
+        std._Iterator_base12** _Pnext = GetFirstIteratorSlot(container);
         while (_Pnext != null && *_Pnext != null)
         {
             byte* _Ptr = *(byte**)((byte*)*_Pnext + 8);
@@ -88,43 +88,43 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std._Iterator_base12* bai(std._Iterator_base12* self)
+    internal static unsafe std._Iterator_base12* ConstructIteratorBase(std._Iterator_base12* self)
     {
         *IteratorProxySlot(self) = null;
         *NextIteratorSlot(self) = null;
         return self;
     }
 
-    internal static unsafe std._Iterator_base12* bai(std._Iterator_base12* self, std._Iterator_base12* _Right)
+    internal static unsafe std._Iterator_base12* AssignIteratorBase(std._Iterator_base12* self, std._Iterator_base12* _Right)
     {
         AdoptIterator(self, *IteratorProxySlot(_Right));
         return self;
     }
 
-    internal static unsafe std._Iterator_base12* baj(std._Iterator_base12* self, std._Iterator_base12* _Right)
+    internal static unsafe std._Iterator_base12* CopyConstructIteratorBase(std._Iterator_base12* self, std._Iterator_base12* _Right)
     {
-        bai(self);
-        return bai(self, _Right);
+        ConstructIteratorBase(self);
+        return AssignIteratorBase(self, _Right);
     }
 
-    internal static unsafe void bak(std._Iterator_base12* self)
+    internal static unsafe void DestroyIteratorBase(std._Iterator_base12* self)
     {
         OrphanIterator(self);
     }
 
-    internal static unsafe void bag(std._Container_base12* self)
+    internal static unsafe void DestroyContainerBase(std._Container_base12* self)
     {
     }
 
-    internal static unsafe std._Iterator_base12** bah(std._Container_base12* self)
+    internal static unsafe std._Iterator_base12** GetFirstIteratorSlot(std._Container_base12* self)
     {
         std._Container_proxy* proxy = *(std._Container_proxy**)self;
         return proxy == null ? null : FirstIteratorSlot(proxy);
     }
 
-    internal static unsafe void bap(std._Container_base12* self)
+    internal static unsafe void OrphanAll(std._Container_base12* self)
     {
-        std._Iterator_base12** first = bah(self);
+        std._Iterator_base12** first = GetFirstIteratorSlot(self);
         if (first != null)
         {
             for (std._Iterator_base12* iterator = *first; iterator != null; iterator = *NextIteratorSlot(iterator))
@@ -135,7 +135,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void bqg(std._Container_base12* self, std._Container_base12* _Right)
+    internal static unsafe void SwapAll(std._Container_base12* self, std._Container_base12* _Right)
     {
         std._Container_proxy* proxy = *(std._Container_proxy**)self;
         *(std._Container_proxy**)self = *(std._Container_proxy**)_Right;
@@ -150,33 +150,33 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std._Container_base12* bqf(std._Iterator_base12* self)
+    internal static unsafe std._Container_base12* GetContainer(std._Iterator_base12* self)
     {
         std._Container_proxy* proxy = *IteratorProxySlot(self);
         return proxy == null ? null : *(std._Container_base12**)proxy;
     }
 
-    internal static unsafe std._Container_proxy* bkp(std._Container_proxy* _Arg)
+    internal static unsafe std._Container_proxy* ForwardProxy(std._Container_proxy* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std._Container_proxy* bhf(std._Container_proxy* _Val)
+    internal static unsafe std._Container_proxy* AddressOfProxy(std._Container_proxy* _Val)
     {
         return _Val;
     }
 
-    internal static unsafe std._Container_proxy* bgk(std._Wrap_alloc_Container_proxy* self, uint _Count)
+    internal static unsafe std._Container_proxy* AllocateProxy(std._Wrap_alloc_Container_proxy* self, uint _Count)
     {
-        return (std._Container_proxy*)baq(_Count, 8u, true);
+        return (std._Container_proxy*)Allocate(_Count, 8u, true);
     }
 
-    internal static unsafe void bgj(std._Wrap_alloc_Container_proxy* self, std._Container_proxy* _Ptr, uint _Count)
+    internal static unsafe void Deallocate(std._Wrap_alloc_Container_proxy* self, std._Container_proxy* _Ptr, uint _Count)
     {
-        bar((void*)_Ptr, _Count, 8u);
+        Deallocate((void*)_Ptr, _Count, 8u);
     }
 
-    internal static unsafe void czi(std.true_type tag, std._Wrap_alloc_Container_proxy* _Al, std._Container_proxy* _Ptr, std._Container_proxy* value)
+    internal static unsafe void PlaceProxy(std.true_type tag, std._Wrap_alloc_Container_proxy* _Al, std._Container_proxy* _Ptr, std._Container_proxy* value)
     {
         std._Container_proxy* proxy = (std._Container_proxy*)@new(8u, (void*)_Ptr);
         if (proxy != null)

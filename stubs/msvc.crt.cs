@@ -61,7 +61,7 @@ internal partial class Module1
         Marshal.FreeHGlobal((IntPtr)_Block);
     }
 
-    internal static unsafe void* baq(uint _Count, uint _Sz, bool _Try_aligned_allocation)
+    internal static unsafe void* Allocate(uint _Count, uint _Sz, bool _Try_aligned_allocation)
     {
         ulong bytes = (ulong)_Count * _Sz;
         if (bytes > uint.MaxValue)
@@ -71,7 +71,7 @@ internal partial class Module1
         return bytes == 0ul ? null : (void*)Marshal.AllocHGlobal((IntPtr)(long)bytes);
     }
 
-    internal static unsafe void bar(void* _Ptr, uint _Count, uint _Sz)
+    internal static unsafe void Deallocate(void* _Ptr, uint _Count, uint _Sz)
     {
         if (_Ptr != null)
         {

@@ -5,58 +5,58 @@ using System;
 
 internal partial class Module1
 {
-    internal static unsafe void cpf(std._Hash* self)
+    internal static unsafe void DestroyHash(std._Hash* self)
     {
         std._Alproxy_bucket _Alproxy;
         std._Vector_alloc_bucket* _Vec = (std._Vector_alloc_bucket*)((byte*)self + 16);
         std._List_alloc* _List = (std._List_alloc*)((byte*)self + 4);
-        cqd((std.vector_bucket*)_Vec);
-        crh(_Vec);
-        csg(&_Alproxy, *csk(_Vec), 1u);
-        *csk(_Vec) = null;
-        cqo((std.list*)_List);
-        cqn(_List);
+        TidyVector((std.vector_bucket*)_Vec);
+        OrphanAll(_Vec);
+        Deallocate(&_Alproxy, *ProxyRef(_Vec), 1u);
+        *ProxyRef(_Vec) = null;
+        DestroyList((std.list*)_List);
+        DestroyListAlloc(_List);
     }
 
-    internal static unsafe void cqr(std._Hash* self, uint _Buckets)
+    internal static unsafe void InitializeBuckets(std._Hash* self, uint _Buckets)
     {
         std.vector_bucket* _Vec = (std.vector_bucket*)((byte*)self + 16);
-        std._List_node* _End = *cql((std._List_alloc*)((byte*)self + 4));
-        crl(_Vec, 2u * _Buckets);
-        csn(_Vec);
-        *cre((std._Vector_alloc_bucket*)_Vec) = cua(_Vec, *crf((std._Vector_alloc_bucket*)_Vec), 2u * _Buckets, (std._List_unchecked_iterator*)&_End);
+        std._List_node* _End = *HeadRef((std._List_alloc*)((byte*)self + 4));
+        Reserve(_Vec, 2u * _Buckets);
+        Clear(_Vec);
+        *LastRef((std._Vector_alloc_bucket*)_Vec) = UninitializedFill(_Vec, *FirstRef((std._Vector_alloc_bucket*)_Vec), 2u * _Buckets, (std._List_unchecked_iterator*)&_End);
         *(uint*)((byte*)self + 32) = _Buckets - 1u;
         *(uint*)((byte*)self + 36) = _Buckets;
     }
 
-    internal static unsafe void cyl(std._Hash* self)
+    internal static unsafe void Reinsert(std._Hash* self)
     {
-        std._List_node* _Head = *cql((std._List_alloc*)((byte*)self + 4));
-        if (*ctb(_Head) == _Head)
+        std._List_node* _Head = *HeadRef((std._List_alloc*)((byte*)self + 4));
+        if (*NextNodeRef(_Head) == _Head)
         {
             return;
         }
-        std._List_node* _Last = *cta(_Head);
+        std._List_node* _Last = *PrevNodeRef(_Head);
         for (;;)
         {
-            std._List_node* _First = *ctb(_Head);
+            std._List_node* _First = *NextNodeRef(_Head);
             bool _Done = _First == _Last;
-            uint _Bucket = cqs(self, GetKeyPairFirst(crq(_First)));
-            std._List_node** _Lo = (std._List_node**)crw(self, _Bucket);
+            uint _Bucket = GetBucket(self, GetKeyPairFirst(GetNodeValue(_First)));
+            std._List_node** _Lo = (std._List_node**)GetBucketLow(self, _Bucket);
             std._List_node* _Where = *_Lo;
-            std._List_node* _Next = *ctb(_First);
+            std._List_node* _Next = *NextNodeRef(_First);
             if (_Where != _Next)
             {
-                *ctb(*cta(_First)) = _Next;
-                *cta(_Next) = *cta(_First);
-                *ctb(*cta(_Where)) = _First;
-                *cta(_First) = *cta(_Where);
-                *ctb(_First) = _Where;
-                *cta(_Where) = _First;
+                *NextNodeRef(*PrevNodeRef(_First)) = _Next;
+                *PrevNodeRef(_Next) = *PrevNodeRef(_First);
+                *NextNodeRef(*PrevNodeRef(_Where)) = _First;
+                *PrevNodeRef(_First) = *PrevNodeRef(_Where);
+                *NextNodeRef(_First) = _Where;
+                *PrevNodeRef(_Where) = _First;
             }
             if (*_Lo == _Head)
             {
-                *(std._List_node**)crv(self, _Bucket) = _First;
+                *(std._List_node**)GetBucketHigh(self, _Bucket) = _First;
             }
             *_Lo = _First;
             if (_Done)
@@ -66,74 +66,74 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std._List_const_iterator_base* cqa(std._List_const_iterator_base* self, std._List_node* _Pnode, std._List_val* _Plist)
+    internal static unsafe std._List_const_iterator_base* ConstructIterator(std._List_const_iterator_base* self, std._List_node* _Pnode, std._List_val* _Plist)
     {
-        bai((std._Iterator_base12*)self);
+        ConstructIteratorBase((std._Iterator_base12*)self);
         *(std._List_node**)((byte*)self + 8) = _Pnode;
         AdoptIterator((std._Iterator_base12*)self, _Plist == null ? null : *(std._Container_proxy**)_Plist);
         return self;
     }
 
-    internal static unsafe std._List_const_iterator_base* cqa(std._List_const_iterator_base* self, std._List_const_iterator_base* _Right)
+    internal static unsafe std._List_const_iterator_base* AssignIterator(std._List_const_iterator_base* self, std._List_const_iterator_base* _Right)
     {
         AssignIterator((std._Iterator012_list*)self, (std._Iterator012_list*)_Right);
         *(std._List_node**)((byte*)self + 8) = *(std._List_node**)((byte*)_Right + 8);
         return self;
     }
 
-    internal static unsafe std._List_const_iterator_base* erh(std._List_const_iterator_base* self, std._List_const_iterator_base* _Right)
+    internal static unsafe std._List_const_iterator_base* MoveAssignIterator(std._List_const_iterator_base* self, std._List_const_iterator_base* _Right)
     {
-        eri((std._Iterator012_list*)self, (std._Iterator012_list*)_Right);
+        MoveAssignIterator((std._Iterator012_list*)self, (std._Iterator012_list*)_Right);
         *(std._List_node**)((byte*)self + 8) = *(std._List_node**)((byte*)_Right + 8);
         return self;
     }
 
-    internal static unsafe std.pair_int_KeyCode* cqk(std._List_const_iterator* self)
+    internal static unsafe std.pair_int_KeyCode* DereferenceIterator(std._List_const_iterator* self)
     {
-        std._Container_base12* _Mycont = bqf((std._Iterator_base12*)self);
+        std._Container_base12* _Mycont = GetContainer((std._Iterator_base12*)self);
         std._List_node* _Ptr = *(std._List_node**)((byte*)self + 8);
-        if (_Mycont == null || _Ptr == null || _Ptr == *cql((std._List_alloc*)_Mycont))
+        if (_Mycont == null || _Ptr == null || _Ptr == *HeadRef((std._List_alloc*)_Mycont))
         {
             throw new std.out_of_range("list iterator not dereferencable");
         }
-        return crq(_Ptr);
+        return GetNodeValue(_Ptr);
     }
 
-    internal static unsafe bool cpo(std._List_const_iterator* self, std._List_const_iterator* _Right)
+    internal static unsafe bool IteratorsEqual(std._List_const_iterator* self, std._List_const_iterator* _Right)
     {
-        if (bqf((std._Iterator_base12*)self) != bqf((std._Iterator_base12*)_Right))
+        if (GetContainer((std._Iterator_base12*)self) != GetContainer((std._Iterator_base12*)_Right))
         {
             throw new InvalidOperationException("list iterators incompatible");
         }
         return *(std._List_node**)((byte*)self + 8) == *(std._List_node**)((byte*)_Right + 8);
     }
 
-    internal static unsafe std._List_buy* cus(std._List_buy* self, std.allocator_pair_int_KeyCode* _Al)
+    internal static unsafe std._List_buy* ConstructListBuy(std._List_buy* self, std.allocator_pair_int_KeyCode* _Al)
     {
         return ConstructListWithAllocator(self, _Al);
     }
 
-    internal static unsafe std._List_alloc* cwc(std._List_alloc* self, std.allocator_pair_int_KeyCode* _Al)
+    internal static unsafe std._List_alloc* ConstructListAlloc(std._List_alloc* self, std.allocator_pair_int_KeyCode* _Al)
     {
         std._Wrap_alloc_Container_proxy _Alproxy;
         long _Proxy = 0L;
         ConstructNodePair((std._Compressed_pair_list*)self, new std._One_then_variadic_args_t(), _Al);
-        *cql(self) = BuyHeadNode(self);
+        *HeadRef(self) = BuyHeadNode(self);
         try
         {
-            *csz(self) = bgk(&_Alproxy, 1u);
-            czi(new std.true_type(), &_Alproxy, *csz(self), (std._Container_proxy*)&_Proxy);
-            **(std._Container_base12***)csz(self) = (std._Container_base12*)cqm(self);
+            *ProxyRef(self) = AllocateProxy(&_Alproxy, 1u);
+            PlaceProxy(new std.true_type(), &_Alproxy, *ProxyRef(self), (std._Container_proxy*)&_Proxy);
+            **(std._Container_base12***)ProxyRef(self) = (std._Container_base12*)GetData(self);
         }
         catch
         {
-            crr(self, *cql(self));
+            FreeHeadNode(self, *HeadRef(self));
             throw;
         }
         return self;
     }
 
-    internal static unsafe std._List_val* cyb(std._List_val* self)
+    internal static unsafe std._List_val* ConstructListVal(std._List_val* self)
     {
         *(std._Container_proxy**)self = null;
         *(std._List_node**)((byte*)self + 4) = null;
@@ -141,32 +141,32 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std._List_node* cwy(std._List_alloc* self, nint _Next, nint _Prev)
+    internal static unsafe std._List_node* BuyNode(std._List_alloc* self, nint _Next, nint _Prev)
     {
-        std._List_node* _Pnode = AllocateNodes(csx(self), 1u);
+        std._List_node* _Pnode = AllocateNodes(GetAllocator(self), 1u);
         if (_Next == 0)
         {
             _Next = (nint)_Pnode;
             _Prev = (nint)_Pnode;
         }
-        ConstructNodePointer(csx(self), ctb(_Pnode), (std._List_node**)&_Next);
-        ConstructNodePointer(csx(self), cta(_Pnode), (std._List_node**)&_Prev);
+        ConstructNodePointer(GetAllocator(self), NextNodeRef(_Pnode), (std._List_node**)&_Next);
+        ConstructNodePointer(GetAllocator(self), PrevNodeRef(_Pnode), (std._List_node**)&_Prev);
         return _Pnode;
     }
 
-    internal static unsafe void cqn(std._List_alloc* self)
+    internal static unsafe void DestroyListAlloc(std._List_alloc* self)
     {
         std._Wrap_alloc_Container_proxy _Alproxy;
-        crr(self, *cql(self));
-        csy(self);
-        bgj(&_Alproxy, *csz(self), 1u);
-        *csz(self) = null;
+        FreeHeadNode(self, *HeadRef(self));
+        OrphanAll(self);
+        Deallocate(&_Alproxy, *ProxyRef(self), 1u);
+        *ProxyRef(self) = null;
     }
 
-    internal static unsafe void ctd(std.list* self, nint _Ptr)
+    internal static unsafe void OrphanPointer(std.list* self, nint _Ptr)
     {
-        std._List_node* _Head = *cql((std._List_alloc*)self);
-        std._Iterator_base12** _Pnext = ctu((std._List_alloc*)self);
+        std._List_node* _Head = *HeadRef((std._List_alloc*)self);
+        std._Iterator_base12** _Pnext = GetFirstIteratorSlot((std._List_alloc*)self);
         while (_Pnext != null && *_Pnext != null)
         {
             std._List_node* _Iterptr = *(std._List_node**)((byte*)*_Pnext + 8);
@@ -182,27 +182,27 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.pair_int_KeyCode* cul(std.pair_int_KeyCode* _Val)
+    internal static unsafe std.pair_int_KeyCode* AddressOfKeyPair(std.pair_int_KeyCode* _Val)
     {
         return _Val;
     }
 
-    internal static unsafe std._List_node** cuw(std._List_node** _Val)
+    internal static unsafe std._List_node** AddressOfNodePointer(std._List_node** _Val)
     {
         return _Val;
     }
 
-    internal static unsafe void cux(std._Wrap_alloc_List_node* self, std._List_node** _Ptr)
+    internal static unsafe void DestroyNodeField(std._Wrap_alloc_List_node* self, std._List_node** _Ptr)
     {
         DestroyNodePointer(self, _Ptr);
     }
 
-    internal static unsafe void cva(std._Wrap_alloc_List_node* self, std.pair_int_KeyCode* _Ptr)
+    internal static unsafe void DestroyNodeValue(std._Wrap_alloc_List_node* self, std.pair_int_KeyCode* _Ptr)
     {
         DestroyKeyPair(self, _Ptr);
     }
 
-    internal static unsafe void dae(std.allocator_List_node* _Al, std.pair_int_KeyCode* _Ptr, std.pair_int_KeyCode* _Val)
+    internal static unsafe void PlaceKeyPair(std.allocator_List_node* _Al, std.pair_int_KeyCode* _Ptr, std.pair_int_KeyCode* _Val)
     {
         std.pair_int_KeyCode* _Pair = (std.pair_int_KeyCode*)@new(8u, (void*)_Ptr);
         if (_Pair != null)
@@ -212,19 +212,19 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std._Vector_alloc_bucket* cur(std._Vector_alloc_bucket* self, std._Alvec* _Al)
+    internal static unsafe std._Vector_alloc_bucket* ConstructVectorAlloc(std._Vector_alloc_bucket* self, std._Alvec* _Al)
     {
         std._Alproxy_bucket _Alproxy;
         long _Proxy = 0L;
         ConstructVectorPair((std._Compressed_pair_bucket*)self, new std._One_then_variadic_args_t(), _Al);
-        ConstructProxyAllocator(&_Alproxy, crg(self));
-        *csk(self) = AllocateProxy(&_Alproxy, 1u);
-        ConstructProxy(&_Alproxy, *csk(self), (std._Container_proxy*)&_Proxy);
-        **(std._Container_base12***)csk(self) = (std._Container_base12*)csj(self);
+        ConstructProxyAllocator(&_Alproxy, GetAllocator(self));
+        *ProxyRef(self) = AllocateProxy(&_Alproxy, 1u);
+        ConstructProxy(&_Alproxy, *ProxyRef(self), (std._Container_proxy*)&_Proxy);
+        **(std._Container_base12***)ProxyRef(self) = (std._Container_base12*)GetData(self);
         return self;
     }
 
-    internal static unsafe std._Vector_val_bucket* cwt(std._Vector_val_bucket* self)
+    internal static unsafe std._Vector_val_bucket* ConstructVectorVal(std._Vector_val_bucket* self)
     {
         *(std._Container_proxy**)self = null;
         *(std._List_unchecked_iterator**)((byte*)self + 4) = null;
@@ -233,55 +233,55 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe void csl(std.vector_bucket* self)
+    internal static unsafe void ThrowVectorTooLong(std.vector_bucket* self)
     {
         throw new std.length_error("vector too long");
     }
 
-    internal static unsafe void csm(std.vector_bucket* self, uint _Count)
+    internal static unsafe void Reallocate(std.vector_bucket* self, uint _Count)
     {
         std._Vector_alloc_bucket* _Data = (std._Vector_alloc_bucket*)self;
-        std._List_unchecked_iterator* _Ptr = ctm(crg(_Data), _Count);
-        UninitializedMove(self, *crf(_Data), *cre(_Data), _Ptr);
-        uint _Size = cto(self);
-        if (*crf(_Data) != null)
+        std._List_unchecked_iterator* _Ptr = Allocate(GetAllocator(_Data), _Count);
+        UninitializedMove(self, *FirstRef(_Data), *LastRef(_Data), _Ptr);
+        uint _Size = GetSize(self);
+        if (*FirstRef(_Data) != null)
         {
-            crj(self, *crf(_Data), *cre(_Data));
-            crc(crg(_Data), *crf(_Data), css(self));
+            DestroyRange(self, *FirstRef(_Data), *LastRef(_Data));
+            Deallocate(GetAllocator(_Data), *FirstRef(_Data), GetCapacity(self));
         }
-        crh(_Data);
-        *crd(_Data) = (std._List_unchecked_iterator*)((byte*)_Ptr + _Count * 4u);
-        *cre(_Data) = (std._List_unchecked_iterator*)((byte*)_Ptr + _Size * 4u);
-        *crf(_Data) = _Ptr;
+        OrphanAll(_Data);
+        *EndRef(_Data) = (std._List_unchecked_iterator*)((byte*)_Ptr + _Count * 4u);
+        *LastRef(_Data) = (std._List_unchecked_iterator*)((byte*)_Ptr + _Size * 4u);
+        *FirstRef(_Data) = _Ptr;
     }
 
-    internal static unsafe std._List_unchecked_iterator* csp(std.vector_bucket* self, uint _Pos)
+    internal static unsafe std._List_unchecked_iterator* Subscript(std.vector_bucket* self, uint _Pos)
     {
-        if (cto(self) <= _Pos)
+        if (GetSize(self) <= _Pos)
         {
             throw new std.out_of_range("vector subscript out of range");
         }
-        return (std._List_unchecked_iterator*)((byte*)*crf((std._Vector_alloc_bucket*)self) + _Pos * 4u);
+        return (std._List_unchecked_iterator*)((byte*)*FirstRef((std._Vector_alloc_bucket*)self) + _Pos * 4u);
     }
 
-    internal static unsafe std._Vector_const_iterator_bucket* csc(std._Vector_const_iterator_bucket* self, std._List_unchecked_iterator* _Parg, std._Container_base12* _Pvector)
+    internal static unsafe std._Vector_const_iterator_bucket* ConstructIterator(std._Vector_const_iterator_bucket* self, std._List_unchecked_iterator* _Parg, std._Container_base12* _Pvector)
     {
-        bai((std._Iterator_base12*)self);
+        ConstructIteratorBase((std._Iterator_base12*)self);
         *(std._List_unchecked_iterator**)((byte*)self + 8) = _Parg;
         AdoptIterator((std._Iterator_base12*)self, _Pvector == null ? null : *(std._Container_proxy**)_Pvector);
         return self;
     }
 
-    internal static unsafe std._Vector_const_iterator_bucket* csc(std._Vector_const_iterator_bucket* self, std._Vector_const_iterator_bucket* _Right)
+    internal static unsafe std._Vector_const_iterator_bucket* CopyConstructIterator(std._Vector_const_iterator_bucket* self, std._Vector_const_iterator_bucket* _Right)
     {
-        baj((std._Iterator_base12*)self, (std._Iterator_base12*)_Right);
+        CopyConstructIteratorBase((std._Iterator_base12*)self, (std._Iterator_base12*)_Right);
         *(std._List_unchecked_iterator**)((byte*)self + 8) = *(std._List_unchecked_iterator**)((byte*)_Right + 8);
         return self;
     }
 
-    internal static unsafe std._Vector_const_iterator_bucket* cui(std._Vector_const_iterator_bucket* self, int _Off)
+    internal static unsafe std._Vector_const_iterator_bucket* AdvanceIterator(std._Vector_const_iterator_bucket* self, int _Off)
     {
-        std._Container_base12* _Mycont = bqf((std._Iterator_base12*)self);
+        std._Container_base12* _Mycont = GetContainer((std._Iterator_base12*)self);
         std._List_unchecked_iterator* _Ptr = (std._List_unchecked_iterator*)(*(byte**)((byte*)self + 8) + _Off * 4);
         if (_Mycont == null || _Ptr < *(std._List_unchecked_iterator**)((byte*)_Mycont + 4) || *(std._List_unchecked_iterator**)((byte*)_Mycont + 8) < _Ptr)
         {
@@ -291,27 +291,27 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std._List_unchecked_iterator* cuh(std.allocator_bucket* self, uint _Count)
+    internal static unsafe std._List_unchecked_iterator* Allocate(std.allocator_bucket* self, uint _Count)
     {
         return AllocateElements(self, _Count);
     }
 
-    internal static unsafe uint cvf(int tag, std._Alvec* _Al)
+    internal static unsafe uint GetAllocatorMaxSize(int tag, std._Alvec* _Al)
     {
         return GetMaxSize(tag, _Al);
     }
 
-    internal static unsafe void cuv(std._List_unchecked_iterator* _First, std._List_unchecked_iterator* _Last, std._Wrap_alloc_bucket* _Al)
+    internal static unsafe void DestroyRangeWithAllocator(std._List_unchecked_iterator* _First, std._List_unchecked_iterator* _Last, std._Wrap_alloc_bucket* _Al)
     {
         DestroyRange(_First, _Last, _Al);
     }
 
-    internal static unsafe void cvg(std._List_unchecked_iterator* _First, uint _Count, std._List_unchecked_iterator* _Pval, std._Wrap_alloc_bucket* _Al)
+    internal static unsafe void UninitializedFillWithAllocator(std._List_unchecked_iterator* _First, uint _Count, std._List_unchecked_iterator* _Pval, std._Wrap_alloc_bucket* _Al)
     {
         UninitializedFillCount(_First, _Count, _Pval, _Al);
     }
 
-    internal static unsafe void cwr(std._List_unchecked_iterator* _First, uint _Count, std._List_unchecked_iterator* _Pval, std._Wrap_alloc_bucket* _Al, std.false_type tag)
+    internal static unsafe void UninitializedFillElements(std._List_unchecked_iterator* _First, uint _Count, std._List_unchecked_iterator* _Pval, std._Wrap_alloc_bucket* _Al, std.false_type tag)
     {
         for (; _Count > 0u; _Count--, _First = (std._List_unchecked_iterator*)((byte*)_First + 4))
         {
@@ -319,14 +319,14 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std._List_unchecked_iterator* cwk(std._List_unchecked_iterator* _First, std._List_unchecked_iterator* _Last, std._List_unchecked_iterator* _Dest, std._Wrap_alloc_bucket* _Al)
+    internal static unsafe std._List_unchecked_iterator* UninitializedMove(std._List_unchecked_iterator* _First, std._List_unchecked_iterator* _Last, std._List_unchecked_iterator* _Dest, std._Wrap_alloc_bucket* _Al)
     {
         uint _Count = (uint)((byte*)_Last - (byte*)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
         return (std._List_unchecked_iterator*)((byte*)_Dest + _Count);
     }
 
-    internal static unsafe void czx(std.true_type tag, std._Alvec* _Al, std._List_unchecked_iterator* _Ptr, std._List_unchecked_iterator* _Val)
+    internal static unsafe void PlaceElement(std.true_type tag, std._Alvec* _Al, std._List_unchecked_iterator* _Ptr, std._List_unchecked_iterator* _Val)
     {
         std._List_unchecked_iterator* _Iter = (std._List_unchecked_iterator*)@new(4u, (void*)_Ptr);
         if (_Iter != null)
@@ -335,7 +335,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void dad(std.true_type tag, std._Alvec* _Al, std._List_unchecked_iterator* _Ptr, std._List_unchecked_iterator* _Val)
+    internal static unsafe void PlaceElementMoved(std.true_type tag, std._Alvec* _Al, std._List_unchecked_iterator* _Ptr, std._List_unchecked_iterator* _Val)
     {
         std._List_unchecked_iterator* _Iter = (std._List_unchecked_iterator*)@new(4u, (void*)_Ptr);
         if (_Iter != null)

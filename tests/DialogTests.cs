@@ -75,7 +75,7 @@ public unsafe class DialogTests : WindowTest
     [Fact]
     public void StartPageOpensFromTheMenu()
     {
-        Assert.Equal("Start Page", WhenOpen<StartPageForm>(form => form.Close(), () => Module1.cot().ContextMenuStrip.Items[1].PerformClick()).Text);
+        Assert.Equal("Start Page", WhenOpen<StartPageForm>(form => form.Close(), () => Module1.GetMainWindow().ContextMenuStrip.Items[1].PerformClick()).Text);
     }
 
     [Fact]
@@ -83,8 +83,8 @@ public unsafe class DialogTests : WindowTest
     {
         Module1.ShowInstantMessage(Native.String("first"), 20, 2f, Native.String("#000000"), Native.String("#FFFFFF"), Native.String("left"), Native.String("top"));
         Module1.ShowInstantMessage(Native.String("second"), 24, 3f, Native.String("#102030"), Native.String("#FFFF00"), Native.String("left"), Native.String("bottom"));
-        MarqueeLabel marquee = Assert.Single(Module1.cov().Controls.OfType<MarqueeLabel>());
-        Size root = Module1.cov().ClientSize;
+        MarqueeLabel marquee = Assert.Single(Module1.GetRoot().Controls.OfType<MarqueeLabel>());
+        Size root = Module1.GetRoot().ClientSize;
         Assert.Equal("second", marquee.Text);
         Assert.Equal(new Rectangle(0, root.Height - marquee.Height, root.Width, marquee.Height), marquee.Bounds);
         Assert.Equal(24f, marquee.Font.Size);
@@ -98,7 +98,7 @@ public unsafe class DialogTests : WindowTest
         }
         Assert.True(marquee.TextPosition < position);
         Module1.RemoveInstantMessage();
-        Assert.Empty(Module1.cov().Controls.OfType<MarqueeLabel>());
+        Assert.Empty(Module1.GetRoot().Controls.OfType<MarqueeLabel>());
     }
 
     [Fact]
@@ -106,9 +106,9 @@ public unsafe class DialogTests : WindowTest
     {
         Module1.ShowTrialVersionLabel();
         Module1.ShowTrialVersionLabel();
-        Label label = Assert.Single(Module1.cov().Controls.Find("labelVersionValue", false).OfType<Label>());
-        Assert.Equal(Module1.dao("TrialVersionText"), label.Text);
+        Label label = Assert.Single(Module1.GetRoot().Controls.Find("labelVersionValue", false).OfType<Label>());
+        Assert.Equal(Module1.GetLocalizedString("TrialVersionText"), label.Text);
         Module1.RemoveTrialVersionLabel(null);
-        Assert.False(Module1.cov().Controls.ContainsKey("labelVersionValue"));
+        Assert.False(Module1.GetRoot().Controls.ContainsKey("labelVersionValue"));
     }
 }

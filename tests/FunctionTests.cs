@@ -10,8 +10,8 @@ public unsafe class FunctionTests
         {
             function[index] = 0xFF;
         }
-        Module1.FunctionQxConstruct((std.function_void*)function);
-        Assert.False(Module1.FunctionQxHasTarget((std.function_void*)function));
+        Module1.ConstructFunction((std.function_void*)function);
+        Assert.False(Module1.FunctionHasTarget((std.function_void*)function));
     }
 
     [Fact]
@@ -19,7 +19,7 @@ public unsafe class FunctionTests
     {
         std.@string* name = Native.String("a name longer than fifteen bytes");
         int code = 7;
-        Module1.FuncImplSxCall((std._Func_impl_int_string*)Native.Block(8), &code, name);
+        Module1.CallFuncImpl((std._Func_impl_int_string*)Native.Block(8), &code, name);
         Assert.True(Module1.IsStringEmpty(name));
         Assert.Equal(15u, *(uint*)((byte*)name + 24));
     }

@@ -13,7 +13,7 @@ public unsafe class MediaTests : WindowTest
         Module1.VideoPlayerSetFrame(player, 10, 20, 320, 180);
         Module1.VideoPlayerSetEnabled(player, true);
         Module1.VideoPlayerSetFlagA(player, true);
-        Assert.Same(Module1.cov(), AppSharedMedia.Surface.Parent);
+        Assert.Same(Module1.GetRoot(), AppSharedMedia.Surface.Parent);
         Assert.Equal(new Rectangle(10, 20, 320, 180), AppSharedMedia.Surface.Bounds);
         Assert.True(AppSharedMedia.Surface.Visible);
         VideoRenderer renderer = AppSharedMedia.Renderer;
@@ -38,9 +38,9 @@ public unsafe class MediaTests : WindowTest
         Module1.VideoPlayerSetEnabled(player, false);
         Assert.False(AppSharedMedia.Surface.Visible);
 
-        int controls = Module1.cov().Controls.Count;
+        int controls = Module1.GetRoot().Controls.Count;
         Module1.VideoPlayerSetUrl(player, Native.String("file:///media/next.mp4"));
-        Assert.Equal(controls, Module1.cov().Controls.Count);
+        Assert.Equal(controls, Module1.GetRoot().Controls.Count);
         Assert.Equal("file:///media/next.mp4", renderer.Source);
     }
 
@@ -54,7 +54,7 @@ public unsafe class MediaTests : WindowTest
         Module1.SetBrowser(handle, browser);
         Module1.WebViewSetFrame(view, 5, 6, 300, 200);
         Module1.WebViewSetFrame(view, 7, 8, 400, 250);
-        Assert.Same(browser, Assert.Single(Module1.cov().Controls.OfType<AppWebBrowser>()));
+        Assert.Same(browser, Assert.Single(Module1.GetRoot().Controls.OfType<AppWebBrowser>()));
         Assert.Equal(new Rectangle(7, 8, 400, 250), browser.Bounds);
         Module1.WebViewSetVisible(view, false);
         Assert.False(browser.Visible);

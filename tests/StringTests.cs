@@ -38,12 +38,12 @@ public unsafe class StringTests
     {
         std.@string* text = Native.String("0123456789");
         std.@string* right = Native.String("abcdefghij");
-        Module1.cpj(text, right, 1u, 2u);
+        Module1.AppendSubstring(text, right, 1u, 2u);
         Assert.Equal("0123456789bc", Module1.ToManagedString(text));
-        Module1.cpj(text, right, 6u, 100u);
+        Module1.AppendSubstring(text, right, 6u, 100u);
         Assert.Equal("0123456789bcghij", Module1.ToManagedString(text));
         Assert.Equal(0, Module1.GetStringData(text)[16]);
-        Assert.Throws<std.out_of_range>(() => Module1.cpj(text, right, 11u, 1u));
+        Assert.Throws<std.out_of_range>(() => Module1.AppendSubstring(text, right, 11u, 1u));
         Assert.Equal("0123456789bcghij", Module1.ToManagedString(text));
     }
 

@@ -33,30 +33,30 @@ public class WindowTests : WindowTest
     [Fact]
     public void StartGivesWindowSettingsFormAndRoot()
     {
-        Assert.Same(AppWindow.Shared, Module1.cot());
-        Assert.IsType<ZallaroDigitalSignage.SettingsForm>(Module1.cou());
-        Assert.Same(AppWindow.mainSettingsForm, Module1.cou());
-        Assert.Same(Module1.cot(), Module1.cov().Parent);
-        Assert.Equal(Module1.cot().ClientRectangle, Module1.cov().Bounds);
-        Assert.Equal(Screen.PrimaryScreen.Bounds, Module1.cot().Bounds);
+        Assert.Same(AppWindow.Shared, Module1.GetMainWindow());
+        Assert.IsType<ZallaroDigitalSignage.SettingsForm>(Module1.GetSettingsForm());
+        Assert.Same(AppWindow.mainSettingsForm, Module1.GetSettingsForm());
+        Assert.Same(Module1.GetMainWindow(), Module1.GetRoot().Parent);
+        Assert.Equal(Module1.GetMainWindow().ClientRectangle, Module1.GetRoot().Bounds);
+        Assert.Equal(Screen.PrimaryScreen.Bounds, Module1.GetMainWindow().Bounds);
     }
 
     [Fact]
-    public void MenuComesWithCoyShowsWithCosAndGoesWithCoz()
+    public void MenuComesWithInitMenuShowsWithShowContextMenuAndGoesWithRemoveMenu()
     {
-        ContextMenuStrip menu = Module1.cot().ContextMenuStrip;
+        ContextMenuStrip menu = Module1.GetMainWindow().ContextMenuStrip;
         Assert.Equal(new[] { "Settings", "Start page", "Restart", "Exit" }, menu.Items.Cast<ToolStripItem>().Select(item => item.Text));
-        Module1.cos(10, 20);
+        Module1.ShowContextMenu(10, 20);
         Assert.True(menu.Visible);
         menu.Close();
-        Module1.coz();
-        Assert.Null(Module1.cot().ContextMenuStrip);
+        Module1.RemoveMenu();
+        Assert.Null(Module1.GetMainWindow().ContextMenuStrip);
     }
 
     [Fact]
     public void ExitApplicationEndsEngineOnlyOutsidePreview()
     {
-        Module1.cow(true);
+        Module1.SetPreview(true);
         Module1.ExitApplication();
         Application.DoEvents();
         Assert.True(Module1.EngineRunning);

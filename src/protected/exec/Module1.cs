@@ -7,58 +7,58 @@ using System.Windows.Forms;
 
 internal partial class Module1
 {
-    internal static unsafe std._Compressed_pair_lambda_exit* InitPairRkCopied(std._Compressed_pair_lambda_exit* self, std._One_then_variadic_args_t tag, std.allocator_int* _Val1, App.u.__l5.lambda_exit* value)
+    internal static unsafe std._Compressed_pair_lambda_exit* ConstructClosurePairCopied(std._Compressed_pair_lambda_exit* self, std._One_then_variadic_args_t tag, std.allocator_int* _Val1, App.u.__l5.lambda_exit* value)
         {
-        cey((std.allocator_int*)self, diq(_Val1));
-        dfh(value);
+        CopyAllocator((std.allocator_int*)self, ForwardAllocatorCopy(_Val1));
+        CopyClosure(value);
         return self;
         }
 
-    internal static unsafe std._Compressed_pair_lambda_exit* InitPairRk(std._Compressed_pair_lambda_exit* self, std._One_then_variadic_args_t tag, std.allocator_int* _Val1, App.u.__l5.lambda_exit* value)
+    internal static unsafe std._Compressed_pair_lambda_exit* ConstructClosurePair(std._Compressed_pair_lambda_exit* self, std._One_then_variadic_args_t tag, std.allocator_int* _Val1, App.u.__l5.lambda_exit* value)
         {
-        cey((std.allocator_int*)self, dih(_Val1));
-        dfh(value);
+        CopyAllocator((std.allocator_int*)self, ForwardAllocator(_Val1));
+        CopyClosure(value);
         return self;
         }
 
-    internal static unsafe std._Compressed_pair_lambda_remove_trial_label* InitPairRi(std._Compressed_pair_lambda_remove_trial_label* self, std._One_then_variadic_args_t tag, std.allocator_int* _Val1, App.r.__l2.lambda_remove_trial_label* value)
+    internal static unsafe std._Compressed_pair_lambda_remove_trial_label* ConstructClosurePair(std._Compressed_pair_lambda_remove_trial_label* self, std._One_then_variadic_args_t tag, std.allocator_int* _Val1, App.r.__l2.lambda_remove_trial_label* value)
         {
-        cey((std.allocator_int*)self, dih(_Val1));
-        dfj(value);
+        CopyAllocator((std.allocator_int*)self, ForwardAllocator(_Val1));
+        CopyClosure(value);
         return self;
         }
 
-    internal static unsafe std._Compressed_pair_lambda_remove_toast* InitPairRg(std._Compressed_pair_lambda_remove_toast* self, std._One_then_variadic_args_t tag, std.allocator_int* _Val1, App.v.__l2.lambda_remove_toast* value)
+    internal static unsafe std._Compressed_pair_lambda_remove_toast* ConstructClosurePair(std._Compressed_pair_lambda_remove_toast* self, std._One_then_variadic_args_t tag, std.allocator_int* _Val1, App.v.__l2.lambda_remove_toast* value)
         {
-        cey((std.allocator_int*)self, dih(_Val1));
-        dfl(value);
+        CopyAllocator((std.allocator_int*)self, ForwardAllocator(_Val1));
+        CopyClosure(value);
         return self;
         }
 
-    internal static unsafe std._Compressed_pair_lambda_remove_toast* InitPairRgNested(std._Compressed_pair_lambda_remove_toast* self, std._One_then_variadic_args_t tag, std.allocator_int* _Val1, App.v.__l2.lambda_remove_toast* value)
+    internal static unsafe std._Compressed_pair_lambda_remove_toast* ConstructClosurePairMoved(std._Compressed_pair_lambda_remove_toast* self, std._One_then_variadic_args_t tag, std.allocator_int* _Val1, App.v.__l2.lambda_remove_toast* value)
         {
-        cey((std.allocator_int*)self, dih(_Val1));
-        djh(value);
+        CopyAllocator((std.allocator_int*)self, ForwardAllocator(_Val1));
+        MoveClosure(value);
         return self;
         }
 
-    internal static unsafe std._Compressed_pair_lambda_remove_trial_label* InitPairRiNested(std._Compressed_pair_lambda_remove_trial_label* self, std._One_then_variadic_args_t tag, std.allocator_int* _Val1, App.r.__l2.lambda_remove_trial_label* value)
+    internal static unsafe std._Compressed_pair_lambda_remove_trial_label* ConstructClosurePairMoved(std._Compressed_pair_lambda_remove_trial_label* self, std._One_then_variadic_args_t tag, std.allocator_int* _Val1, App.r.__l2.lambda_remove_trial_label* value)
         {
-        cey((std.allocator_int*)self, dih(_Val1));
-        djl(value);
+        CopyAllocator((std.allocator_int*)self, ForwardAllocator(_Val1));
+        MoveClosure(value);
         return self;
         }
 
-    internal static unsafe std._Compressed_pair_lambda_exit* InitPairRkNested(std._Compressed_pair_lambda_exit* self, std._One_then_variadic_args_t tag, std.allocator_int* _Val1, App.u.__l5.lambda_exit* value)
+    internal static unsafe std._Compressed_pair_lambda_exit* ConstructClosurePairMoved(std._Compressed_pair_lambda_exit* self, std._One_then_variadic_args_t tag, std.allocator_int* _Val1, App.u.__l5.lambda_exit* value)
         {
-        cey((std.allocator_int*)self, dih(_Val1));
-        djp(value);
+        CopyAllocator((std.allocator_int*)self, ForwardAllocator(_Val1));
+        MoveClosure(value);
         return self;
         }
 
     internal static unsafe void VideoPlayerSetUrl(AppVideoPlayer* player, std.@string* url)
         {
-        bct((std.@string*)((byte*)player + 188), url);
+        AssignString((std.@string*)((byte*)player + 188), url);
         AppSharedMedia.acquire(player);
         }
 
@@ -152,14 +152,14 @@ internal partial class Module1
         }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool FunctionQxHasTarget(std.function_void* self)
+    internal static unsafe bool FunctionHasTarget(std.function_void* self)
         {
-        return !ddo((std._Func_class_void*)self);
+        return !IsFuncClassEmpty((std._Func_class_void*)self);
         }
 
-    internal static unsafe std.function_void* FunctionQxConstruct(std.function_void* self)
+    internal static unsafe std.function_void* ConstructFunction(std.function_void* self)
         {
-        des((std._Func_class_void*)self);
+        ConstructFuncClass((std._Func_class_void*)self);
         return self;
         }
 
@@ -271,7 +271,7 @@ internal partial class Module1
 
         if (*(byte*)((byte*)view + 164) == 0)
             {
-            cov().Controls.Add((Control)GetBrowserControl((gcroot*)((byte*)view + 160)));
+            GetRoot().Controls.Add((Control)GetBrowserControl((gcroot*)((byte*)view + 160)));
             *(sbyte*)((byte*)view + 164) = 1;
             }
         }
@@ -327,111 +327,111 @@ internal partial class Module1
         }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool FunctionShHasTarget(std.sh* self)
+    internal static unsafe bool FunctionHasTarget(std.sh* self)
         {
-        return !FuncClassSgIsEmpty((std.sg*)self);
+        return !IsFuncClassEmpty((std.sg*)self);
         }
 
-    internal static unsafe void FunctionShDestroy(std.sh* self)
+    internal static unsafe void DestroyFunction(std.sh* self)
         {
-        FuncClassSgDestroy((std.sg*)self);
+        DestroyFuncClass((std.sg*)self);
         }
 
-    internal static unsafe std.sh* FunctionShConstruct(std.sh* self)
+    internal static unsafe std.sh* ConstructFunction(std.sh* self)
         {
-        FuncClassSgConstruct((std.sg*)self);
+        ConstructFuncClass((std.sg*)self);
         return self;
         }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool FunctionSjHasTarget(std.sj* self)
+    internal static unsafe bool FunctionHasTarget(std.sj* self)
         {
-        return !FuncClassSiIsEmpty((std.si*)self);
+        return !IsFuncClassEmpty((std.si*)self);
         }
 
-    internal static unsafe void FunctionSjDestroy(std.sj* self)
+    internal static unsafe void DestroyFunction(std.sj* self)
         {
-        FuncClassSiDestroy((std.si*)self);
+        DestroyFuncClass((std.si*)self);
         }
 
-    internal static unsafe std.sj* FunctionSjConstruct(std.sj* self)
+    internal static unsafe std.sj* ConstructFunction(std.sj* self)
         {
-        FuncClassSiConstruct((std.si*)self);
+        ConstructFuncClass((std.si*)self);
         return self;
         }
 
-    internal static unsafe std.sk* FuncClassSgGetImpl(std.sg* self)
+    internal static unsafe std.sk* GetFuncClassImpl(std.sg* self)
         {
         return *(std.sk**)((byte*)self + 4 * 9);
         }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool FuncClassSgIsEmpty(std.sg* self)
+    internal static unsafe bool IsFuncClassEmpty(std.sg* self)
         {
-        return FuncClassSgGetImpl(self) == null;
+        return GetFuncClassImpl(self) == null;
         }
 
-    internal static unsafe void FuncClassSgDestroy(std.sg* self)
+    internal static unsafe void DestroyFuncClass(std.sg* self)
         {
-        dne(self);
+        TidyFuncClass(self);
         }
 
-    internal static unsafe std.sg* FuncClassSgConstruct(std.sg* self)
+    internal static unsafe std.sg* ConstructFuncClass(std.sg* self)
         {
-        FuncClassSgSetImpl(self, null);
+        SetFuncClassImpl(self, null);
         return self;
         }
 
-    internal static unsafe std.sl* FuncClassSiGetImpl(std.si* self)
+    internal static unsafe std.sl* GetFuncClassImpl(std.si* self)
         {
         return *(std.sl**)((byte*)self + 4 * 9);
         }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool FuncClassSiIsEmpty(std.si* self)
+    internal static unsafe bool IsFuncClassEmpty(std.si* self)
         {
-        return FuncClassSiGetImpl(self) == null;
+        return GetFuncClassImpl(self) == null;
         }
 
-    internal static unsafe void FuncClassSiDestroy(std.si* self)
+    internal static unsafe void DestroyFuncClass(std.si* self)
         {
-        dng(self);
+        TidyFuncClass(self);
         }
 
-    internal static unsafe std.si* FuncClassSiConstruct(std.si* self)
+    internal static unsafe std.si* ConstructFuncClass(std.si* self)
         {
-        FuncClassSiSetImpl(self, null);
+        SetFuncClassImpl(self, null);
         return self;
         }
 
-    internal static unsafe void FuncClassSgSetImpl(std.sg* self, std.sk* _Ptr)
+    internal static unsafe void SetFuncClassImpl(std.sg* self, std.sk* _Ptr)
         {
         *(std.sk**)((byte*)self + 4 * 9) = _Ptr;
         }
 
-    internal static unsafe void FuncClassSiSetImpl(std.si* self, std.sl* _Ptr)
+    internal static unsafe void SetFuncClassImpl(std.si* self, std.sl* _Ptr)
         {
         *(std.sl**)((byte*)self + 4 * 9) = _Ptr;
         }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool FuncClassSgIsLocal(std.sg* self)
+    internal static unsafe bool IsFuncClassLocal(std.sg* self)
         {
-        return (void*)FuncClassSgGetImpl(self) == FuncClassSgGetSpace(self);
+        return (void*)GetFuncClassImpl(self) == GetFuncClassSpace(self);
         }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool FuncClassSiIsLocal(std.si* self)
+    internal static unsafe bool IsFuncClassLocal(std.si* self)
         {
-        return (void*)FuncClassSiGetImpl(self) == FuncClassSiGetSpace(self);
+        return (void*)GetFuncClassImpl(self) == GetFuncClassSpace(self);
         }
 
-    internal static unsafe void* FuncClassSgGetSpace(std.sg* self)
+    internal static unsafe void* GetFuncClassSpace(std.sg* self)
         {
         return (void*)self;
         }
 
-    internal static unsafe void* FuncClassSiGetSpace(std.si* self)
+    internal static unsafe void* GetFuncClassSpace(std.si* self)
         {
         return (void*)self;
         }
@@ -441,33 +441,33 @@ internal partial class Module1
         return _Count == 0u ? 0 : memcmp((void*)_First1, (void*)_First2, _Count);
         }
 
-    internal static unsafe void LambdaSmInvoke(i.__l2.lambda_int_string* self, int code, std.@string* name)
+    internal static unsafe void LambdaBody(i.__l2.lambda_int_string* self, int code, std.@string* name)
         {
-        bcu(name);
+        DestroyString(name);
         }
 
-    internal static unsafe void LambdaSoInvoke(j.__l2.lambda_int_int* self, int code, int code2)
+    internal static unsafe void LambdaBody(j.__l2.lambda_int_int* self, int code, int code2)
         {
         }
 
-    internal static unsafe void FunctionSpDestroy(std.function_int_int* self)
+    internal static unsafe void DestroyFunction(std.function_int_int* self)
         {
-        FuncClassSrDestroy((std._Func_class_int_int*)self);
+        DestroyFuncClass((std._Func_class_int_int*)self);
         }
 
-    internal static unsafe void FunctionSqDestroy(std.function_int_string* self)
+    internal static unsafe void DestroyFunction(std.function_int_string* self)
         {
-        FuncClassSsDestroy((std._Func_class_int_string*)self);
+        DestroyFuncClass((std._Func_class_int_string*)self);
         }
 
-    internal static unsafe void FuncClassSrDestroy(std._Func_class_int_int* self)
+    internal static unsafe void DestroyFuncClass(std._Func_class_int_int* self)
         {
-        dnv(self);
+        TidyFuncClass(self);
         }
 
-    internal static unsafe void FuncClassSsDestroy(std._Func_class_int_string* self)
+    internal static unsafe void DestroyFuncClass(std._Func_class_int_string* self)
         {
-        dnw(self);
+        TidyFuncClass(self);
         }
 
     internal static unsafe int CompareStrings(sbyte* _Left, uint _Left_size, sbyte* _Right, uint _Right_size)
@@ -483,56 +483,56 @@ internal partial class Module1
         return _Left_size < _Right_size ? -1 : _Left_size > _Right_size ? 1 : 0;
         }
 
-    internal static unsafe void FuncClassSrSetImpl(std._Func_class_int_int* self, std._Func_base_int_int* _Ptr)
+    internal static unsafe void SetFuncClassImpl(std._Func_class_int_int* self, std._Func_base_int_int* _Ptr)
         {
         *(std._Func_base_int_int**)((byte*)self + 4 * 9) = _Ptr;
         }
 
-    internal static unsafe std._Func_base_int_int* FuncClassSrGetImpl(std._Func_class_int_int* self)
+    internal static unsafe std._Func_base_int_int* GetFuncClassImpl(std._Func_class_int_int* self)
         {
         return *(std._Func_base_int_int**)((byte*)self + 4 * 9);
         }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool FuncClassSrIsLocal(std._Func_class_int_int* self)
+    internal static unsafe bool IsFuncClassLocal(std._Func_class_int_int* self)
         {
-        return (void*)FuncClassSrGetImpl(self) == FuncClassSrGetSpace(self);
+        return (void*)GetFuncClassImpl(self) == GetFuncClassSpace(self);
         }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool FuncClassSrIsEmpty(std._Func_class_int_int* self)
+    internal static unsafe bool IsFuncClassEmpty(std._Func_class_int_int* self)
         {
-        return FuncClassSrGetImpl(self) == null;
+        return GetFuncClassImpl(self) == null;
         }
 
-    internal static unsafe void FuncClassSsSetImpl(std._Func_class_int_string* self, std._Func_base_int_string* _Ptr)
+    internal static unsafe void SetFuncClassImpl(std._Func_class_int_string* self, std._Func_base_int_string* _Ptr)
         {
         *(std._Func_base_int_string**)((byte*)self + 4 * 9) = _Ptr;
         }
 
-    internal static unsafe std._Func_base_int_string* FuncClassSsGetImpl(std._Func_class_int_string* self)
+    internal static unsafe std._Func_base_int_string* GetFuncClassImpl(std._Func_class_int_string* self)
         {
         return *(std._Func_base_int_string**)((byte*)self + 4 * 9);
         }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool FuncClassSsIsLocal(std._Func_class_int_string* self)
+    internal static unsafe bool IsFuncClassLocal(std._Func_class_int_string* self)
         {
-        return (void*)FuncClassSsGetImpl(self) == FuncClassSsGetSpace(self);
+        return (void*)GetFuncClassImpl(self) == GetFuncClassSpace(self);
         }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool FuncClassSsIsEmpty(std._Func_class_int_string* self)
+    internal static unsafe bool IsFuncClassEmpty(std._Func_class_int_string* self)
         {
-        return FuncClassSsGetImpl(self) == null;
+        return GetFuncClassImpl(self) == null;
         }
 
-    internal static unsafe void* FuncClassSrGetSpace(std._Func_class_int_int* self)
+    internal static unsafe void* GetFuncClassSpace(std._Func_class_int_int* self)
         {
         return (void*)self;
         }
 
-    internal static unsafe void* FuncClassSsGetSpace(std._Func_class_int_string* self)
+    internal static unsafe void* GetFuncClassSpace(std._Func_class_int_string* self)
         {
         return (void*)self;
         }
@@ -540,443 +540,443 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool StringEquals(std.@string* _Left, sbyte* _Right)
         {
-        return dnr(_Left, _Right) == 0;
+        return CompareWithCString(_Left, _Right) == 0;
         }
 
-    internal static unsafe std._Func_class_int_int* FuncClassSrConstruct(std._Func_class_int_int* self)
+    internal static unsafe std._Func_class_int_int* ConstructFuncClass(std._Func_class_int_int* self)
         {
-        FuncClassSrSetImpl(self, null);
+        SetFuncClassImpl(self, null);
         return self;
         }
 
-    internal static unsafe std._Func_class_int_string* FuncClassSsConstruct(std._Func_class_int_string* self)
+    internal static unsafe std._Func_class_int_string* ConstructFuncClass(std._Func_class_int_string* self)
         {
-        FuncClassSsSetImpl(self, null);
+        SetFuncClassImpl(self, null);
         return self;
         }
 
-    internal static unsafe i.__l2.lambda_int_string* MoveLambdaSm(i.__l2.lambda_int_string* _Arg)
+    internal static unsafe i.__l2.lambda_int_string* MoveLambda(i.__l2.lambda_int_string* _Arg)
         {
         return _Arg;
         }
 
-    internal static unsafe k.__l2.lambda_void* MoveLambdaSn(k.__l2.lambda_void* _Arg)
+    internal static unsafe k.__l2.lambda_void* MoveLambda(k.__l2.lambda_void* _Arg)
         {
         return _Arg;
         }
 
-    internal static unsafe j.__l2.lambda_int_int* MoveLambdaSo(j.__l2.lambda_int_int* _Arg)
+    internal static unsafe j.__l2.lambda_int_int* MoveLambda(j.__l2.lambda_int_int* _Arg)
         {
         return _Arg;
         }
 
-    internal static unsafe i.__l2.lambda_int_string* ForwardLambdaSm(i.__l2.lambda_int_string* _Arg)
+    internal static unsafe i.__l2.lambda_int_string* ForwardLambda(i.__l2.lambda_int_string* _Arg)
         {
         return _Arg;
         }
 
-    internal static unsafe k.__l2.lambda_void* ForwardLambdaSn(k.__l2.lambda_void* _Arg)
+    internal static unsafe k.__l2.lambda_void* ForwardLambda(k.__l2.lambda_void* _Arg)
         {
         return _Arg;
         }
 
-    internal static unsafe j.__l2.lambda_int_int* ForwardLambdaSo(j.__l2.lambda_int_int* _Arg)
+    internal static unsafe j.__l2.lambda_int_int* ForwardLambda(j.__l2.lambda_int_int* _Arg)
         {
         return _Arg;
         }
 
-    internal static unsafe void* FuncImplSvGetTarget(std._Func_impl_int_int* self)
+    internal static unsafe void* GetFuncImplTarget(std._Func_impl_int_int* self)
         {
-        return (void*)AddressOfSo(FuncImplSvGetCallee(self));
+        return (void*)AddressOfLambda(GetFuncImplCallee(self));
         }
 
-    internal static unsafe void FuncImplSvCall(std._Func_impl_int_int* self, int* arg1, int* arg2)
+    internal static unsafe void CallFuncImpl(std._Func_impl_int_int* self, int* arg1, int* arg2)
         {
         std._Forced tag = default(std._Forced);
-        InvokeSo(tag, FuncImplSvGetCalleeConst(self), cfi(arg1), cfi(arg2));
+        InvokeLambda(tag, GetFuncImplCalleeConst(self), ForwardInt(arg1), ForwardInt(arg2));
         }
 
-    internal static unsafe std._Func_base_int_int* FuncImplSvCopy(std._Func_impl_int_int* self, void* _Where)
+    internal static unsafe std._Func_base_int_int* CopyFuncImpl(std._Func_impl_int_int* self, void* _Where)
         {
         std.false_type tag = default(std.false_type);
-        return dqx(self, _Where, tag);
+        return CopyFuncImpl(self, _Where, tag);
         }
 
-    internal static unsafe void* FuncImplSwGetTarget(std._Func_impl_void* self)
+    internal static unsafe void* GetFuncImplTarget(std._Func_impl_void* self)
         {
-        return (void*)AddressOfSn(FuncImplSwGetCallee(self));
+        return (void*)AddressOfLambda(GetFuncImplCallee(self));
         }
 
-    internal static unsafe void FuncImplSwCall(std._Func_impl_void* self)
+    internal static unsafe void CallFuncImpl(std._Func_impl_void* self)
         {
         std._Forced tag = default(std._Forced);
-        InvokeSn(tag, FuncImplSwGetCalleeConst(self));
+        InvokeLambda(tag, GetFuncImplCalleeConst(self));
         }
 
-    internal static unsafe std._Func_base_void* FuncImplSwCopy(std._Func_impl_void* self, void* _Where)
+    internal static unsafe std._Func_base_void* CopyFuncImpl(std._Func_impl_void* self, void* _Where)
         {
         std.false_type tag = default(std.false_type);
-        return drd(self, _Where, tag);
+        return CopyFuncImpl(self, _Where, tag);
         }
 
-    internal static unsafe void* FuncImplSxGetTarget(std._Func_impl_int_string* self)
+    internal static unsafe void* GetFuncImplTarget(std._Func_impl_int_string* self)
         {
-        return (void*)AddressOfSm(FuncImplSxGetCallee(self));
+        return (void*)AddressOfLambda(GetFuncImplCallee(self));
         }
 
-    internal static unsafe void FuncImplSxCall(std._Func_impl_int_string* self, int* arg1, std.@string* arg2)
+    internal static unsafe void CallFuncImpl(std._Func_impl_int_string* self, int* arg1, std.@string* arg2)
         {
         std._Forced tag = default(std._Forced);
-        InvokeSm(tag, FuncImplSxGetCalleeConst(self), cfi(arg1), bih(arg2));
+        InvokeLambda(tag, GetFuncImplCalleeConst(self), ForwardInt(arg1), ForwardString(arg2));
         }
 
-    internal static unsafe std._Func_base_int_string* FuncImplSxCopy(std._Func_impl_int_string* self, void* _Where)
+    internal static unsafe std._Func_base_int_string* CopyFuncImpl(std._Func_impl_int_string* self, void* _Where)
         {
         std.false_type tag = default(std.false_type);
-        return drj(self, _Where, tag);
+        return CopyFuncImpl(self, _Where, tag);
         }
 
-    internal static unsafe void AllocatorSyDeallocate(std._Wrap_alloc_Func_impl_int_int* self, std._Func_impl_int_int* _Ptr, uint _Count)
+    internal static unsafe void Deallocate(std._Wrap_alloc_Func_impl_int_int* self, std._Func_impl_int_int* _Ptr, uint _Count)
         {
-        AllocatorTcDeallocate((std.allocator_Func_impl_int_int*)self, _Ptr, _Count);
+        Deallocate((std.allocator_Func_impl_int_int*)self, _Ptr, _Count);
         }
 
-    internal static unsafe j.__l2.lambda_int_int* FuncImplSvGetCallee(std._Func_impl_int_int* self)
+    internal static unsafe j.__l2.lambda_int_int* GetFuncImplCallee(std._Func_impl_int_int* self)
         {
-        return PairTbGetFirst((std._Compressed_pair_lambda_int_int*)((byte*)self + 4));
+        return GetPairFirst((std._Compressed_pair_lambda_int_int*)((byte*)self + 4));
         }
 
-    internal static unsafe j.__l2.lambda_int_int* FuncImplSvGetCalleeConst(std._Func_impl_int_int* self)
+    internal static unsafe j.__l2.lambda_int_int* GetFuncImplCalleeConst(std._Func_impl_int_int* self)
         {
-        return PairTbGetFirstConst((std._Compressed_pair_lambda_int_int*)((byte*)self + 4));
+        return GetPairFirstConst((std._Compressed_pair_lambda_int_int*)((byte*)self + 4));
         }
 
-    internal static unsafe std.allocator_int* FuncImplSvGetAllocator(std._Func_impl_int_int* self)
+    internal static unsafe std.allocator_int* GetFuncImplAllocator(std._Func_impl_int_int* self)
         {
-        return PairTbGetSecond((std._Compressed_pair_lambda_int_int*)((byte*)self + 4));
+        return GetPairSecond((std._Compressed_pair_lambda_int_int*)((byte*)self + 4));
         }
 
-    internal static unsafe void AllocatorSzDeallocate(std._Wrap_alloc_Func_impl_void* self, std._Func_impl_void* _Ptr, uint _Count)
+    internal static unsafe void Deallocate(std._Wrap_alloc_Func_impl_void* self, std._Func_impl_void* _Ptr, uint _Count)
         {
-        AllocatorTeDeallocate((std.allocator_Func_impl_void*)self, _Ptr, _Count);
+        Deallocate((std.allocator_Func_impl_void*)self, _Ptr, _Count);
         }
 
-    internal static unsafe k.__l2.lambda_void* FuncImplSwGetCallee(std._Func_impl_void* self)
+    internal static unsafe k.__l2.lambda_void* GetFuncImplCallee(std._Func_impl_void* self)
         {
-        return PairTdGetFirst((std._Compressed_pair_lambda_void*)((byte*)self + 4));
+        return GetPairFirst((std._Compressed_pair_lambda_void*)((byte*)self + 4));
         }
 
-    internal static unsafe k.__l2.lambda_void* FuncImplSwGetCalleeConst(std._Func_impl_void* self)
+    internal static unsafe k.__l2.lambda_void* GetFuncImplCalleeConst(std._Func_impl_void* self)
         {
-        return PairTdGetFirstConst((std._Compressed_pair_lambda_void*)((byte*)self + 4));
+        return GetPairFirstConst((std._Compressed_pair_lambda_void*)((byte*)self + 4));
         }
 
-    internal static unsafe std.allocator_int* FuncImplSwGetAllocator(std._Func_impl_void* self)
+    internal static unsafe std.allocator_int* GetFuncImplAllocator(std._Func_impl_void* self)
         {
-        return PairTdGetSecond((std._Compressed_pair_lambda_void*)((byte*)self + 4));
+        return GetPairSecond((std._Compressed_pair_lambda_void*)((byte*)self + 4));
         }
 
-    internal static unsafe void AllocatorTaDeallocate(std._Wrap_alloc_Func_impl_int_string* self, std._Func_impl_int_string* _Ptr, uint _Count)
+    internal static unsafe void Deallocate(std._Wrap_alloc_Func_impl_int_string* self, std._Func_impl_int_string* _Ptr, uint _Count)
         {
-        AllocatorTgDeallocate((std.allocator_Func_impl_int_string*)self, _Ptr, _Count);
+        Deallocate((std.allocator_Func_impl_int_string*)self, _Ptr, _Count);
         }
 
-    internal static unsafe i.__l2.lambda_int_string* FuncImplSxGetCallee(std._Func_impl_int_string* self)
+    internal static unsafe i.__l2.lambda_int_string* GetFuncImplCallee(std._Func_impl_int_string* self)
         {
-        return PairTfGetFirst((std._Compressed_pair_lambda_int_string*)((byte*)self + 4));
+        return GetPairFirst((std._Compressed_pair_lambda_int_string*)((byte*)self + 4));
         }
 
-    internal static unsafe i.__l2.lambda_int_string* FuncImplSxGetCalleeConst(std._Func_impl_int_string* self)
+    internal static unsafe i.__l2.lambda_int_string* GetFuncImplCalleeConst(std._Func_impl_int_string* self)
         {
-        return PairTfGetFirstConst((std._Compressed_pair_lambda_int_string*)((byte*)self + 4));
+        return GetPairFirstConst((std._Compressed_pair_lambda_int_string*)((byte*)self + 4));
         }
 
-    internal static unsafe std.allocator_int* FuncImplSxGetAllocator(std._Func_impl_int_string* self)
+    internal static unsafe std.allocator_int* GetFuncImplAllocator(std._Func_impl_int_string* self)
         {
-        return PairTfGetSecond((std._Compressed_pair_lambda_int_string*)((byte*)self + 4));
+        return GetPairSecond((std._Compressed_pair_lambda_int_string*)((byte*)self + 4));
         }
 
-    internal static unsafe j.__l2.lambda_int_int* PairTbGetFirst(std._Compressed_pair_lambda_int_int* self)
+    internal static unsafe j.__l2.lambda_int_int* GetPairFirst(std._Compressed_pair_lambda_int_int* self)
         {
         return (j.__l2.lambda_int_int*)self;
         }
 
-    internal static unsafe j.__l2.lambda_int_int* PairTbGetFirstConst(std._Compressed_pair_lambda_int_int* self)
+    internal static unsafe j.__l2.lambda_int_int* GetPairFirstConst(std._Compressed_pair_lambda_int_int* self)
         {
         return (j.__l2.lambda_int_int*)self;
         }
 
-    internal static unsafe std.allocator_int* PairTbGetSecond(std._Compressed_pair_lambda_int_int* self)
+    internal static unsafe std.allocator_int* GetPairSecond(std._Compressed_pair_lambda_int_int* self)
         {
         return (std.allocator_int*)self;
         }
 
-    internal static unsafe void AllocatorTcDeallocate(std.allocator_Func_impl_int_int* self, std._Func_impl_int_int* _Ptr, uint _Count)
+    internal static unsafe void Deallocate(std.allocator_Func_impl_int_int* self, std._Func_impl_int_int* _Ptr, uint _Count)
         {
-        bar((void*)_Ptr, _Count, 8u);
+        Deallocate((void*)_Ptr, _Count, 8u);
         }
 
-    internal static unsafe k.__l2.lambda_void* PairTdGetFirst(std._Compressed_pair_lambda_void* self)
+    internal static unsafe k.__l2.lambda_void* GetPairFirst(std._Compressed_pair_lambda_void* self)
         {
         return (k.__l2.lambda_void*)self;
         }
 
-    internal static unsafe k.__l2.lambda_void* PairTdGetFirstConst(std._Compressed_pair_lambda_void* self)
+    internal static unsafe k.__l2.lambda_void* GetPairFirstConst(std._Compressed_pair_lambda_void* self)
         {
         return (k.__l2.lambda_void*)self;
         }
 
-    internal static unsafe std.allocator_int* PairTdGetSecond(std._Compressed_pair_lambda_void* self)
+    internal static unsafe std.allocator_int* GetPairSecond(std._Compressed_pair_lambda_void* self)
         {
         return (std.allocator_int*)self;
         }
 
-    internal static unsafe void AllocatorTeDeallocate(std.allocator_Func_impl_void* self, std._Func_impl_void* _Ptr, uint _Count)
+    internal static unsafe void Deallocate(std.allocator_Func_impl_void* self, std._Func_impl_void* _Ptr, uint _Count)
         {
-        bar((void*)_Ptr, _Count, 8u);
+        Deallocate((void*)_Ptr, _Count, 8u);
         }
 
-    internal static unsafe i.__l2.lambda_int_string* PairTfGetFirst(std._Compressed_pair_lambda_int_string* self)
+    internal static unsafe i.__l2.lambda_int_string* GetPairFirst(std._Compressed_pair_lambda_int_string* self)
         {
         return (i.__l2.lambda_int_string*)self;
         }
 
-    internal static unsafe i.__l2.lambda_int_string* PairTfGetFirstConst(std._Compressed_pair_lambda_int_string* self)
+    internal static unsafe i.__l2.lambda_int_string* GetPairFirstConst(std._Compressed_pair_lambda_int_string* self)
         {
         return (i.__l2.lambda_int_string*)self;
         }
 
-    internal static unsafe std.allocator_int* PairTfGetSecond(std._Compressed_pair_lambda_int_string* self)
+    internal static unsafe std.allocator_int* GetPairSecond(std._Compressed_pair_lambda_int_string* self)
         {
         return (std.allocator_int*)self;
         }
 
-    internal static unsafe void AllocatorTgDeallocate(std.allocator_Func_impl_int_string* self, std._Func_impl_int_string* _Ptr, uint _Count)
+    internal static unsafe void Deallocate(std.allocator_Func_impl_int_string* self, std._Func_impl_int_string* _Ptr, uint _Count)
         {
-        bar((void*)_Ptr, _Count, 8u);
+        Deallocate((void*)_Ptr, _Count, 8u);
         }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsCallableSm(i.__l2.lambda_int_string* _Arg)
+    internal static unsafe bool IsCallable(i.__l2.lambda_int_string* _Arg)
         {
         std.false_type tag = default(std.false_type);
-        return IsCallableSm(_Arg, tag);
+        return IsCallable(_Arg, tag);
         }
 
-    internal static unsafe std._Wrap_alloc_Func_impl_int_string* AllocatorTaInit(std._Wrap_alloc_Func_impl_int_string* self, std.allocator_int* _Right)
+    internal static unsafe std._Wrap_alloc_Func_impl_int_string* ConvertFuncImplAllocator(std._Wrap_alloc_Func_impl_int_string* self, std.allocator_int* _Right)
         {
-        AllocatorTgInit((std.allocator_Func_impl_int_string*)self, dih(_Right));
+        ConvertFuncImplAllocator((std.allocator_Func_impl_int_string*)self, ForwardAllocator(_Right));
         return self;
         }
 
-    internal static unsafe void FuncClassSsResetAlloc(std._Func_class_int_string* self, i.__l2.lambda_int_string* _Val, std.allocator_int* _Ax, std._Func_impl_int_string* unused, std._Wrap_alloc_Func_impl_int_string* _Al, std.false_type tag)
+    internal static unsafe void ResetFuncClassAlloc(std._Func_class_int_string* self, i.__l2.lambda_int_string* _Val, std.allocator_int* _Ax, std._Func_impl_int_string* unused, std._Wrap_alloc_Func_impl_int_string* _Al, std.false_type tag)
         {
-        std._Func_impl_int_string* impl = (std._Func_impl_int_string*)FuncClassSsGetStorage(self);
-        AllocatorTaConstructForReset(_Al, impl, ForwardLambdaSm(_Val), _Ax);
-        FuncClassSsSetImpl(self, (std._Func_base_int_string*)impl);
+        std._Func_impl_int_string* impl = (std._Func_impl_int_string*)GetFuncClassStorage(self);
+        ConstructFuncImplForReset(_Al, impl, ForwardLambda(_Val), _Ax);
+        SetFuncClassImpl(self, (std._Func_base_int_string*)impl);
         }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsCallableSn(k.__l2.lambda_void* _Arg)
+    internal static unsafe bool IsCallable(k.__l2.lambda_void* _Arg)
         {
         std.false_type tag = default(std.false_type);
-        return dqm(_Arg, tag);
+        return IsCallable(_Arg, tag);
         }
 
-    internal static unsafe std._Wrap_alloc_Func_impl_void* AllocatorSzInit(std._Wrap_alloc_Func_impl_void* self, std.allocator_int* _Right)
+    internal static unsafe std._Wrap_alloc_Func_impl_void* ConvertFuncImplAllocator(std._Wrap_alloc_Func_impl_void* self, std.allocator_int* _Right)
         {
-        drs((std.allocator_Func_impl_void*)self, dih(_Right));
+        ConvertFuncImplAllocator((std.allocator_Func_impl_void*)self, ForwardAllocator(_Right));
         return self;
         }
 
-    internal static unsafe void FuncClassQyResetAlloc(std._Func_class_void* self, k.__l2.lambda_void* _Val, std.allocator_int* _Ax, std._Func_impl_void* unused, std._Wrap_alloc_Func_impl_void* _Al, std.false_type tag)
+    internal static unsafe void ResetFuncClassAlloc(std._Func_class_void* self, k.__l2.lambda_void* _Val, std.allocator_int* _Ax, std._Func_impl_void* unused, std._Wrap_alloc_Func_impl_void* _Al, std.false_type tag)
         {
-        std._Func_impl_void* impl = (std._Func_impl_void*)esj(self);
-        drt(_Al, impl, ForwardLambdaSn(_Val), _Ax);
-        ddl(self, (std._Func_base_void*)impl);
+        std._Func_impl_void* impl = (std._Func_impl_void*)GetFuncClassSpace(self);
+        ConstructFuncImplForReset(_Al, impl, ForwardLambda(_Val), _Ax);
+        SetFuncClassImpl(self, (std._Func_base_void*)impl);
         }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsCallableSo(j.__l2.lambda_int_int* _Arg)
+    internal static unsafe bool IsCallable(j.__l2.lambda_int_int* _Arg)
         {
         std.false_type tag = default(std.false_type);
-        return dqp(_Arg, tag);
+        return IsCallable(_Arg, tag);
         }
 
-    internal static unsafe std._Wrap_alloc_Func_impl_int_int* AllocatorSyInit(std._Wrap_alloc_Func_impl_int_int* self, std.allocator_int* _Right)
+    internal static unsafe std._Wrap_alloc_Func_impl_int_int* ConvertFuncImplAllocator(std._Wrap_alloc_Func_impl_int_int* self, std.allocator_int* _Right)
         {
-        dru((std.allocator_Func_impl_int_int*)self, dih(_Right));
+        ConvertFuncImplAllocator((std.allocator_Func_impl_int_int*)self, ForwardAllocator(_Right));
         return self;
         }
 
-    internal static unsafe void FuncClassSrResetAlloc(std._Func_class_int_int* self, j.__l2.lambda_int_int* _Val, std.allocator_int* _Ax, std._Func_impl_int_int* unused, std._Wrap_alloc_Func_impl_int_int* _Al, std.false_type tag)
+    internal static unsafe void ResetFuncClassAlloc(std._Func_class_int_int* self, j.__l2.lambda_int_int* _Val, std.allocator_int* _Ax, std._Func_impl_int_int* unused, std._Wrap_alloc_Func_impl_int_int* _Al, std.false_type tag)
         {
-        std._Func_impl_int_int* impl = (std._Func_impl_int_int*)FuncClassSrGetStorage(self);
-        drv(_Al, impl, ForwardLambdaSo(_Val), _Ax);
-        FuncClassSrSetImpl(self, (std._Func_base_int_int*)impl);
+        std._Func_impl_int_int* impl = (std._Func_impl_int_int*)GetFuncClassStorage(self);
+        ConstructFuncImplForReset(_Al, impl, ForwardLambda(_Val), _Ax);
+        SetFuncClassImpl(self, (std._Func_base_int_int*)impl);
         }
 
-    internal static unsafe std._Wrap_alloc_Func_impl_int_int* AllocatorSyRebind(std._Wrap_alloc_Func_impl_int_int* self, std.allocator_int* _Right)
+    internal static unsafe std._Wrap_alloc_Func_impl_int_int* RebindFuncImplAllocator(std._Wrap_alloc_Func_impl_int_int* self, std.allocator_int* _Right)
         {
-        dru((std.allocator_Func_impl_int_int*)self, dio(_Right));
+        ConvertFuncImplAllocator((std.allocator_Func_impl_int_int*)self, ForwardAllocatorRebind(_Right));
         return self;
         }
 
-    internal static unsafe void AllocatorSyDestroy(std._Wrap_alloc_Func_impl_int_int* self, std._Func_impl_int_int* _Ptr)
+    internal static unsafe void DestroyFuncImpl(std._Wrap_alloc_Func_impl_int_int* self, std._Func_impl_int_int* _Ptr)
         {
-        drw((std.allocator_Func_impl_int_int*)self, _Ptr);
+        DestroyFuncImpl((std.allocator_Func_impl_int_int*)self, _Ptr);
         }
 
-    internal static unsafe j.__l2.lambda_int_int* AddressOfSo(j.__l2.lambda_int_int* _Val)
+    internal static unsafe j.__l2.lambda_int_int* AddressOfLambda(j.__l2.lambda_int_int* _Val)
         {
         return _Val;
         }
 
-    internal static unsafe void InvokeSo(std._Forced tag, j.__l2.lambda_int_int* target, int* arg1, int* arg2)
+    internal static unsafe void InvokeLambda(std._Forced tag, j.__l2.lambda_int_int* target, int* arg1, int* arg2)
         {
-        CallSo(PassTargetSo(target), cfi(arg1), cfi(arg2));
+        CallLambda(PassLambda(target), ForwardInt(arg1), ForwardInt(arg2));
         }
 
-    internal static unsafe void AllocatorSyConstruct(std._Wrap_alloc_Func_impl_int_int* self, std._Func_impl_int_int* _Ptr, j.__l2.lambda_int_int* value, std.allocator_int* allocator)
+    internal static unsafe void ConstructFuncImpl(std._Wrap_alloc_Func_impl_int_int* self, std._Func_impl_int_int* _Ptr, j.__l2.lambda_int_int* value, std.allocator_int* allocator)
         {
-        drx((std.allocator_Func_impl_int_int*)self, _Ptr, ForwardLambdaSo(value), diq(allocator));
+        ConstructFuncImpl((std.allocator_Func_impl_int_int*)self, _Ptr, ForwardLambda(value), ForwardAllocatorCopy(allocator));
         }
 
-    internal static unsafe std._Wrap_alloc_Func_impl_void* AllocatorSzRebind(std._Wrap_alloc_Func_impl_void* self, std.allocator_int* _Right)
+    internal static unsafe std._Wrap_alloc_Func_impl_void* RebindFuncImplAllocator(std._Wrap_alloc_Func_impl_void* self, std.allocator_int* _Right)
         {
-        drs((std.allocator_Func_impl_void*)self, dio(_Right));
+        ConvertFuncImplAllocator((std.allocator_Func_impl_void*)self, ForwardAllocatorRebind(_Right));
         return self;
         }
 
-    internal static unsafe void AllocatorSzDestroy(std._Wrap_alloc_Func_impl_void* self, std._Func_impl_void* _Ptr)
+    internal static unsafe void DestroyFuncImpl(std._Wrap_alloc_Func_impl_void* self, std._Func_impl_void* _Ptr)
         {
-        drz((std.allocator_Func_impl_void*)self, _Ptr);
+        DestroyFuncImpl((std.allocator_Func_impl_void*)self, _Ptr);
         }
 
-    internal static unsafe k.__l2.lambda_void* AddressOfSn(k.__l2.lambda_void* _Val)
+    internal static unsafe k.__l2.lambda_void* AddressOfLambda(k.__l2.lambda_void* _Val)
         {
         return _Val;
         }
 
-    internal static unsafe void InvokeSn(std._Forced tag, k.__l2.lambda_void* target)
+    internal static unsafe void InvokeLambda(std._Forced tag, k.__l2.lambda_void* target)
         {
-        CallSn(PassTargetSn(target));
+        CallLambda(PassLambda(target));
         }
 
-    internal static unsafe void AllocatorSzConstruct(std._Wrap_alloc_Func_impl_void* self, std._Func_impl_void* _Ptr, k.__l2.lambda_void* value, std.allocator_int* allocator)
+    internal static unsafe void ConstructFuncImpl(std._Wrap_alloc_Func_impl_void* self, std._Func_impl_void* _Ptr, k.__l2.lambda_void* value, std.allocator_int* allocator)
         {
-        dsa((std.allocator_Func_impl_void*)self, _Ptr, ForwardLambdaSn(value), diq(allocator));
+        ConstructFuncImpl((std.allocator_Func_impl_void*)self, _Ptr, ForwardLambda(value), ForwardAllocatorCopy(allocator));
         }
 
-    internal static unsafe std._Wrap_alloc_Func_impl_int_string* AllocatorTaRebind(std._Wrap_alloc_Func_impl_int_string* self, std.allocator_int* _Right)
+    internal static unsafe std._Wrap_alloc_Func_impl_int_string* RebindFuncImplAllocator(std._Wrap_alloc_Func_impl_int_string* self, std.allocator_int* _Right)
         {
-        AllocatorTgInit((std.allocator_Func_impl_int_string*)self, dio(_Right));
+        ConvertFuncImplAllocator((std.allocator_Func_impl_int_string*)self, ForwardAllocatorRebind(_Right));
         return self;
         }
 
-    internal static unsafe void AllocatorTaDestroy(std._Wrap_alloc_Func_impl_int_string* self, std._Func_impl_int_string* _Ptr)
+    internal static unsafe void DestroyFuncImpl(std._Wrap_alloc_Func_impl_int_string* self, std._Func_impl_int_string* _Ptr)
         {
-        dsc((std.allocator_Func_impl_int_string*)self, _Ptr);
+        DestroyFuncImpl((std.allocator_Func_impl_int_string*)self, _Ptr);
         }
 
-    internal static unsafe i.__l2.lambda_int_string* AddressOfSm(i.__l2.lambda_int_string* _Val)
+    internal static unsafe i.__l2.lambda_int_string* AddressOfLambda(i.__l2.lambda_int_string* _Val)
         {
         return _Val;
         }
 
-    internal static unsafe void InvokeSm(std._Forced tag, i.__l2.lambda_int_string* target, int* arg1, std.@string* arg2)
+    internal static unsafe void InvokeLambda(std._Forced tag, i.__l2.lambda_int_string* target, int* arg1, std.@string* arg2)
         {
-        CallSm(PassTargetSm(target), cfi(arg1), bih(arg2));
+        CallLambda(PassLambda(target), ForwardInt(arg1), ForwardString(arg2));
         }
 
-    internal static unsafe void AllocatorTaConstruct(std._Wrap_alloc_Func_impl_int_string* self, std._Func_impl_int_string* _Ptr, i.__l2.lambda_int_string* value, std.allocator_int* allocator)
+    internal static unsafe void ConstructFuncImpl(std._Wrap_alloc_Func_impl_int_string* self, std._Func_impl_int_string* _Ptr, i.__l2.lambda_int_string* value, std.allocator_int* allocator)
         {
-        dsd((std.allocator_Func_impl_int_string*)self, _Ptr, ForwardLambdaSm(value), diq(allocator));
+        ConstructFuncImpl((std.allocator_Func_impl_int_string*)self, _Ptr, ForwardLambda(value), ForwardAllocatorCopy(allocator));
         }
 
-    internal static unsafe std.allocator_int* FuncImplSvGetAllocatorConst(std._Func_impl_int_int* self)
+    internal static unsafe std.allocator_int* GetFuncImplAllocatorConst(std._Func_impl_int_int* self)
         {
-        return PairTbGetSecondConst((std._Compressed_pair_lambda_int_int*)((byte*)self + 4));
+        return GetPairSecondConst((std._Compressed_pair_lambda_int_int*)((byte*)self + 4));
         }
 
-    internal static unsafe std.allocator_int* FuncImplSwGetAllocatorConst(std._Func_impl_void* self)
+    internal static unsafe std.allocator_int* GetFuncImplAllocatorConst(std._Func_impl_void* self)
         {
-        return PairTdGetSecondConst((std._Compressed_pair_lambda_void*)((byte*)self + 4));
+        return GetPairSecondConst((std._Compressed_pair_lambda_void*)((byte*)self + 4));
         }
 
-    internal static unsafe std.allocator_int* FuncImplSxGetAllocatorConst(std._Func_impl_int_string* self)
+    internal static unsafe std.allocator_int* GetFuncImplAllocatorConst(std._Func_impl_int_string* self)
         {
-        return PairTfGetSecondConst((std._Compressed_pair_lambda_int_string*)((byte*)self + 4));
+        return GetPairSecondConst((std._Compressed_pair_lambda_int_string*)((byte*)self + 4));
         }
 
-    internal static unsafe void* FuncClassSrGetStorage(std._Func_class_int_int* self)
+    internal static unsafe void* GetFuncClassStorage(std._Func_class_int_int* self)
         {
         return (void*)self;
         }
 
-    internal static unsafe void* FuncClassSsGetStorage(std._Func_class_int_string* self)
+    internal static unsafe void* GetFuncClassStorage(std._Func_class_int_string* self)
         {
         return (void*)self;
         }
 
-    internal static unsafe std.allocator_int* PairTbGetSecondConst(std._Compressed_pair_lambda_int_int* self)
+    internal static unsafe std.allocator_int* GetPairSecondConst(std._Compressed_pair_lambda_int_int* self)
         {
         return (std.allocator_int*)self;
         }
 
-    internal static unsafe std.allocator_int* PairTdGetSecondConst(std._Compressed_pair_lambda_void* self)
+    internal static unsafe std.allocator_int* GetPairSecondConst(std._Compressed_pair_lambda_void* self)
         {
         return (std.allocator_int*)self;
         }
 
-    internal static unsafe std.allocator_int* PairTfGetSecondConst(std._Compressed_pair_lambda_int_string* self)
+    internal static unsafe std.allocator_int* GetPairSecondConst(std._Compressed_pair_lambda_int_string* self)
         {
         return (std.allocator_int*)self;
         }
 
-    internal static unsafe i.__l2.lambda_int_string* PassTargetSm(i.__l2.lambda_int_string* _Arg)
+    internal static unsafe i.__l2.lambda_int_string* PassLambda(i.__l2.lambda_int_string* _Arg)
         {
         return _Arg;
         }
 
-    internal static unsafe void CallSm(i.__l2.lambda_int_string* _Obj, int* arg1, std.@string* arg2)
+    internal static unsafe void CallLambda(i.__l2.lambda_int_string* _Obj, int* arg1, std.@string* arg2)
         {
-        dsf(PassTargetSm(_Obj), cfi(arg1), bih(arg2));
+        LambdaCallOperator(PassLambda(_Obj), ForwardInt(arg1), ForwardString(arg2));
         }
 
-    internal static unsafe k.__l2.lambda_void* PassTargetSn(k.__l2.lambda_void* _Arg)
+    internal static unsafe k.__l2.lambda_void* PassLambda(k.__l2.lambda_void* _Arg)
         {
         return _Arg;
         }
 
-    internal static unsafe void CallSn(k.__l2.lambda_void* _Obj)
+    internal static unsafe void CallLambda(k.__l2.lambda_void* _Obj)
         {
-        dsg(PassTargetSn(_Obj));
+        LambdaCallOperator(PassLambda(_Obj));
         }
 
-    internal static unsafe j.__l2.lambda_int_int* PassTargetSo(j.__l2.lambda_int_int* _Arg)
+    internal static unsafe j.__l2.lambda_int_int* PassLambda(j.__l2.lambda_int_int* _Arg)
         {
         return _Arg;
         }
 
-    internal static unsafe void CallSo(j.__l2.lambda_int_int* _Obj, int* arg1, int* arg2)
+    internal static unsafe void CallLambda(j.__l2.lambda_int_int* _Obj, int* arg1, int* arg2)
         {
-        dsh(PassTargetSo(_Obj), cfi(arg1), cfi(arg2));
+        LambdaCallOperator(PassLambda(_Obj), ForwardInt(arg1), ForwardInt(arg2));
         }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsCallableSm(i.__l2.lambda_int_string* A_0, std.false_type A_1)
+    internal static unsafe bool IsCallable(i.__l2.lambda_int_string* A_0, std.false_type A_1)
         {
         return true;
         }
 
-    internal static unsafe std.allocator_Func_impl_int_string* AllocatorTgInit(std.allocator_Func_impl_int_string* self, std.allocator_int* A_0)
+    internal static unsafe std.allocator_Func_impl_int_string* ConvertFuncImplAllocator(std.allocator_Func_impl_int_string* self, std.allocator_int* A_0)
         {
         return self;
         }
 
-    internal static unsafe void AllocatorTaConstructForReset(std._Wrap_alloc_Func_impl_int_string* self, std._Func_impl_int_string* _Ptr, i.__l2.lambda_int_string* value, std.allocator_int* allocator)
+    internal static unsafe void ConstructFuncImplForReset(std._Wrap_alloc_Func_impl_int_string* self, std._Func_impl_int_string* _Ptr, i.__l2.lambda_int_string* value, std.allocator_int* allocator)
         {
-        dsi((std.allocator_Func_impl_int_string*)self, _Ptr, ForwardLambdaSm(value), dih(allocator));
+        ConstructFuncImplForReset((std.allocator_Func_impl_int_string*)self, _Ptr, ForwardLambda(value), ForwardAllocator(allocator));
         }
 }
