@@ -163,11 +163,11 @@ internal partial class Module1
         return self;
         }
 
-    internal static unsafe void* DestroyBrowserHandle(gcroot* root, uint A_0)
+    internal static unsafe void* DestroyBrowserHandle(gcroot* root, uint flags)
         {
         FreeBrowserHandle(root);
 
-        if ((A_0 & 1u) != 0u)
+        if ((flags & 1u) != 0u)
             delete((void*)root, 4u);
 
         return (void*)root;
@@ -188,18 +188,18 @@ internal partial class Module1
 
     internal static unsafe void WebViewLoadData(AppWebView* view, void* data, uint len, std.@string* MIMEType, std.@string* encoding, std.@string* baseURL)
         {
-        byte[] foo = null;
+        byte[] bytes = null;
         string str = null;
         System.Text.Encoding enc = null;
 
-        foo = null;
+        bytes = null;
         str = null;
 
         enc = System.Text.Encoding.GetEncoding(ToManagedString(encoding));
-        foo = new byte[(int)len];
+        bytes = new byte[(int)len];
         IntPtr source_ptr = new System.IntPtr(data);
-        System.Runtime.InteropServices.Marshal.Copy(source_ptr, foo, 0, (int)len);
-        str = enc.GetString(foo);
+        System.Runtime.InteropServices.Marshal.Copy(source_ptr, bytes, 0, (int)len);
+        str = enc.GetString(bytes);
 
         GetBrowser((gcroot*)((byte*)view + 160)).DocumentText = "0";
         GetBrowser((gcroot*)((byte*)view + 160)).Document.OpenNew(true);
@@ -965,12 +965,12 @@ internal partial class Module1
         }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsCallable(i.__l2.lambda_int_string* A_0, std.false_type A_1)
+    internal static unsafe bool IsCallable(i.__l2.lambda_int_string* _Arg, std.false_type tag)
         {
         return true;
         }
 
-    internal static unsafe std.allocator_Func_impl_int_string* ConvertFuncImplAllocator(std.allocator_Func_impl_int_string* self, std.allocator_int* A_0)
+    internal static unsafe std.allocator_Func_impl_int_string* ConvertFuncImplAllocator(std.allocator_Func_impl_int_string* self, std.allocator_int* _Right)
         {
         return self;
         }
