@@ -3,20 +3,17 @@ internal partial class Module1
     internal static unsafe std._Vector_iterator_bucket* AdvanceIterator(std._Vector_iterator_bucket* self, int _Off)
     {
         AdvanceIterator((std._Vector_const_iterator_bucket*)self, _Off);
-        std._Vector_iterator_bucket* result = self;
-        return result;
+        return self;
     }
 
     internal static unsafe std._Iterator_base12** GetFirstIteratorSlot(std._Vector_alloc_bucket* self)
     {
-        std._Iterator_base12** result = GetFirstIteratorSlot((std._Container_base12*)GetDataConst(self));
-        return result;
+        return GetFirstIteratorSlot((std._Container_base12*)GetDataConst(self));
     }
 
     internal static unsafe std._List_unchecked_iterator* AllocateElements(std.allocator_bucket* self, uint _Count)
     {
-        std._List_unchecked_iterator* result = (std._List_unchecked_iterator*)Allocate(_Count, 4u, true);
-        return result;
+        return (std._List_unchecked_iterator*)Allocate(_Count, 4u, true);
     }
 
     internal static unsafe std.pair_int_KeyCode* ConstructKeyPair(std.pair_int_KeyCode* self, int* _Val1, cocos2d.EventKeyboard.KeyCode* _Val2)
@@ -35,14 +32,12 @@ internal partial class Module1
 
     internal static unsafe std.pair_int_KeyCode* ForwardKeyPair(std.pair_int_KeyCode* _Val)
     {
-        std.pair_int_KeyCode* result = _Val;
-        return result;
+        return _Val;
     }
 
     internal static unsafe int* GetKeyPairFirst(std.pair_int_KeyCode* _Val)
     {
-        int* result = (int*)_Val;
-        return result;
+        return (int*)_Val;
     }
 
     internal static unsafe std._Alvec* ConstructElementAllocator(std._Alvec* self, std.allocator_pair_int_KeyCode* _Right)
@@ -83,8 +78,7 @@ internal partial class Module1
 
     internal static unsafe std._List_node** ForwardNodePointer(std._List_node** _Val)
     {
-        std._List_node** result = _Val;
-        return result;
+        return _Val;
     }
 
     internal static unsafe void DestroyNodePointer(std._Wrap_alloc_List_node* self, std._List_node** _Ptr)
@@ -100,8 +94,7 @@ internal partial class Module1
 
     internal static unsafe std._List_unchecked_iterator* UninitializedMove(std.vector_bucket* self, std._List_unchecked_iterator* _First, std._List_unchecked_iterator* _Last, std._List_unchecked_iterator* _Ptr)
     {
-        std._List_unchecked_iterator* result = UninitializedMove(_First, _Last, _Ptr, GetAllocator((std._Vector_alloc_bucket*)self));
-        return result;
+        return UninitializedMove(_First, _Last, _Ptr, GetAllocator((std._Vector_alloc_bucket*)self));
     }
 
     internal static unsafe void DestroyKeyPair(std._Wrap_alloc_List_node* self, std.pair_int_KeyCode* _Ptr)
@@ -111,22 +104,18 @@ internal partial class Module1
 
     internal static unsafe std._List_unchecked_iterator* ForwardElement(std._List_unchecked_iterator* _Val)
     {
-        std._List_unchecked_iterator* result = _Val;
-        return result;
+        return _Val;
     }
 
     internal static unsafe std._List_unchecked_iterator* UnfancyElement(std._List_unchecked_iterator* _Val)
     {
-        std._List_unchecked_iterator* result = _Val;
-        return result;
+        return _Val;
     }
 
     internal static unsafe uint GetMaxSize(int tag, std._Alvec* _Al)
     {
-        uint result;
         std._Nil nil;
-        result = GetMaxSizeDispatch(_Al, nil);
-        return result;
+        return GetMaxSizeDispatch(_Al, nil);
     }
 
     internal static unsafe void UninitializedFillCount(std._List_unchecked_iterator* _First, uint _Count, std._List_unchecked_iterator* _Pval, std._Wrap_alloc_bucket* _Al)
@@ -142,44 +131,37 @@ internal partial class Module1
 
     internal static unsafe uint GetMaxSizeDispatch(std._Alvec* self, std._Nil nil)
     {
-        uint result = GetMaxSizeOf((std.allocator_bucket*)self);
-        return result;
+        return GetMaxSizeOf((std.allocator_bucket*)self);
     }
 
     internal static unsafe std._Container_proxy* AllocateProxy(std._Alproxy_bucket* self, uint _Count)
     {
-        std._Container_proxy* result = AllocateProxy((std._Wrap_alloc_Container_proxy*)self, _Count);
-        return result;
+        return AllocateProxy((std._Wrap_alloc_Container_proxy*)self, _Count);
     }
 
     internal static unsafe uint GetMaxSizeOf(std.allocator_bucket* _Al)
     {
-        uint result = GetMaxElementCount(_Al);
-        return result;
+        return GetMaxElementCount(_Al);
     }
 
     internal static unsafe uint GetMaxElementCount(std.allocator_bucket* self)
     {
-        uint result = 1073741823u;
-        return result;
+        return 1073741823u;
     }
 
     internal static unsafe cocos2d.EventKeyboard.KeyCode* ForwardKeyCode(cocos2d.EventKeyboard.KeyCode* _Arg)
     {
-        cocos2d.EventKeyboard.KeyCode* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe sbyte* ForwardChar(sbyte* _Arg)
     {
-        sbyte* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe std.allocator_pair_int_KeyCode* ForwardListAllocator(std.allocator_pair_int_KeyCode* _Arg)
     {
-        std.allocator_pair_int_KeyCode* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe std.allocator_bucket* ConstructAllocatorFromList(std.allocator_bucket* self, std.allocator_pair_int_KeyCode* source)
@@ -189,26 +171,22 @@ internal partial class Module1
 
     internal static unsafe std.hash* ForwardHasher(std.hash* _Arg)
     {
-        std.hash* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe std._One_then_variadic_args_t* ForwardArgsTag(std._One_then_variadic_args_t* _Arg)
     {
-        std._One_then_variadic_args_t* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe std.equal_to* ForwardKeyComparer(std.equal_to* _Arg)
     {
-        std.equal_to* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe float* ForwardFloat(float* _Arg)
     {
-        float* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe std._Compressed_pair_equal_to* ConstructFloatPair(std._Compressed_pair_equal_to* self, std._One_then_variadic_args_t tag, std.equal_to* _Val1, float* loadFactor)
@@ -220,8 +198,7 @@ internal partial class Module1
 
     internal static unsafe std.allocator_char* ForwardStringAllocator(std.allocator_char* _Arg)
     {
-        std.allocator_char* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe std._Compressed_pair_string* ConstructStringPair(std._Compressed_pair_string* self, std._One_then_variadic_args_t tag, std.allocator_char* _Val1)
@@ -233,8 +210,7 @@ internal partial class Module1
 
     internal static unsafe std._Alvec* ForwardElementAllocator(std._Alvec* _Arg)
     {
-        std._Alvec* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe std._Compressed_pair_bucket* ConstructVectorPair(std._Compressed_pair_bucket* self, std._One_then_variadic_args_t tag, std._Alvec* _Val1)
@@ -246,8 +222,7 @@ internal partial class Module1
 
     internal static unsafe std._Wrap_alloc_bucket* ForwardProxyAllocator(std._Wrap_alloc_bucket* _Arg)
     {
-        std._Wrap_alloc_bucket* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe std._Wrap_alloc_Container_proxy* ConvertProxyAllocator(std._Wrap_alloc_Container_proxy* self, std._Wrap_alloc_bucket* _Right)
@@ -277,8 +252,7 @@ internal partial class Module1
 
     internal static unsafe std._Wrap_alloc_List_node* ForwardNodeAllocator(std._Wrap_alloc_List_node* _Arg)
     {
-        std._Wrap_alloc_List_node* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe std.allocator_Container_proxy* ConvertFromNodeAllocator(std.allocator_Container_proxy* self, std.allocator_List_node* source)
@@ -293,20 +267,17 @@ internal partial class Module1
 
     internal static unsafe std._List_unchecked_iterator* ForwardSource(std._List_unchecked_iterator* _Src)
     {
-        std._List_unchecked_iterator* result = _Src;
-        return result;
+        return _Src;
     }
 
     internal static unsafe std._Trivially_copyable_ptr_iterator_tag* ConstructCopyTag(std._Trivially_copyable_ptr_iterator_tag* self, std._List_unchecked_iterator** first, std._List_unchecked_iterator** dest)
     {
-        std._Trivially_copyable_ptr_iterator_tag* result = self;
-        return result;
+        return self;
     }
 
     internal static unsafe std._List_unchecked_iterator* CopyBackwardDispatch(std._List_unchecked_iterator* _First, std._List_unchecked_iterator* _Last, std._List_unchecked_iterator* _Dest, std._Trivially_copyable_ptr_iterator_tag tag)
     {
-        std._List_unchecked_iterator* result = CopyBackwardBytes(_First, _Last, _Dest);
-        return result;
+        return CopyBackwardBytes(_First, _Last, _Dest);
     }
 
     internal static unsafe void ConstructProxy(std._Alproxy_bucket* self, std._Container_proxy* _Ptr, std._Container_proxy* value)
@@ -316,46 +287,39 @@ internal partial class Module1
 
     internal static unsafe std._List_node* BuyHeadNode(std._List_alloc* self)
     {
-        std._List_node* result = BuyNode(self, 0, 0);
-        return result;
+        return BuyNode(self, 0, 0);
     }
 
     internal static unsafe std._List_unchecked_iterator* GetUncheckedBegin(std._Hash* self, std._List_unchecked_iterator* iterator)
     {
         GetUncheckedBegin((std.list*)((nint)self + 4), iterator);
-        std._List_unchecked_iterator* result = iterator;
-        return result;
+        return iterator;
     }
 
     internal static unsafe std._List_unchecked_iterator* GetUncheckedBegin(std.list* self, std._List_unchecked_iterator* iterator)
     {
         ConstructIterator(iterator, (std._List_node*)*(int*)NextNodeRef((std._List_node*)*(int*)HeadRef((std._List_alloc*)self)), GetData((std._List_alloc*)self));
-        std._List_unchecked_iterator* result = iterator;
-        return result;
+        return iterator;
     }
 
     internal static unsafe std._List_node* AllocateNodes(std._Wrap_alloc_List_node* self, uint _Count)
     {
-        std._List_node* result = AllocateNodesRaw((std.allocator_List_node*)self, _Count);
-        return result;
+        return AllocateNodesRaw((std.allocator_List_node*)self, _Count);
     }
 
     internal static unsafe std._List_node* AllocateNodesRaw(std.allocator_List_node* self, uint _Count)
     {
-        std._List_node* result = (std._List_node*)Allocate(_Count, 16u, true);
-        return result;
+        return (std._List_node*)Allocate(_Count, 16u, true);
     }
 
     internal static unsafe std._List_unchecked_iterator* AddressOfElement(std._List_unchecked_iterator* _Ptr)
     {
-        std._List_unchecked_iterator* result = _Ptr;
-        return result;
+        return _Ptr;
     }
 
     internal static unsafe std.pair_int_KeyCode* ForwardKeyPairArgument(std.pair_int_KeyCode* _Arg)
     {
-        std.pair_int_KeyCode* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe std._Wrap_alloc_char* ConvertStringAllocator(std._Wrap_alloc_char* self, std.allocator_char* _Right)
@@ -398,8 +362,7 @@ internal partial class Module1
     internal static unsafe std._List_unchecked_iterator** StoreElementPointer(std._List_unchecked_iterator** _Dest, std._List_unchecked_iterator* _Src)
     {
         *(int*)_Dest = (int)_Src;
-        std._List_unchecked_iterator** result = _Dest;
-        return result;
+        return _Dest;
     }
 
     internal static unsafe void DestroyKeyPairNoOp(std.allocator_List_node* self, std.pair_int_KeyCode* _Ptr)
@@ -408,15 +371,8 @@ internal partial class Module1
 
     internal static unsafe std._List_unchecked_iterator* CopyBackwardBytes(std._List_unchecked_iterator* _First, std._List_unchecked_iterator* _Last, std._List_unchecked_iterator* _Dest)
     {
-        uint byteCount;
-        sbyte* firstByte = (sbyte*)_First;
-        std._List_unchecked_iterator* result;
-        sbyte* destByte;
-        sbyte* lastByte = (sbyte*)_Last;
-        destByte = (sbyte*)_Dest;
-        byteCount = (uint)(int)((nint)lastByte - (nint)firstByte);
-        result = (std._List_unchecked_iterator*)memmove((void*)((nint)destByte - (int)byteCount), (void*)firstByte, byteCount);
-        return result;
+        uint byteCount = (uint)((byte*)_Last - (byte*)_First);
+        return (std._List_unchecked_iterator*)memmove((byte*)_Dest - byteCount, _First, byteCount);
     }
 
     internal static unsafe void ConstructElementCopy(std._Wrap_alloc_bucket* self, std._List_unchecked_iterator* _Ptr, std._List_unchecked_iterator* value)
@@ -459,8 +415,7 @@ internal partial class Module1
     internal static unsafe std._List_unchecked_iterator* DecrementIterator(std._List_unchecked_iterator* self)
     {
         DecrementIterator((std._List_unchecked_const_iterator*)self);
-        std._List_unchecked_iterator* result = self;
-        return result;
+        return self;
     }
 
     internal static unsafe std._List_unchecked_iterator* ConstructIterator(std._List_unchecked_iterator* self)
@@ -502,15 +457,13 @@ internal partial class Module1
 
     internal static unsafe std._List_node* GetIteratorNode(std._List_unchecked_const_iterator* self)
     {
-        std._List_node* result = (std._List_node*)*(int*)self;
-        return result;
+        return (std._List_node*)*(int*)self;
     }
 
     internal static unsafe std._List_unchecked_const_iterator* DecrementIterator(std._List_unchecked_const_iterator* self)
     {
         *(int*)self = *(int*)PrevNodeSlot((std._List_node*)*(int*)self);
-        std._List_unchecked_const_iterator* result = self;
-        return result;
+        return self;
     }
 
     internal static unsafe std._List_unchecked_const_iterator* ConstructIterator(std._List_unchecked_const_iterator* self)
@@ -521,75 +474,63 @@ internal partial class Module1
 
     internal static unsafe float GetMaxLoadFactor(std._Hash* self)
     {
-        float result = *GetMaxLoadFactorRef(self);
-        return result;
+        return *GetMaxLoadFactorRef(self);
     }
 
     internal static unsafe float GetLoadFactor(std._Hash* self)
     {
-        float result = (float)((double)(float)(double)GetElementCount(self) / (double)(float)(double)GetBucketCount(self));
-        return result;
+        return (float)((double)(float)(double)GetElementCount(self) / (double)(float)(double)GetBucketCount(self));
     }
 
     internal static unsafe uint GetBucketCount(std._Hash* self)
     {
-        uint result = (uint)(*(int*)((nint)self + 36));
-        return result;
+        return (uint)(*(int*)((nint)self + 36));
     }
 
     internal static unsafe std._List_unchecked_iterator* UncheckIterator(std._List_iterator* self, std._List_unchecked_iterator* iterator)
     {
         ConstructIterator(iterator, (std._List_node*)*(int*)((nint)self + 8), (std._List_val*)GetContainer((std._Iterator_base12*)self));
-        std._List_unchecked_iterator* result = iterator;
-        return result;
+        return iterator;
     }
 
     internal static unsafe float* GetMaxLoadFactorRef(std._Hash* self)
     {
-        float* result = GetMaxLoadFactorRef((std._Uhash_compare*)self);
-        return result;
+        return GetMaxLoadFactorRef((std._Uhash_compare*)self);
     }
 
     internal static unsafe uint GetElementCount(std._Hash* self)
     {
-        uint result = GetListSize((std.list*)((nint)self + 4));
-        return result;
+        return GetListSize((std.list*)((nint)self + 4));
     }
 
     internal static unsafe std._List_node* GetIteratorNode(std._List_const_iterator_base* self)
     {
-        std._List_node* result = (std._List_node*)*(int*)((nint)self + 8);
-        return result;
+        return (std._List_node*)*(int*)((nint)self + 8);
     }
 
     internal static unsafe uint GetListSize(std.list* self)
     {
-        uint result = (uint)(*(int*)SizeRefConst((std._List_alloc*)self));
-        return result;
+        return (uint)(*(int*)SizeRefConst((std._List_alloc*)self));
     }
 
     internal static unsafe float* GetMaxLoadFactorRef(std._Uhash_compare* self)
     {
-        float* result = GetPairSecond(GetPairSecond((std._Compressed_pair_hash*)self));
-        return result;
+        return GetPairSecond(GetPairSecond((std._Compressed_pair_hash*)self));
     }
 
     internal static unsafe uint* SizeRefConst(std._List_alloc* self)
     {
-        uint* result = (uint*)((nint)GetDataConst(self) + 8);
-        return result;
+        return (uint*)((nint)GetDataConst(self) + 8);
     }
 
     internal static unsafe float* GetPairSecond(std._Compressed_pair_equal_to* self)
     {
-        float* result = (float*)self;
-        return result;
+        return (float*)self;
     }
 
     internal static unsafe std.pair_int_KeyCode* ForwardKeyPairValue(std.pair_int_KeyCode* _Arg)
     {
-        std.pair_int_KeyCode* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe std._Wrap_alloc_List_node* ConstructNodeAllocator(std._Wrap_alloc_List_node* self, std.allocator_pair_int_KeyCode* _Right)
@@ -611,8 +552,7 @@ internal partial class Module1
 
     internal static unsafe std._List_unchecked_iterator* ForwardElementCopy(std._List_unchecked_iterator* _Arg)
     {
-        std._List_unchecked_iterator* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe void ConstructElementCopyWithTraits(std._Alvec* _Al, std._List_unchecked_iterator* _Ptr, std._List_unchecked_iterator* value)
@@ -623,8 +563,7 @@ internal partial class Module1
 
     internal static unsafe std._List_node** ForwardNodePointerValue(std._List_node** _Arg)
     {
-        std._List_node** result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe void ConstructNodePointerWithTraits(std.allocator_List_node* _Al, std._List_node** _Ptr, std._List_node** value)
@@ -634,58 +573,48 @@ internal partial class Module1
 
     internal static unsafe uint GetListMaxSize(std.list* self)
     {
-        uint result;
         std._Nil nil;
-        result = GetMaxNodeCountDispatch(GetAllocatorConst((std._List_alloc*)self), nil);
-        return result;
+        return GetMaxNodeCountDispatch(GetAllocatorConst((std._List_alloc*)self), nil);
     }
 
     internal static unsafe uint GetMaxNodeCountDispatch(std._Wrap_alloc_List_node* self, std._Nil nil)
     {
-        uint result = GetMaxNodeCountOf((std.allocator_List_node*)self);
-        return result;
+        return GetMaxNodeCountOf((std.allocator_List_node*)self);
     }
 
     internal static unsafe std._Wrap_alloc_List_node* GetAllocatorConst(std._List_alloc* self)
     {
-        std._Wrap_alloc_List_node* result = GetPairFirstConst((std._Compressed_pair_list*)self);
-        return result;
+        return GetPairFirstConst((std._Compressed_pair_list*)self);
     }
 
     internal static unsafe std._Wrap_alloc_List_node* GetPairFirstConst(std._Compressed_pair_list* self)
     {
-        std._Wrap_alloc_List_node* result = (std._Wrap_alloc_List_node*)self;
-        return result;
+        return (std._Wrap_alloc_List_node*)self;
     }
 
     internal static unsafe uint GetMaxNodeCountOf(std.allocator_List_node* _Al)
     {
-        uint result = GetMaxNodeCount(_Al);
-        return result;
+        return GetMaxNodeCount(_Al);
     }
 
     internal static unsafe uint GetMaxNodeCount(std.allocator_List_node* self)
     {
-        uint result = 268435455u;
-        return result;
+        return 268435455u;
     }
 
     internal static unsafe std._List_unchecked_iterator* ForwardElementPointer(std._List_unchecked_iterator* _Arg)
     {
-        std._List_unchecked_iterator* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe std._List_iterator* ForwardIterator(std._List_iterator* _Arg)
     {
-        std._List_iterator* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe bool* ForwardBool(bool* _Arg)
     {
-        bool* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe std.allocator_List_node* ConstructNodeAllocatorFromList(std.allocator_List_node* self, std.allocator_pair_int_KeyCode* source)
@@ -705,15 +634,9 @@ internal partial class Module1
     internal static unsafe void PlaceNodePointer(std.allocator_List_node* self, std._List_node** _Ptr, std._List_node** value)
     {
         std._List_node** slot = (std._List_node**)@new(4u, (void*)_Ptr);
-        std._List_node** placed;
         if (slot != null)
         {
             *(int*)slot = *(int*)ForwardNodePointerValue(value);
-            placed = slot;
-        }
-        else
-        {
-            placed = null;
         }
     }
 
@@ -724,8 +647,7 @@ internal partial class Module1
 
     internal static unsafe std._List_unchecked_iterator* ForwardElementMove(std._List_unchecked_iterator* _Arg)
     {
-        std._List_unchecked_iterator* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe void ConstructElementMoveWithTraits(std._Alvec* _Al, std._List_unchecked_iterator* _Ptr, std._List_unchecked_iterator* value)
@@ -741,14 +663,12 @@ internal partial class Module1
 
     internal static unsafe char* wmemcpy(char* _S1, char* _S2, uint _N)
     {
-        char* result = (char*)memcpy((void*)_S1, (void*)_S2, _N * 2u);
-        return result;
+        return (char*)memcpy((void*)_S1, (void*)_S2, _N * 2u);
     }
 
     internal static unsafe char* wmemmove(char* _S1, char* _S2, uint _N)
     {
-        char* result = (char*)memmove((void*)_S1, (void*)_S2, _N * 2u);
-        return result;
+        return (char*)memmove((void*)_S1, (void*)_S2, _N * 2u);
     }
 
     internal static unsafe uint GetWideLength(char* _First)
@@ -762,8 +682,7 @@ internal partial class Module1
         {
             length = (int)wcslen(_First);
         }
-        uint result = (uint)length;
-        return result;
+        return (uint)length;
     }
 
     internal static unsafe char* CopyWideChars(char* _First1, char* _First2, uint _Count)
@@ -777,8 +696,7 @@ internal partial class Module1
         {
             copied = wmemcpy(_First1, _First2, _Count);
         }
-        char* result = copied;
-        return result;
+        return copied;
     }
 
     internal static unsafe char* MoveWideChars(char* _First1, char* _First2, uint _Count)
@@ -792,8 +710,7 @@ internal partial class Module1
         {
             moved = wmemmove(_First1, _First2, _Count);
         }
-        char* result = moved;
-        return result;
+        return moved;
     }
 
     internal static unsafe void AssignWideChar(char* _Left, char* _Right)
@@ -803,31 +720,24 @@ internal partial class Module1
 
     internal static unsafe sbyte* FillChars(sbyte* _First, uint _Count, sbyte _Ch)
     {
-        sbyte* result = (sbyte*)memset((void*)_First, _Ch, _Count);
-        return result;
+        return (sbyte*)memset((void*)_First, _Ch, _Count);
     }
 
     internal static unsafe sbyte* GetLogCallbackText(ZallaroDigitalSignage.BDSLogCallback* self)
     {
-        sbyte* result = (sbyte*)self;
-        return result;
+        return (sbyte*)self;
     }
 
     internal static unsafe int GetLogCallbackLevel(ZallaroDigitalSignage.BDSLogCallback* self)
     {
-        int result = *(int*)((nint)self + 68);
-        return result;
+        return *(int*)((nint)self + 68);
     }
 
     internal static unsafe string ToManagedString(std.@string* text)
     {
-        byte[] bytes = null;
-        bytes = new byte[(int)GetStringLength(text)];
-        string result;
-        nint data = new System.IntPtr((void*)GetStringData(text));
-        System.Runtime.InteropServices.Marshal.Copy(data, bytes, 0, (int)GetStringLength(text));
-        result = System.Text.Encoding.UTF8.GetString(bytes);
-        return result;
+        byte[] bytes = new byte[(int)GetStringLength(text)];
+        System.Runtime.InteropServices.Marshal.Copy((System.IntPtr)GetStringData(text), bytes, 0, bytes.Length);
+        return System.Text.Encoding.UTF8.GetString(bytes);
     }
 
     internal static unsafe void OnExitRequested(App.u.__l5.lambda_exit* closure)
@@ -860,20 +770,9 @@ internal partial class Module1
         dialog.setTextFieldText(ToManagedString(title));
         dialog.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
         Sleep(500u);
-        bool result;
         System.Windows.Forms.DialogResult dialogResult = dialog.ShowDialog();
         dialog.Dispose();
-        int accepted;
-        if (dialogResult == System.Windows.Forms.DialogResult.OK)
-        {
-            accepted = 1;
-        }
-        else
-        {
-            accepted = 0;
-        }
-        result = accepted != 0;
-        return result;
+        return dialogResult == System.Windows.Forms.DialogResult.OK;
     }
 
     internal static unsafe void ShowInfoDialog(std.@string* message, std.@string* title)
@@ -901,20 +800,9 @@ internal partial class Module1
         dialog.setTextFieldText(ToManagedString(message));
         dialog.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
         Sleep(500u);
-        bool result;
         System.Windows.Forms.DialogResult dialogResult = dialog.ShowDialog();
         dialog.Dispose();
-        int accepted;
-        if (dialogResult == System.Windows.Forms.DialogResult.OK)
-        {
-            accepted = 1;
-        }
-        else
-        {
-            accepted = 0;
-        }
-        result = accepted != 0;
-        return result;
+        return dialogResult == System.Windows.Forms.DialogResult.OK;
     }
 
     internal static void ShowSettingsForm()
@@ -948,7 +836,6 @@ internal partial class Module1
         System.Drawing.Rectangle bounds = GetRoot().Bounds;
         width = bounds.Width;
         height = bounds.Height;
-        marquee = null;
         index = GetRoot().Controls.IndexOfKey("InstantMessage");
         if (index >= 0)
         {
@@ -1084,37 +971,24 @@ internal partial class Module1
             registered = true;
         }
         runKey.Close();
-        bool result = registered;
-        return result;
+        return registered;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IteratorsDiffer(std._Vector_const_iterator_string* self, std._Vector_const_iterator_string* _Right)
     {
-        int differ;
-        if (!IteratorsEqual(self, _Right))
-        {
-            differ = 1;
-        }
-        else
-        {
-            differ = 0;
-        }
-        bool result = differ != 0;
-        return result;
+        return !IteratorsEqual(self, _Right);
     }
 
     internal static unsafe std._Vector_iterator_string* IncrementIterator(std._Vector_iterator_string* self)
     {
         IncrementIterator((std._Vector_const_iterator_string*)self);
-        std._Vector_iterator_string* result = self;
-        return result;
+        return self;
     }
 
     internal static unsafe std.@string* DereferenceIterator(std._Vector_iterator_string* self)
     {
-        std.@string* result = DereferenceIterator((std._Vector_const_iterator_string*)self);
-        return result;
+        return DereferenceIterator((std._Vector_const_iterator_string*)self);
     }
 
     internal static unsafe void DestroyFunction(std.function_void* self)
@@ -1125,17 +999,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IsStringEmpty(std.@string* self)
     {
-        int empty;
-        if (*(int*)StringSizeRef((std._String_val*)self) == 0)
-        {
-            empty = 1;
-        }
-        else
-        {
-            empty = 0;
-        }
-        bool result = empty != 0;
-        return result;
+        return *(int*)StringSizeRef((std._String_val*)self) == 0;
     }
 
     internal static unsafe void ResizeString(std.@string* self, uint _Newsize)
@@ -1145,31 +1009,19 @@ internal partial class Module1
 
     internal static unsafe uint GetStringLength(std.@string* self)
     {
-        uint result = (uint)(*(int*)StringSizeRef((std._String_val*)self));
-        return result;
+        return (uint)(*(int*)StringSizeRef((std._String_val*)self));
     }
 
     internal static unsafe sbyte* GetStringData(std.@string* self)
     {
-        sbyte* result = StringPointer((std._String_val*)self);
-        return result;
+        return StringPointer((std._String_val*)self);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IteratorsEqual(std._Vector_const_iterator_string* self, std._Vector_const_iterator_string* _Right)
     {
         CheckIteratorsCompatible(self, _Right);
-        int equal;
-        if (*(int*)((nint)self + 8) == *(int*)((nint)_Right + 8))
-        {
-            equal = 1;
-        }
-        else
-        {
-            equal = 0;
-        }
-        bool result = equal != 0;
-        return result;
+        return *(int*)((nint)self + 8) == *(int*)((nint)_Right + 8);
     }
 
     internal static unsafe std._Vector_iterator_string* ConstructIterator(std._Vector_iterator_string* self, std.@string* _Parg, std._Container_base12* _Pvector)
@@ -1185,7 +1037,6 @@ internal partial class Module1
 
     internal static unsafe char* GetWideStringData(std.wstring* self)
     {
-        char* result = WideStringPointer(GetWideStringVal(self));
-        return result;
+        return WideStringPointer(GetWideStringVal(self));
     }
 }

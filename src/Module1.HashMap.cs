@@ -89,10 +89,9 @@ internal partial class Module1
 	internal static unsafe void PlaceElement([In, Out] std.allocator_vector_byte* self, [In, Out] std.vector_byte* _Ptr, [In, Out] std.vector_byte* _Val)
 	{
 		std.vector_byte* vector = (std.vector_byte*)Module1.@new(16u, (void*)_Ptr);
-		std.vector_byte* copied = null;
 		if (vector != null)
 		{
-			copied = Module1.CopyVector(vector, Module1.ForwardElement(_Val));
+			Module1.CopyVector(vector, Module1.ForwardElement(_Val));
 		}
 	}
 
@@ -130,12 +129,9 @@ internal partial class Module1
 
 	internal static unsafe uint* CopyMemmove([In] uint* _First, [In] uint* _Last, [In, Out] uint* _Dest)
 	{
-		sbyte* first = (sbyte*)_First;
-		sbyte* last = (sbyte*)_Last;
-		sbyte* dest = (sbyte*)_Dest;
-		uint count = (uint)(last - first);
-		Module1.memmove(dest, first, count);
-		return (uint*)(dest + count);
+		uint count = (uint)((byte*)_Last - (byte*)_First);
+		Module1.memmove(_Dest, _First, count);
+		return (uint*)((byte*)_Dest + count);
 	}
 
 	internal unsafe static std.vector_uint* ForwardVector([In] std.vector_uint* _Arg)
@@ -190,20 +186,16 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool IsNumeric([In] sbyte* text)
 	{
-		bool result;
 		while (*text != 0)
 		{
 			sbyte ch = *text;
-			bool notDigit = ch < 48 || ch > 57;
-			if (notDigit)
+			if (ch < 48 || ch > 57)
 			{
-				result = false;
-				return result;
+				return false;
 			}
 			text++;
 		}
-		result = true;
-		return result;
+		return true;
 	}
 
 	internal unsafe static void MoveFrom([In, Out] std.vector_QrSegment* self, [In, Out] std.vector_QrSegment* _Right, [In] std.true_type tag)
@@ -385,16 +377,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool IteratorsDiffer([In, Out] std._List_const_iterator* self, [In] std._List_const_iterator* _Right)
 	{
-		int num;
-		if (!Module1.IteratorsEqual(self, _Right))
-		{
-			num = 1;
-		}
-		else
-		{
-			num = 0;
-		}
-		return num != 0;
+		return !Module1.IteratorsEqual(self, _Right);
 	}
 
 	internal static unsafe uint HashInt([In] std.hash* self, [In] int* _Keyval)
@@ -500,16 +483,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool IteratorsDiffer([In, Out] std._List_unchecked_const_iterator* self, [In] std._List_unchecked_const_iterator* _Right)
 	{
-		int num;
-		if (!Module1.IteratorsEqual(self, _Right))
-		{
-			num = 1;
-		}
-		else
-		{
-			num = 0;
-		}
-		return num != 0;
+		return !Module1.IteratorsEqual(self, _Right);
 	}
 
 	internal static unsafe std._List_iterator* ConstructIterator([Out] std._List_iterator* self, [In] std._List_node* _Pnode, [In] std._List_val* _Plist)
@@ -552,16 +526,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool KeysDiffer([In, Out] std._Uhash_compare* self, [In] int* _Keyval1, [In] int* _Keyval2)
 	{
-		int num;
-		if (!Module1.KeysEqual(Module1.GetKeyEqual(self), _Keyval1, _Keyval2))
-		{
-			num = 1;
-		}
-		else
-		{
-			num = 0;
-		}
-		return num != 0;
+		return !Module1.KeysEqual(Module1.GetKeyEqual(self), _Keyval1, _Keyval2);
 	}
 
 	internal static unsafe void DestroyPair([In, Out] std._Compressed_pair_bucket* self)
@@ -639,16 +604,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool IteratorsEqual([In, Out] std._List_unchecked_const_iterator* self, [In] std._List_unchecked_const_iterator* _Right)
 	{
-		int num;
-		if (*(int*)self == *(int*)_Right)
-		{
-			num = 1;
-		}
-		else
-		{
-			num = 0;
-		}
-		return num != 0;
+		return *(int*)self == *(int*)_Right;
 	}
 
 	internal static unsafe std._List_unchecked_const_iterator* IncrementIterator([Out] std._List_unchecked_const_iterator* self)
@@ -729,16 +685,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool KeysEqual([In] std.equal_to* self, [In] int* _Left, [In] int* _Right)
 	{
-		int num;
-		if (*_Left == *_Right)
-		{
-			num = 1;
-		}
-		else
-		{
-			num = 0;
-		}
-		return num != 0;
+		return *_Left == *_Right;
 	}
 
 	internal static unsafe void DestroyIterator([In, Out] std._Vector_iterator_bucket* self)

@@ -204,7 +204,7 @@ internal partial class Module1
         GetBrowser((gcroot*)((byte*)view + 160)).DocumentText = "0";
         GetBrowser((gcroot*)((byte*)view + 160)).Document.OpenNew(true);
         GetBrowser((gcroot*)((byte*)view + 160)).Document.Write(str);
-        ((WebBrowser)GetBrowser((gcroot*)((byte*)view + 160))).Refresh();
+        GetBrowser((gcroot*)((byte*)view + 160)).Refresh();
         }
 
     internal static unsafe void WebViewLoadHtml(AppWebView* view, std.@string* @string, std.@string* baseURL)
@@ -212,7 +212,7 @@ internal partial class Module1
         GetBrowser((gcroot*)((byte*)view + 160)).DocumentText = "0";
         GetBrowser((gcroot*)((byte*)view + 160)).Document.OpenNew(true);
         GetBrowser((gcroot*)((byte*)view + 160)).Document.Write(ToManagedString(@string));
-        ((WebBrowser)GetBrowser((gcroot*)((byte*)view + 160))).Refresh();
+        GetBrowser((gcroot*)((byte*)view + 160)).Refresh();
         }
 
     internal static unsafe void WebViewLoadUrl(AppWebView* view, std.@string* url)
@@ -236,7 +236,7 @@ internal partial class Module1
 
     internal static unsafe void WebViewReload(AppWebView* view)
         {
-        ((WebBrowser)GetBrowser((gcroot*)((byte*)view + 160))).Refresh();
+        GetBrowser((gcroot*)((byte*)view + 160)).Refresh();
         }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -271,7 +271,7 @@ internal partial class Module1
 
         if (*(byte*)((byte*)view + 164) == 0)
             {
-            GetRoot().Controls.Add((Control)GetBrowserControl((gcroot*)((byte*)view + 160)));
+            GetRoot().Controls.Add(GetBrowserControl((gcroot*)((byte*)view + 160)));
             *(sbyte*)((byte*)view + 164) = 1;
             }
         }

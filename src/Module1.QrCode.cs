@@ -12,8 +12,7 @@ internal partial class Module1
 
     internal static unsafe byte* UninitializedMove(std.vector_byte* self, byte* _First, byte* _Last, byte* _Ptr)
     {
-        byte* result = UninitializedMove(_First, _Last, _Ptr, GetAllocator((std._Vector_alloc_byte*)self));
-        return result;
+        return UninitializedMove(_First, _Last, _Ptr, GetAllocator((std._Vector_alloc_byte*)self));
     }
 
     internal static unsafe void DestroyRange(byte* _First, byte* _Last, std._Wrap_alloc_byte* _Al)
